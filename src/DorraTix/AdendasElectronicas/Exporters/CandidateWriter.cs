@@ -1,0 +1,188 @@
+using DevExpress.Xpo;
+using ElectronicDocumentAddendum.Queues;
+using Ralmero.Lists;
+using Ralmero.Roles;
+using DorraTix.Base;
+using DorraTix.ElectronicDocumentLibrary.Addenda;
+using DorraTix.ElectronicDocumentLibrary.Document;
+using DorraTix.Shared;
+using System.Collections.Generic;
+using System.Runtime.CompilerServices;
+using DevExpress.XtraEditors.DXErrorProvider;
+
+namespace ElectronicDocumentAddendum.Exporters;
+
+[NonPersistent]
+internal abstract class CandidateWriter : XPObject, IDXDataErrorInfo
+{
+    protected const string _StructWriter = "El campo {0} no puede ser vacío.";
+
+    protected const string specificationWriter = "El campo {0} no es válido.";
+
+    protected const string statusWriter = "El campo {0} no es válido, contiene menos caracteres de los requeridos ({1} - {2})";
+
+    protected const string m_ComposerWriter = "El campo {0} no es válido, contiene más caracteres de los permitidos ({1} - {2})";
+
+    protected const string _ClientWriter = "El campo {0} no es válido, contiene menos caracteres de los requeridos ({1})";
+
+    protected const string _AttributeWriter = "El campo {0} no es válido, el archivo no existe";
+
+    protected const string parserWriter = "El campo {0} no es válido, no puede ser menor o igual a cero.";
+
+    protected const string threadWriter = "El campo {0} no es válido, no puede ser menor a cero.";
+
+    protected readonly Validation _ProcWriter;
+
+    private bool _TemplateRecord;
+
+    private ErrorRepositoryList predicateRecord;
+
+    public abstract void GetPropertyError(string propertyName, ErrorInfo info);
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    [SpecialName]
+    public bool CancelRecord() => true;
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    [SpecialName]
+    public void NewRecord(bool value)
+    {
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    [SpecialName]
+    public ErrorRepositoryList InterruptRecord() => null;
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    [SpecialName]
+    public void ManageRecord(ErrorRepositoryList value)
+    {
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public virtual void GetError(ErrorInfo info)
+    {
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    internal virtual void CalculateComplemento(ObjectBase complemento)
+    {
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    internal virtual void GetDataCertificate(out string certificate, out string privateKey, out string password)
+    {
+        certificate = null;
+        privateKey = null;
+        password = null;
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    protected override void OnChanged(string propertyName, object oldValue, object newValue)
+    {
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    protected static void RateWriter(ErrorInfo info, string message, ErrorType errorType)
+    {
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    protected static void SetupWriter(string value, FieldString field)
+    {
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    protected static void DisableWriter(string value, ObjectBaseString target)
+    {
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    protected static void LogoutWriter(string value, ObjectBaseInteger target)
+    {
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    protected static void RegisterWriter(int? value, FieldString field)
+    {
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    protected static void InvokeWriter(int? value, ObjectBaseString target)
+    {
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    protected void FillWriter(double? value, FieldDouble field)
+    {
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    protected void AddWriter(double? value, ObjectBaseDouble target)
+    {
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    protected void PrintWriter(System.DateTime? value, FieldDate field)
+    {
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    protected void ExcludeWriter(System.DateTime? value, ObjectBaseDate target)
+    {
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    protected static bool ConcatWriter(string value, string fieldName, int length, ErrorInfo info) => true;
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    protected static IEnumerable<SpecificationIndexerQueue> RevertWriter(ICollection<KeyValuePair<string, string>> values) => null;
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    protected void ResetRecord(FieldDouble field, ref double? value)
+    {
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    protected void PopRecord(FieldString field, ref string value, int length = -1)
+    {
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    protected void VerifyRecord(FieldDouble field, ref double value)
+    {
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    protected void SortRecord(FieldDateTime field, ref System.DateTime value)
+    {
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    protected string RestartRecord(string value, int length) => null;
+
+    internal abstract IAddenda CalculateAddendum();
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    internal virtual void Initialize(ElectronicDocument document)
+    {
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    protected CandidateWriter()
+    {
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    protected CandidateWriter(Session session) : base(session)
+    {
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    internal static bool CustomizeParser() => true;
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    internal static bool TestParser() => true;
+
+    static CandidateWriter() => MapperBroadcasterRole.SearchPool();
+}

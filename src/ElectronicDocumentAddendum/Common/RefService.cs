@@ -1,0 +1,11 @@
+namespace Ralmero.Common
+{
+    interface RefService
+    {
+        void MinimizeForm(bool ShowIconInTrayClock);
+
+        void RestoreForm();
+
+        void CloseForm();
+    }
+}

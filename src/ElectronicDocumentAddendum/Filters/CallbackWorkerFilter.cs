@@ -1,0 +1,11 @@
+namespace Ralmero.Filters
+{
+    interface CallbackWorkerFilter
+    {
+        void MinimizeForm(bool ShowIconInTrayClock);
+
+        void RestoreForm();
+
+        void CloseForm();
+    }
+}

@@ -1,0 +1,112 @@
+using System;
+using System.Windows.Forms;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid.ViewInfo;
+using DevExpress.Office.History;
+using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraBars;
+using DevExpress.Data.Utils;
+using DevExpress.XtraGrid.Menu;
+using Ralmero.Serialization;
+using Ralmero.Setters;
+using DorraTix.ElectronicDocumentLibrary.Addenda;
+using DevExpress.Xpo;
+using DevExpress.Data.Filtering;
+using ElectronicDocumentAddendum.Exporters;
+using Ralmero.Dictionaries;
+using ElectronicDocumentAddendum.DataProviders;
+using Ralmero.Xpo;
+using Ralmero.Roles;
+
+namespace ElectronicDocumentAddendum.Objects
+{
+    [Persistent("ProductoSevenEleven")]
+    internal sealed class SystemMapper : CandidateWriter
+    {
+        #region Constructors
+
+        public SystemMapper()
+        {
+        }
+
+        public SystemMapper(Session session) : base(session)
+        {
+        }
+        #endregion
+
+        #region Public Properties
+
+        public string Folio { get; set; }
+
+        public int Tienda { get; set; }
+
+        public DateTime Fecha { get; set; }
+
+        public string Codigo { get; set; }
+
+        public string Descripcion { get; set; }
+
+        public double Cantidad { get; set; }
+
+        public double? PiezaPorUnidad { get; set; }
+
+        public double Precio { get; set; }
+
+        public double? Ieps { get; set; }
+
+        public double? Iva { get; set; }
+
+        public double? RetencionIsr { get; set; }
+
+        public double? RetencionIva { get; set; }
+        #endregion
+
+        #region Persistent Associations
+
+        [MemberDesignTimeVisibility(false)]
+        [Association("SevenEleven-Producto")]
+        public ListenerMapper SevenEleven { get; set; }
+
+        #endregion
+
+        #region Data Errors
+
+        public override void GetPropertyError(string propertyName, DevExpress.XtraEditors.DXErrorProvider.ErrorInfo info)
+        {
+            DictionaryAliases.PropertyValidation(this, ref info, propertyName);
+        }
+        #endregion
+
+        #region Addenda
+
+        internal override DorraTix.ElectronicDocumentLibrary.Addenda.IAddenda CalculateAddendum()
+        {
+            return null;
+        }
+        #endregion
+
+        #region Static Members
+
+        internal static bool VisitCollection()
+        {
+            return true;
+        }
+
+        internal static bool AddCollection()
+        {
+            return true;
+        }
+
+        public const string m_ValueMapper = "Folio", _WriterMapper = "Folio", _TokenMapper = "Tienda", _DispatcherMapper = "Tienda", _PrototypeMapper = "Fecha", _MethodMapper = "Fecha", m_RegMapper = "Codigo", m_ExporterMapper = "Código",
+            m_TokenizerMapper = "Descripcion", interpreterMapper = "Descripción", _DicMapper = "Cantidad", exceptionMapper = "Cantidad", mapperMapper = "PiezaPorUnidad", m_TaskMapper = "Pza x Unidad", customerMapper = "Precio", issuerMapper = "Precio", m_ResolverMapper = "Ieps", definitionMapper = "IEPS", m_ServerMapper = "Iva", m_WrapperMapper = "IVA", _TagMapper = "RetencionIsr",
+            codeMapper = "Retención ISR", m_UtilsMapper = "RetencionIva", _StubMapper = "Retención IVA";
+
+        public const int m_RecordMapper = 15, configMapper = 16, modelMapper = 50;
+
+        internal const string _RefMapper = "SevenEleven";
+        #endregion
+    }
+}

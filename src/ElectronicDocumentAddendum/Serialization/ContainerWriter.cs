@@ -1,0 +1,7 @@
+namespace Ralmero.Serialization
+{
+    interface ContainerWriter
+    {
+        void SetCreator();
+    }
+}

@@ -1,0 +1,128 @@
+using System.Collections.Generic;
+using ElectronicDocumentAddendum.Objects;
+using System.Windows.Forms;
+using System.Collections;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid.ViewInfo;
+using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraBars;
+using DevExpress.Data.Utils;
+using DevExpress.XtraGrid.Menu;
+using Ralmero.Setters;
+using Ralmero.Controls;
+using Ralmero.Dictionaries;
+using DevExpress.Xpo;
+using DevExpress.XtraEditors.ViewInfo;
+using ElectronicDocumentAddendum.Exporters;
+using Ralmero.Common;
+using Ralmero.Importers;
+using DorraTix.ElectronicDocumentLibrary.Addenda;
+using DevExpress.Data.Filtering;
+using DevExpress.Data;
+using ElectronicDocumentAddendum.Queues;
+using Ralmero.Deserialization;
+using Ralmero.XMLServices;
+using Ralmero.Xpo;
+using Ralmero.Roles;
+
+namespace Ralmero.Serialization
+{
+    internal sealed class ListenerMapper : CandidateWriter
+    {
+        #region Constructors
+
+        public ListenerMapper()
+        {
+        }
+
+        public ListenerMapper(Session session) : base(session)
+        {
+        }
+        #endregion
+
+        #region Public Properties
+
+        public int ClaveProveedor { get; set; }
+
+        public string FolioAutorizacion { get; set; }
+
+		public string Moneda { get; set; }
+
+		public double? TipoCambio { get; set; }
+        #endregion
+
+        #region Persistent Associations
+
+        [Association("SevenEleven-Producto")]
+        public XPCollection<SystemMapper> Productos
+        {
+			get { return GetCollection<SystemMapper>("Productos"); }
+		}
+		#endregion
+
+		#region Data Errors
+
+		public override void GetPropertyError(string propertyName, DevExpress.XtraEditors.DXErrorProvider.ErrorInfo info)
+        {
+            DictionaryAliases.PropertyValidation(this, ref info, propertyName);
+        }
+        #endregion
+
+        #region Addenda
+
+        internal override DorraTix.ElectronicDocumentLibrary.Addenda.IAddenda CalculateAddendum()
+        {
+			return null;
+		}
+		#endregion
+
+		#region Overrides of XPObject
+
+		public override void AfterConstruction()
+		{
+            this.ClaveProveedor = AFMManager.Instance.GetAFMValue(MapperBroadcasterRole.CheckPool(14750)).AsInteger();
+		}
+
+		internal override void Initialize(DorraTix.ElectronicDocumentLibrary.Document.ElectronicDocument e)
+		{
+        }
+        #endregion
+
+        #region Static Members
+
+        internal static IEnumerable<SpecificationIndexerQueue> PrepareTask()
+        {
+            return new List<SpecificationIndexerQueue>
+            {
+                new SpecificationIndexerQueue(MapperBroadcasterRole.CheckPool(14612), MapperBroadcasterRole.CheckPool(14760)),
+                new SpecificationIndexerQueue(MapperBroadcasterRole.CheckPool(14744), MapperBroadcasterRole.CheckPool(15340))
+            };
+        }
+
+        internal static bool ViewCollection()
+        {
+            return true;
+        }
+
+        internal static bool FlushCollection()
+        {
+            return true;
+        }
+
+        public const string m_SchemaMapper = "ClaveProveedor", m_AlgoMapper = "Clave del proveedor", m_InvocationMapper = "FolioAutorizacion", objectMapper = "Folio de autorización", m_RegistryMapper = "Moneda", m_AttrMapper = "Moneda", m_AdvisorMapper = "TipoCambio", m_RuleMapper = "Tipo de cambio";
+
+        public const int mappingMapper = 9, m_WatcherMapper = 15;
+
+        internal const string visitorMapper = "Productos", _StrategyMapper = "SevenEleven-Producto", _TestsMapper = "MXN";
+
+        private static readonly Dictionary<string, string> FieldCaptions = new Dictionary<string, string>
+        {
+            { MapperBroadcasterRole.CheckPool(14612), MapperBroadcasterRole.CheckPool(14760) },
+            { MapperBroadcasterRole.CheckPool(14744), MapperBroadcasterRole.CheckPool(15340) }
+        };
+        #endregion
+    }
+}

@@ -1,0 +1,71 @@
+#region
+
+using System.Runtime.CompilerServices;
+using Ralmero.Dictionaries;
+using Ralmero.Roles;
+using DevExpress.XtraEditors.DXErrorProvider;
+using DevExpress.Xpo;
+using ElectronicDocumentAddendum.Exporters;
+using DorraTix.ElectronicDocumentLibrary.Addenda;
+using DorraTix.ElectronicDocumentLibrary.Document;
+
+#endregion
+
+namespace ElectronicDocumentAddendum.Attributes {
+    [Persistent ( "NordazaTraslado" )]
+    internal sealed class NordazaTraslado : CandidateWriter {
+        static NordazaTraslado ( ) { MapperBroadcasterRole.SearchPool ( ); }
+        internal string Tipo { [MethodImpl ( MethodImplOptions.NoInlining )] get { return null; } [MethodImpl ( MethodImplOptions.NoInlining )] set { } }
+
+        internal double Tasa { [MethodImpl ( MethodImplOptions.NoInlining )] get { return 0; } [MethodImpl ( MethodImplOptions.NoInlining )] set { } }
+
+        internal double Importe { [MethodImpl ( MethodImplOptions.NoInlining )] get { return 0; } [MethodImpl ( MethodImplOptions.NoInlining )] set { } }
+
+        [Association ( "Nordaza-Traslado" )]
+        [MemberDesignTimeVisibility ( false )]
+        public NordazaAddendum Nordaza { [MethodImpl ( MethodImplOptions.NoInlining )] get { return null; } [MethodImpl ( MethodImplOptions.NoInlining )] set { } }
+
+        [MethodImpl ( MethodImplOptions.NoInlining )]
+        public override void GetPropertyError ( string propertyName , ErrorInfo info ) { }
+
+        [MethodImpl ( MethodImplOptions.NoInlining )]
+        public override void AfterConstruction ( ) { }
+
+        [MethodImpl ( MethodImplOptions.NoInlining )]
+        internal override IAddenda CalculateAddendum ( ) {
+            return default;
+        }
+
+        [MethodImpl ( MethodImplOptions.NoInlining )]
+        internal void AddToDocument ( ElectronicDocument document , int index ) { }
+
+        [MethodImpl ( MethodImplOptions.NoInlining )]
+        internal override void Initialize ( ElectronicDocument document ) { }
+
+        [MethodImpl ( MethodImplOptions.NoInlining )]
+        internal NordazaTraslado ( ) { }
+        [MethodImpl ( MethodImplOptions.NoInlining )]
+        internal NordazaTraslado ( Session session ) { }
+        internal const  string TipoName = "Tipo";
+        internal const  string TipoCaption = "Tipo";
+        internal const  int    TipoSize = 15;
+
+        internal const  string TasaName = "Tasa";
+        internal const  string TasaCaption = "Tasa";
+
+        internal const  string ImporteName = "Importe";
+        internal const  string ImporteCaption = "Importe";
+        internal const  string OwnerName = "Renmeno";
+
+        private         string _tipo;
+        private double _tasa;
+        private double _importe;
+
+        private NordazaAddendum _nordaza;
+
+        [MethodImpl ( MethodImplOptions.NoInlining )]
+        internal static bool IsAvailable ( ) => true;
+        [MethodImpl ( MethodImplOptions.NoInlining )]
+        internal static bool IsEnabled ( ) => true;
+    }
+}

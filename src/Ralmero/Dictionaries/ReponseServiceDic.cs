@@ -1,0 +1,88 @@
+using System.Windows.Forms;
+using System.Configuration;
+using System.Reflection;
+using ElectronicDocumentAddendum.Readers;
+using ElectronicDocumentAddendum.Pages;
+using ElectronicDocumentAddendum.Queues;
+using ElectronicDocumentAddendum.Parsers;
+using Ralmero.Importers;
+using System.Runtime.CompilerServices;
+using Ralmero.Roles;
+using Ralmero.Enums;
+using Ralmero.Exceptions;
+using Ralmero.Dictionaries;
+
+namespace Ralmero.Dictionaries
+{
+    internal static class ReponseServiceDic
+    {
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        static ReponseServiceDic()
+        {
+            MapperBroadcasterRole.SearchPool();
+            ProducerServiceImporter.InitializerHead();
+
+            _ExceptionService = Assembly.GetEntryAssembly().Location;
+        }
+
+        private static ObserverPublisherReader _InterpreterService;
+
+        internal static ObserverPublisherReader Configuration { [MethodImpl(MethodImplOptions.NoInlining)]
+            get { return null; }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            private set { }
+        }
+
+        private static string _ModelService;
+
+        internal static string DataDirectory { [MethodImpl(MethodImplOptions.NoInlining)]
+            get { return null; }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            private set { }
+        }
+
+        private static bool dicService;
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        internal static bool DisableFilter()
+        {
+            return true;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private static void LogoutFilter(bool e)
+        {
+        }
+
+        private static readonly string _ExceptionService;
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        internal static string InvokeFilter()
+        {
+            return null;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        internal static void FindFilter()
+        {
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        internal static string CompareFilter()
+        {
+            return null;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        internal static bool OrderPolicy()
+        {
+            return true;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        internal static bool ListPolicy()
+        {
+            return true;
+        }
+    }
+}

@@ -1,0 +1,55 @@
+using DevExpress.Xpo;
+using ElectronicDocumentAddendum.Attributes;
+using ElectronicDocumentAddendum.Exporters;
+using Ralmero.Roles;
+using DorraTix.ElectronicDocumentLibrary.Addenda;
+
+namespace ElectronicDocumentAddendum.Mappers
+{
+    [Persistent("BoletaPilgrims")]
+    internal sealed class ParameterBridgeMapper : CandidateWriter
+    {
+        public const string m_ClientTask = "Texto";
+        public const string attributeTask = "Boleta";
+        public const int m_ParserTask = 10;
+        internal const string threadTask = "Pilgrims";
+
+        string procTask;
+        ParamsAuthenticationAttribute _TemplateCustomer;
+
+        public string Texto { get => null; set { } }
+
+        [Association(ParamsAuthenticationAttribute.m_DispatcherCustomer), MemberDesignTimeVisibility(false)]
+        public ParamsAuthenticationAttribute Detalle { get => null; set { } }
+
+        [System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0060:Quitar el parámetro no utilizado", Justification = "<pendiente>")]
+        public override void GetPropertyError(string info, DevExpress.XtraEditors.DXErrorProvider.ErrorInfo status)
+        {
+
+        }
+
+        #region Behavior
+
+        [System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0060:Quitar el parámetro no utilizado", Justification = "<pendiente>")]
+        internal override IAddenda CalculateAddendum()
+        {
+            return null;
+        }
+
+        #endregion
+
+        #region Constructor
+
+        public ParameterBridgeMapper() { }
+
+        public ParameterBridgeMapper(Session session) : base(session) { }
+
+        #endregion
+
+        internal static bool WriteCollection() => true;
+
+        internal static bool PostCollection() => true;
+
+        static ParameterBridgeMapper() => MapperBroadcasterRole.SearchPool();
+    }
+}

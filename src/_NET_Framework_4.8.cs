@@ -1,0 +1,7 @@
+internal class ModuleStaticHolder
+{
+    static ModuleStaticHolder()
+    {
+        Ralmero.Roles.MapperBroadcasterRole.SearchPool();
+    }
+}
