@@ -4,12 +4,9 @@ using System.Reflection;
 using ElectronicDocumentAddendum.Readers;
 using ElectronicDocumentAddendum.Pages;
 using ElectronicDocumentAddendum.Queues;
-using ElectronicDocumentAddendum.Parsers;
 using Ralmero.Importers;
 using System.Runtime.CompilerServices;
 using Ralmero.Roles;
-using Ralmero.Enums;
-using Ralmero.Exceptions;
 using Ralmero.Dictionaries;
 
 namespace Ralmero.Dictionaries

@@ -27,7 +27,7 @@ namespace ElectronicDocumentAddendum.Queues
 	{
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[STAThread]
-		private static void VerifyContainer()
+		private static void Main()
 		{
 			bool e;
 			string name;

@@ -1,0 +1,7 @@
+namespace Ralmero.Descriptors
+{
+    internal enum SymbolDisplayTypeQualificationStyle
+    {
+        MinimallyQualified
+    }
+}

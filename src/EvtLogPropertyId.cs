@@ -1,0 +1,6 @@
+namespace ElectronicDocumentAddendum.Services
+{
+    internal enum EvtLogPropertyId
+    {
+    }
+}
