@@ -47,10 +47,11 @@ internal sealed class BroadcasterException: CandidateWriter
     {
         get
         {
-            return null;
+            return m_FactoryException;
         }
         set
         {
+            SetPropertyValue(nameof(NumeroRemision), ref m_FactoryException, value);
         }
     }
     private string m_FactoryException;
@@ -59,10 +60,11 @@ internal sealed class BroadcasterException: CandidateWriter
     {
         get
         {
-            return 0;
+            return _SystemException;
         }
         set
         {
+            SetPropertyValue(nameof(FolioPedido), ref _SystemException, value);
         }
     }
     private int _SystemException;
@@ -71,10 +73,11 @@ internal sealed class BroadcasterException: CandidateWriter
     {
         get
         {
-            return 0;
+            return valueException;
         }
         set
         {
+            SetPropertyValue(nameof(NumeroTienda), ref valueException, value);
         }
     }
     private int valueException;
@@ -83,10 +86,11 @@ internal sealed class BroadcasterException: CandidateWriter
     {
         get
         {
-            return 0;
+            return writerException;
         }
         set
         {
+            SetPropertyValue(nameof(CodigoProducto), ref writerException, value);
         }
     }
     private long writerException;
@@ -95,10 +99,11 @@ internal sealed class BroadcasterException: CandidateWriter
     {
         get
         {
-            return 0;
+            return recordException;
         }
         set
         {
+            SetPropertyValue(nameof(Cantidad), ref recordException, value);
         }
     }
     private int recordException;
@@ -107,10 +112,11 @@ internal sealed class BroadcasterException: CandidateWriter
     {
         get
         {
-            return 0;
+            return m_TokenException;
         }
         set
         {
+            SetPropertyValue(nameof(PrecioUnitario), ref m_TokenException, value);
         }
     }
     private double m_TokenException;
@@ -119,10 +125,11 @@ internal sealed class BroadcasterException: CandidateWriter
     {
         get
         {
-            return 0;
+            return dispatcherException;
         }
         set
         {
+            SetPropertyValue(nameof(PorcentajeIeps), ref dispatcherException, value);
         }
     }
     private double dispatcherException;
@@ -131,10 +138,11 @@ internal sealed class BroadcasterException: CandidateWriter
     {
         get
         {
-            return 0;
+            return _PrototypeException;
         }
         set
         {
+            SetPropertyValue(nameof(PorcentajeIva), ref _PrototypeException, value);
         }
     }
     private double _PrototypeException;
@@ -143,15 +151,16 @@ internal sealed class BroadcasterException: CandidateWriter
 
     #region Relaciones
 
-    [Association("Dalvolio-Articulo"), MemberDesignTimeVisibility(false)]
+    [Association("Soriana-Articulo"), MemberDesignTimeVisibility(false)]
     public PublisherMapper SortMapper
     {
         get
         {
-            return null;
+            return expressionException;
         }
         set
         {
+            SetPropertyValue(nameof(SortMapper), ref expressionException, value);
         }
     }
 

@@ -146,7 +146,7 @@ internal sealed class RefException: CandidateWriter
 
     #region Relaciones
 
-    [MemberDesignTimeVisibility(false), Association("Dalvolio-Pedimento")]
+    [MemberDesignTimeVisibility(false), Association("Soriana-Pedimento")]
     public PublisherMapper ComputeMapper
     {
         get

@@ -1,26 +1,21 @@
 using ElectronicDocumentAddendum.Objects;
 using System.Windows.Forms;
 using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using DevExpress.Office.History;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraBars;
 using DorraTix.ElectronicDocumentLibrary.Document;
-using DevExpress.Data.Utils;
 using DevExpress.XtraGrid.Menu;
 using DorraTix.ElectronicDocumentLibrary.Addenda;
 using DevExpress.Xpo;
 using Ralmero.Dictionaries;
 using Ralmero.Common;
-using Ralmero.Setters;
 using Ralmero.Importers;
 using DevExpress.Data;
 using ElectronicDocumentAddendum.Queues;
 using Ralmero.Serialization;
-using ElectronicDocumentAddendum.DataProviders;
 using Ralmero.Xpo;
 using Ralmero.Roles;
 

@@ -33,6 +33,11 @@ internal abstract class CandidateWriter : XPObject, IDXDataErrorInfo
 
     protected readonly Validation _ProcWriter;
 
+    /// <summary>
+    /// Fecha mínima que admite la base de datos.
+    /// </summary>
+    internal static readonly System.DateTime MinimalDate = (System.DateTime)System.Data.SqlTypes.SqlDateTime.MinValue;
+
     private bool _TemplateRecord;
 
     private ErrorRepositoryList predicateRecord;
@@ -80,6 +85,7 @@ internal abstract class CandidateWriter : XPObject, IDXDataErrorInfo
     [MethodImpl(MethodImplOptions.NoInlining)]
     protected override void OnChanged(string propertyName, object oldValue, object newValue)
     {
+        base.OnChanged(propertyName, oldValue, newValue);
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -162,6 +168,28 @@ internal abstract class CandidateWriter : XPObject, IDXDataErrorInfo
     protected string RestartRecord(string value, int length) => null;
 
     internal abstract IAddenda CalculateAddendum();
+
+    /// <summary>
+    /// Codifica el texto para la fuente de código de barras: inicio, datos, dígito verificador y fin (CODE128 B).
+    /// </summary>
+    internal static string GenerateBarCode(string text, CodeType type)
+    {
+        if (type != CodeType.CODE128)
+        {
+            throw new System.NotSupportedException(type.ToString());
+        }
+        const int start = 104, stop = 106;
+        int checksum = start;
+        System.Text.StringBuilder code = new System.Text.StringBuilder().Append(BarCodeChar(start));
+        for (int i = 0; i < text.Length; i++)
+        {
+            checksum += (text[i] - 32) * (i + 1);
+            code.Append(text[i]);
+        }
+        return code.Append(BarCodeChar(checksum % 103)).Append(BarCodeChar(stop)).ToString();
+    }
+
+    private static char BarCodeChar(int value) => (char)(value < 95 ? value + 32 : value + 100);
 
     [MethodImpl(MethodImplOptions.NoInlining)]
     internal virtual void Initialize(ElectronicDocument document)

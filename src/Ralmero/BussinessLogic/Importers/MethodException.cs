@@ -110,7 +110,7 @@ internal sealed class MethodException: CandidateWriter
 
     #region Relaciones
 
-    [Association("Dalvolio-Pedido"), MemberDesignTimeVisibility(false)]
+    [Association("Soriana-Pedido"), MemberDesignTimeVisibility(false)]
     public PublisherMapper StartMapper
     {
         get

@@ -1,0 +1,6 @@
+namespace Ralmero.Lists
+{
+    internal sealed class ErrorRepositoryList
+    {
+    }
+}
