@@ -47,7 +47,22 @@ namespace DorraTix.ElectronicDocumentLibrary.Addenda
     }
 
     /// <summary>An article of a Soriana remission.</summary>
-    public class Item
+    public class Item : IAddenda
     {
+        public string NumeroRemision { get; set; }
+
+        public int FolioPedido { get; set; }
+
+        public int NumeroTienda { get; set; }
+
+        public long CodigoProducto { get; set; }
+
+        public int Cantidad { get; set; }
+
+        public double PrecioUnitario { get; set; }
+
+        public double PorcentajeIeps { get; set; }
+
+        public double PorcentajeIva { get; set; }
     }
 }

@@ -210,7 +210,17 @@ internal sealed class BroadcasterException: CandidateWriter
 
     internal override IAddenda CalculateAddendum()
     {
-        return null;
+        return new Item
+        {
+            NumeroRemision = NumeroRemision,
+            FolioPedido = FolioPedido,
+            NumeroTienda = NumeroTienda,
+            CodigoProducto = CodigoProducto,
+            Cantidad = Cantidad,
+            PrecioUnitario = PrecioUnitario,
+            PorcentajeIeps = PorcentajeIeps,
+            PorcentajeIva = PorcentajeIva
+        };
     }
 
     public void FindException(Concepto e)

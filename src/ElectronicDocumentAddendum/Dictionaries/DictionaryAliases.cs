@@ -1,15 +1,116 @@
+using System;
+using System.Collections;
+using System.Linq;
 using DevExpress.XtraEditors.DXErrorProvider;
 using ElectronicDocumentAddendum.Exporters;
+using ElectronicDocumentAddendum.Objects;
+using Ralmero.Dictionaries;
+using Ralmero.Serialization;
 
 namespace Ralmero.Xpo
 {
     /// <summary>
-    /// Validación de las propiedades de una addenda.
+    /// Validación de las propiedades de una addenda. Deriva de CandidateWriter para usar sus mensajes y ayudantes
+    /// protegidos; no se construye.
     /// </summary>
-    internal static class DictionaryAliases
+    [DevExpress.Xpo.NonPersistent]
+    internal abstract class DictionaryAliases : CandidateWriter
     {
         internal static void PropertyValidation(CandidateWriter record, ref ErrorInfo info, string propertyName)
         {
+            switch (record)
+            {
+                case ParamsException remision:
+                    Validate(remision, info, propertyName);
+                    break;
+                case PublisherMapper soriana:
+                    if (propertyName == PublisherMapper.filterMapper) Positive(soriana.NumeroProveedor, PublisherMapper.bridgeMapper, info);
+                    break;
+                case ListenerMapper sevenEleven:
+                    Validate(sevenEleven, info, propertyName);
+                    break;
+                case SystemMapper producto:
+                    Validate(producto, info, propertyName);
+                    break;
+            }
+        }
+
+        private static void Validate(ParamsException record, ErrorInfo info, string propertyName)
+        {
+            switch (propertyName)
+            {
+                case ParamsException.requestException: ConcatWriter(record.NumeroRemision, ParamsException.m_ContextException, ParamsException._FieldException, info); break;
+                case ParamsException.m_PolicyException: Required(record.FechaRemision, ParamsException._RulesException, info); break;
+                case ParamsException.m_SetterException: Positive(record.NumeroTienda, ParamsException._EventException, info); break;
+                case ParamsException._QueueException: InList(record.TipoMoneda, ParamsException.LoginMapper(), ParamsException._DatabaseException, info); break;
+                case ParamsException._ConnectionException: InList(record.TipoBulto, ParamsException.PublishMapper(), ParamsException.m_PrinterException, info); break;
+                case ParamsException.merchantException: Positive(record.NumeroEntregaMercancia, ParamsException.classException, info); break;
+                case ParamsException.m_AnnotationException: Positive(record.CantidadBultos, ParamsException._BaseException, info); break;
+                case ParamsException._ParameterException: Positive(record.Subtotal, ParamsException._MessageException, info); break;
+                case ParamsException._IdentifierException: NotNegative(record.Descuento, ParamsException.m_GetterException, info); break;
+                case ParamsException.accountException: NotNegative(record.Ieps, ParamsException.m_ConsumerException, info); break;
+                case ParamsException._ReponseException: NotNegative(record.Iva, ParamsException._IteratorException, info); break;
+                case ParamsException.m_ValException: NotNegative(record.OtrosImpuestos, ParamsException.descriptorException, info); break;
+                case ParamsException.m_CollectionException: Positive(record.Total, ParamsException.proccesorException, info); break;
+                case ParamsException.globalException: Positive(record.CantidadPedidos, ParamsException.m_FacadeException, info); break;
+                case ParamsException._StateException: Required(record.FechaEntregaMercancia, ParamsException._InitializerException, info); break;
+                case ParamsException.m_RoleException: if (record.Cita.HasValue) Positive(record.Cita.Value, ParamsException.m_ProxyException, info); break;
+                case ParamsException.configurationException: if (record.FolioNotaEntrada.HasValue) Positive(record.FolioNotaEntrada.Value, ParamsException.interceptorException, info); break;
+            }
+        }
+
+        private static void Validate(ListenerMapper record, ErrorInfo info, string propertyName)
+        {
+            switch (propertyName)
+            {
+                case ListenerMapper.m_SchemaMapper:
+                    if (Positive(record.ClaveProveedor, ListenerMapper.m_AlgoMapper, info)) ConcatWriter(record.ClaveProveedor.ToString(), ListenerMapper.m_AlgoMapper, ListenerMapper.mappingMapper, info);
+                    break;
+                case ListenerMapper.m_InvocationMapper: ConcatWriter(record.FolioAutorizacion, ListenerMapper.objectMapper, ListenerMapper.m_WatcherMapper, info); break;
+                case ListenerMapper.m_RegistryMapper: InList(record.Moneda, ListenerMapper.PrepareTask().ToDictionary(e => e.Nombre, e => e.Identificador), ListenerMapper.m_AttrMapper, info); break;
+                case ListenerMapper.m_AdvisorMapper: if (record.Moneda != ListenerMapper._TestsMapper) Positive(record.TipoCambio ?? 0, ListenerMapper.m_RuleMapper, info); break;
+            }
+        }
+
+        private static void Validate(SystemMapper record, ErrorInfo info, string propertyName)
+        {
+            switch (propertyName)
+            {
+                case SystemMapper.m_ValueMapper: ConcatWriter(record.Folio, SystemMapper._WriterMapper, SystemMapper.m_RecordMapper, info); break;
+                case SystemMapper._TokenMapper: Positive(record.Tienda, SystemMapper._DispatcherMapper, info); break;
+                case SystemMapper._PrototypeMapper: Required(record.Fecha, SystemMapper._MethodMapper, info); break;
+                case SystemMapper.m_RegMapper: ConcatWriter(record.Codigo, SystemMapper.m_ExporterMapper, SystemMapper.configMapper, info); break;
+                case SystemMapper.m_TokenizerMapper: ConcatWriter(record.Descripcion, SystemMapper.interpreterMapper, SystemMapper.modelMapper, info); break;
+                case SystemMapper._DicMapper: Positive(record.Cantidad, SystemMapper.exceptionMapper, info); break;
+                case SystemMapper.mapperMapper: if (record.PiezaPorUnidad.HasValue) Positive(record.PiezaPorUnidad.Value, SystemMapper.m_TaskMapper, info); break;
+                case SystemMapper.customerMapper: Positive(record.Precio, SystemMapper.issuerMapper, info); break;
+                case SystemMapper.m_ResolverMapper: NotNegative(record.Ieps ?? 0, SystemMapper.definitionMapper, info); break;
+                case SystemMapper.m_ServerMapper: NotNegative(record.Iva ?? 0, SystemMapper.m_WrapperMapper, info); break;
+                case SystemMapper._TagMapper: NotNegative(record.RetencionIsr ?? 0, SystemMapper.codeMapper, info); break;
+                case SystemMapper.m_UtilsMapper: NotNegative(record.RetencionIva ?? 0, SystemMapper._StubMapper, info); break;
+            }
+        }
+
+        private static bool Positive(double value, string caption, ErrorInfo info)
+        {
+            if (value <= 0) RateWriter(info, string.Format(parserWriter, caption), ErrorType.Critical);
+            return value > 0;
+        }
+
+        private static void NotNegative(double value, string caption, ErrorInfo info)
+        {
+            if (value < 0) RateWriter(info, string.Format(threadWriter, caption), ErrorType.Critical);
+        }
+
+        private static void Required(DateTime value, string caption, ErrorInfo info)
+        {
+            if (value <= MinimalDate) RateWriter(info, string.Format(_StructWriter, caption), ErrorType.Critical);
+        }
+
+        private static void InList(string value, IEnumerable values, string caption, ErrorInfo info)
+        {
+            if (string.IsNullOrEmpty(value)) RateWriter(info, string.Format(_StructWriter, caption), ErrorType.Critical);
+            else if (!((IDictionary)values).Contains(value)) RateWriter(info, string.Format(specificationWriter, caption), ErrorType.Critical);
         }
     }
 }

@@ -1,23 +1,18 @@
 using System;
 using System.Windows.Forms;
 using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using DevExpress.Office.History;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraBars;
-using DevExpress.Data.Utils;
 using DevExpress.XtraGrid.Menu;
 using Ralmero.Serialization;
-using Ralmero.Setters;
 using DorraTix.ElectronicDocumentLibrary.Addenda;
 using DevExpress.Xpo;
 using DevExpress.Data.Filtering;
 using ElectronicDocumentAddendum.Exporters;
 using Ralmero.Dictionaries;
-using ElectronicDocumentAddendum.DataProviders;
 using Ralmero.Xpo;
 using Ralmero.Roles;
 

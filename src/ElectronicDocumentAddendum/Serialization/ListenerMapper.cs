@@ -3,16 +3,12 @@ using ElectronicDocumentAddendum.Objects;
 using System.Windows.Forms;
 using System.Collections;
 using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraBars;
-using DevExpress.Data.Utils;
 using DevExpress.XtraGrid.Menu;
-using Ralmero.Setters;
-using Ralmero.Controls;
 using Ralmero.Dictionaries;
 using DevExpress.Xpo;
 using DevExpress.XtraEditors.ViewInfo;
@@ -23,7 +19,6 @@ using DorraTix.ElectronicDocumentLibrary.Addenda;
 using DevExpress.Data.Filtering;
 using DevExpress.Data;
 using ElectronicDocumentAddendum.Queues;
-using Ralmero.Deserialization;
 using Ralmero.XMLServices;
 using Ralmero.Xpo;
 using Ralmero.Roles;
@@ -97,8 +92,8 @@ namespace Ralmero.Serialization
         {
             return new List<SpecificationIndexerQueue>
             {
-                new SpecificationIndexerQueue(MapperBroadcasterRole.CheckPool(14612), MapperBroadcasterRole.CheckPool(14760)),
-                new SpecificationIndexerQueue(MapperBroadcasterRole.CheckPool(14744), MapperBroadcasterRole.CheckPool(15340))
+                SpecificationIndexerQueue.ChangeWriter(MapperBroadcasterRole.CheckPool(14612), MapperBroadcasterRole.CheckPool(14760)),
+                SpecificationIndexerQueue.ChangeWriter(MapperBroadcasterRole.CheckPool(14744), MapperBroadcasterRole.CheckPool(15340))
             };
         }
 

@@ -91,6 +91,8 @@ internal abstract class CandidateWriter : XPObject, IDXDataErrorInfo
     [MethodImpl(MethodImplOptions.NoInlining)]
     protected static void RateWriter(ErrorInfo info, string message, ErrorType errorType)
     {
+        info.ErrorText = message;
+        info.ErrorType = errorType;
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -139,7 +141,20 @@ internal abstract class CandidateWriter : XPObject, IDXDataErrorInfo
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    protected static bool ConcatWriter(string value, string fieldName, int length, ErrorInfo info) => true;
+    protected static bool ConcatWriter(string value, string fieldName, int length, ErrorInfo info)
+    {
+        if (string.IsNullOrEmpty(value))
+        {
+            RateWriter(info, string.Format(_StructWriter, fieldName), ErrorType.Critical);
+            return false;
+        }
+        if (value.Length > length)
+        {
+            RateWriter(info, string.Format(m_ComposerWriter, fieldName, value.Length, length), ErrorType.Critical);
+            return false;
+        }
+        return true;
+    }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
     protected static IEnumerable<SpecificationIndexerQueue> RevertWriter(ICollection<KeyValuePair<string, string>> values) => null;

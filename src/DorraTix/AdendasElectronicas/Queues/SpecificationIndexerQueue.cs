@@ -13,13 +13,13 @@ internal class SpecificationIndexerQueue
 
     private string facadeWriter;
 
-    public string Nombre { [MethodImpl(MethodImplOptions.NoInlining)] get => null; [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+    public string Nombre { [MethodImpl(MethodImplOptions.NoInlining)] get => globalWriter; [MethodImpl(MethodImplOptions.NoInlining)] set { globalWriter = value; } }
 
-    public string Identificador { [MethodImpl(MethodImplOptions.NoInlining)] get => null; [MethodImpl(MethodImplOptions.NoInlining)] set { } }
+    public string Identificador { [MethodImpl(MethodImplOptions.NoInlining)] get => facadeWriter; [MethodImpl(MethodImplOptions.NoInlining)] set { facadeWriter = value; } }
 
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public static SpecificationIndexerQueue ChangeWriter(string nombre, string identificador) => null;
+    public static SpecificationIndexerQueue ChangeWriter(string nombre, string identificador) => new SpecificationIndexerQueue { Nombre = nombre, Identificador = identificador };
 
     [MethodImpl(MethodImplOptions.NoInlining)]
     protected SpecificationIndexerQueue()

@@ -1,0 +1,106 @@
+using System;
+using System.Linq;
+using DevExpress.Xpo;
+using DevExpress.XtraEditors.DXErrorProvider;
+using DorraTix.ElectronicDocumentLibrary.Addenda;
+using ElectronicDocumentAddendum.Exporters;
+using ElectronicDocumentAddendum.Objects;
+using Ralmero.Common;
+using Ralmero.Dictionaries;
+using Ralmero.Serialization;
+using Xunit;
+
+namespace Ralmero.ElectronicDocumentAddendum.Tests
+{
+    public class AddendaTests
+    {
+        private static string Error(CandidateWriter record, string propertyName)
+        {
+            var info = new ErrorInfo();
+            record.GetPropertyError(propertyName, info);
+            return info.ErrorText;
+        }
+
+        [Fact]
+        public void J5_SorianaRemisionDefaultsValidatesAndBuildsWithBarcodeAndArticles()
+        {
+            var session = new UnitOfWork();
+            var header = new PublisherMapper(session);
+            var remision = new ParamsException(session) { ResetTask = header };
+            Assert.Equal(CandidateWriter.MinimalDate, remision.FechaRemision);
+            Assert.Equal(CandidateWriter.MinimalDate, remision.FechaEntregaMercancia);
+
+            Assert.Equal("El campo Número de remisión no puede ser vacío.", Error(remision, "NumeroRemision"));
+            remision.NumeroRemision = "R-1001";
+            Assert.Equal("", Error(remision, "NumeroRemision"));
+
+            header.Articulos.Add(new BroadcasterException(session) { CodigoProducto = 7501, Cantidad = 2, PrecioUnitario = 10.5 });
+            var soriana = Assert.IsType<Soriana>(remision.CalculateAddendum());
+            // CODE128 B: start Ì, data, check (104 + 50·1 + 13·2 + 17·3 + 16·4 + 16·5 + 17·6) % 103 = 65 → 'a', stop Î
+            Assert.Equal(new[] { "ÌR-1001aÎ" }, soriana.Bulto);
+            var item = Assert.Single(soriana.Articulos);
+            Assert.Equal(7501, item.CodigoProducto);
+            Assert.Equal(2, item.Cantidad);
+            Assert.Equal(10.5, item.PrecioUnitario);
+        }
+
+        [Fact]
+        public void J11_SevenElevenDefaultsTheSupplierKeyFromTheConfigurationAndValidates()
+        {
+            var session = new UnitOfWork();
+            var header = new ListenerMapper(session);
+            Assert.Equal(123456, header.ClaveProveedor);
+
+            Assert.Equal("El campo Moneda no puede ser vacío.", Error(header, "Moneda"));
+            header.Moneda = "MXN";
+            Assert.Equal("", Error(header, "Moneda"));
+
+            var producto = new SystemMapper(session) { SevenEleven = header };
+            Assert.Equal("El campo Descripción no puede ser vacío.", Error(producto, "Descripcion"));
+            producto.Descripcion = "Agua natural 1 L";
+            Assert.Equal("", Error(producto, "Descripcion"));
+            Assert.Same(producto, Assert.Single(header.Productos));
+        }
+
+        [Fact]
+        public void SorianaRules()
+        {
+            var remision = new ParamsException(new UnitOfWork());
+            Assert.Equal("El campo Moneda no es válido.", Error(ValueSet(remision, r => r.TipoMoneda = "9"), "TipoMoneda"));
+            Assert.Equal("", Error(ValueSet(remision, r => r.TipoMoneda = "2"), "TipoMoneda"));
+            Assert.Equal("El campo Bulto no es válido.", Error(ValueSet(remision, r => r.TipoBulto = "3"), "TipoBulto"));
+            Assert.Equal("El campo No de tienda no es válido, no puede ser menor o igual a cero.", Error(remision, "NumeroTienda"));
+            Assert.Equal("El campo Descuento no es válido, no puede ser menor a cero.", Error(ValueSet(remision, r => r.Descuento = -1), "Descuento"));
+            Assert.Equal("", Error(remision, "Cita"));
+            Assert.Equal("El campo Cita no es válido, no puede ser menor o igual a cero.", Error(ValueSet(remision, r => r.Cita = 0), "Cita"));
+            Assert.Equal("El campo Fecha de remisión no puede ser vacío.", Error(remision, "FechaRemision"));
+            Assert.Equal("El campo Número de remisión no es válido, contiene más caracteres de los permitidos (301 - 300)", Error(ValueSet(remision, r => r.NumeroRemision = new string('9', 301)), "NumeroRemision"));
+            Assert.Equal("El campo Número del proveedor no es válido, no puede ser menor o igual a cero.", Error(new PublisherMapper(new UnitOfWork()), "NumeroProveedor"));
+        }
+
+        [Fact]
+        public void SevenElevenRules()
+        {
+            var header = new ListenerMapper(new UnitOfWork()) { Moneda = "EUR" };
+            Assert.Equal("El campo Moneda no es válido.", Error(header, "Moneda"));
+            Assert.Equal("El campo Tipo de cambio no es válido, no puede ser menor o igual a cero.", Error(header, "TipoCambio"));
+            header.Moneda = "MXN";
+            Assert.Equal("", Error(header, "TipoCambio"));
+            header.ClaveProveedor = 1234567890;
+            Assert.Equal("El campo Clave del proveedor no es válido, contiene más caracteres de los permitidos (10 - 9)", Error(header, "ClaveProveedor"));
+            Assert.Equal("El campo Folio de autorización no puede ser vacío.", Error(header, "FolioAutorizacion"));
+
+            var producto = new SystemMapper(new UnitOfWork()) { Codigo = new string('7', 17), Iva = -0.16 };
+            Assert.Equal("El campo Código no es válido, contiene más caracteres de los permitidos (17 - 16)", Error(producto, "Codigo"));
+            Assert.Equal("El campo IVA no es válido, no puede ser menor a cero.", Error(producto, "Iva"));
+            Assert.Equal("", Error(producto, "Ieps"));
+            Assert.Equal("El campo Fecha no puede ser vacío.", Error(producto, "Fecha"));
+        }
+
+        private static T ValueSet<T>(T record, Action<T> set)
+        {
+            set(record);
+            return record;
+        }
+    }
+}
