@@ -104,3 +104,74 @@ namespace Ralmero.ElectronicDocumentAddendum.Tests
         }
     }
 }
+
+namespace Ralmero.ElectronicDocumentAddendum.Tests
+{
+    using DorraTix.ElectronicDocumentLibrary.Document;
+    using global::ElectronicDocumentAddendum.Pages;
+
+    public class IusacellFullerTests
+    {
+        [Fact]
+        public void J6_IusacellFillsFromTheCfdiAndBuildsWithIvaAmountInWordsAndLines()
+        {
+            var document = new ElectronicDocument
+            {
+                Serie = "A", Folio = "77", ExpeditionDate = new DateTime(2024, 5, 2), PaymentDescription = "30 días", PaymentMethod = "PPD",
+                FullTaxableAmount = "1064.28", TotalTax = "170.28", TotalAmount = "1234.56"
+            };
+            document.Emisor.RFC = "EKU9003173C9";
+            document.Emisor.Addresses.Add(new Address { Type = "LugarExpedicion", ZipCode = "64000" });
+            document.Concepts.Add(new Concepto { Quantity = "2.5", Description = "Cable", UnitValue = "425.712", Unit = "Metro" });
+            var header = new ExpressionIndexerPage(new UnitOfWork()) { Moneda = "MXN" };
+            header.Initialize(document);
+            Assert.Equal(1234.56, header.Total);
+            Assert.Equal("64000", header.LugarExpedicion);
+
+            var adenda = Assert.IsType<DocAdenda>(header.CalculateAddendum());
+            Assert.Equal(16, adenda.PorcientoIva);
+            Assert.Equal(170.28, adenda.Iva, 2);
+            Assert.Equal("MIL DOSCIENTOS TREINTA Y CUATRO PESOS 56/100 M.N.", adenda.ImporteConLetra);
+            Assert.Equal("2024-05-02", adenda.Fecha);
+            var line = Assert.Single(adenda.Detalles.Property);
+            Assert.Equal(2.5, line.Cantidad);
+            Assert.Equal("Cable", line.Concepto);
+            Assert.Equal(1064.28, line.SubTotal, 2);
+        }
+
+        [Fact]
+        public void J10_FullerLineReportsAnEmptyFieldAndBuildsItsItem()
+        {
+            var line = new FactoryIndexerPage(new UnitOfWork());
+            var info = new ErrorInfo();
+            line.GetPropertyError("CodigoInterno", info);
+            Assert.Equal("El campo Código interno no puede ser vacío.", info.ErrorText);
+            line.CodigoInterno = "FU-1";
+            info = new ErrorInfo();
+            line.GetPropertyError("CodigoInterno", info);
+            Assert.Equal(ErrorType.None, info.ErrorType);
+            Assert.IsType<DorraTix.ElectronicDocumentLibrary.Addenda.Fuller.v410.Addenda>(line.CalculateAddendum());
+        }
+
+        [Fact]
+        public void FullerRules()
+        {
+            var line = new FactoryIndexerPage(new UnitOfWork()) { Cantidad = -1 };
+            var info = new ErrorInfo();
+            line.GetPropertyError("Cantidad", info);
+            Assert.Equal("El campo Cantidad no es válido, no puede ser menor o igual a cero.", info.ErrorText);
+            info = new ErrorInfo();
+            line.GetPropertyError("FechaRecepcion", info);
+            Assert.Equal("El campo Fecha de recepción no puede ser vacío.", info.ErrorText);
+        }
+
+        [Fact]
+        public void AmountsInWords()
+        {
+            var words = new NumberToWord();
+            Assert.Equal("CIEN PESOS 00/100 M.N.", words.ConvertToText(100, "MXN"));
+            Assert.Equal("UN MILLÓN QUINIENTOS MIL VEINTIÚN PESOS 05/100 M.N.", words.ConvertToText(1500021.05, "MXN"));
+            Assert.Equal("CIENTO DIECISÉIS USD 00/100", words.ConvertToText(116, "USD"));
+        }
+    }
+}

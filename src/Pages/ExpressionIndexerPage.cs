@@ -1,4 +1,3 @@
-using DevExpress.Xpo.DB.Helpers;
 using ElectronicDocumentAddendum.Exporters;
 using Ralmero.Descriptors;
 using Ralmero.Dictionaries;
@@ -265,8 +264,8 @@ namespace ElectronicDocumentAddendum.Pages
                     Unidad = item.Unidad,
                     Factorempaque = item.Factorempaque,
                     Ean13 = item.Ean13,
-                    Codigo = item.Codigo,
-                    SubTotal = item.SubTotal,
+                    Codigo = item.Material,
+                    SubTotal = item.Importe,
                     PrecioLista = item.PrecioLista
 
                 };
@@ -308,7 +307,7 @@ namespace ElectronicDocumentAddendum.Pages
                     Concepto = line.Description,
                     PrecioUnitario = double.Parse(line.UnitValue),
                     Unidad = line.Unit,
-                    SubTotal = double.Parse(line.Quantity) * double.Parse(line.UnitValue)
+                    Importe = double.Parse(line.Quantity) * double.Parse(line.UnitValue)
                 });
             }
 

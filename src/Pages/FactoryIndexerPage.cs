@@ -1,7 +1,6 @@
 using DevExpress.Xpo;
 using DorraTix.ElectronicDocumentLibrary.Addenda;
 using ElectronicDocumentAddendum.Factories;
-using DorraTix.Base.Classes;
 using System;
 using DevExpress.XtraEditors;
 using DorraTix.ElectronicDocumentLibrary.Addenda.Fuller.v410;
@@ -58,13 +57,13 @@ namespace ElectronicDocumentAddendum.Pages
         public string NumeroRecepcion { get => numeroRecepcion; set => SetPropertyValue(NumeroRecepcionName, ref numeroRecepcion, value); }
         public DateTime FechaRecepcion { get => fechaRecepcion; set => SetPropertyValue(FechaRecepcionName, ref fechaRecepcion, value); }
 
-        [ Association("Fuller-Detalle")]
+        [ Association(InterpreterProducerFactory.DetallesAssociation)]
         [MemberDesignTimeVisibility(false)]
         public InterpreterProducerFactory ReadExporter { get => readExporter; set => SetPropertyValue(nameof(ReadExporter), ref readExporter, value); }
 
         internal override IAddenda CalculateAddendum() => new Addenda();
 
-        public override void GetPropertyError(string e, DXErrorProvider.ErrorInfo f)
+        public override void GetPropertyError(string e, DevExpress.XtraEditors.DXErrorProvider.ErrorInfo f)
         {
             if (e == NumeroLineaName && NumeroLinea <= 0) BuildSocketPatch(e, NumeroLineaCaption, f);
             else if (e == CodigoInternoName && string.IsNullOrEmpty(CodigoInterno)) BuildSocketPatch(e, CodigoInternoCaption, f);
@@ -75,7 +74,13 @@ namespace ElectronicDocumentAddendum.Pages
             else if (e == TotalName && Total <= 0) BuildSocketPatch(e, TotalCaption, f);
             else if (e == NumeroRecepcionName && string.IsNullOrEmpty(NumeroRecepcion)) BuildSocketPatch(e, NumeroRecepcionCaption, f);
             else if (e == FechaRecepcionName && FechaRecepcion == default(DateTime)) BuildSocketPatch(e, FechaRecepcionCaption, f);
-            else base.GetPropertyError(e, f);
+            else f.ErrorType = DevExpress.XtraEditors.DXErrorProvider.ErrorType.None;
+        }
+
+        private void BuildSocketPatch(string propertyName, string caption, DevExpress.XtraEditors.DXErrorProvider.ErrorInfo info)
+        {
+            Type type = GetType().GetProperty(propertyName).PropertyType;
+            RateWriter(info, string.Format(type == typeof(string) || type == typeof(DateTime) ? _StructWriter : parserWriter, caption), DevExpress.XtraEditors.DXErrorProvider.ErrorType.Critical);
         }
 
         public FactoryIndexerPage() { }

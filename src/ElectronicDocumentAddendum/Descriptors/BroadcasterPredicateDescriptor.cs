@@ -35,7 +35,7 @@ namespace Ralmero.Descriptors
 
         internal const string AddendaName = "Brabevel";
         private int renglon;
-        private int cantidad;
+        private double cantidad;
         private string concepto;
         private double precioUnitario;
         private double importe;
@@ -44,10 +44,13 @@ namespace Ralmero.Descriptors
         private string material;
         private string numeroSerie;
         private string observaciones;
+        private double factorempaque;
+        private string ean13;
+        private double precioLista;
 
         public int Renglon { get { return this.renglon; } set { SetPropertyValue("Renglon", ref renglon, value); } }
 
-        public int Cantidad { get { return this.cantidad; } set { SetPropertyValue("Cantidad", ref cantidad, value); } }
+        public double Cantidad { get { return this.cantidad; } set { SetPropertyValue("Cantidad", ref cantidad, value); } }
 
         public string Concepto { get { return this.concepto; } set { SetPropertyValue("Concepto", ref concepto, value); } }
 
@@ -63,8 +66,14 @@ namespace Ralmero.Descriptors
 
         public string Observaciones { get { return this.observaciones; } set { SetPropertyValue("Observaciones", ref observaciones, value); } }
 
+        public double Factorempaque { get { return this.factorempaque; } set { SetPropertyValue("Factorempaque", ref factorempaque, value); } }
+
+        public string Ean13 { get { return this.ean13; } set { SetPropertyValue("Ean13", ref ean13, value); } }
+
+        public double PrecioLista { get { return this.precioLista; } set { SetPropertyValue("PrecioLista", ref precioLista, value); } }
+
         [MemberDesignTimeVisibility(false)]
-        [Association(AddendaName + "-" + "Detalle")]
+        [Association(ExpressionIndexerPage.DetallesAssociation)]
         public ExpressionIndexerPage SelectMethod { get => this.encabezado; set => base.SetPropertyValue(nameof(SelectMethod), ref encabezado, value); }
 
         public override void GetPropertyError(string propertyName, ErrorInfo info)
