@@ -1,5 +1,6 @@
 using System.Windows.Forms;
 using System.Configuration;
+using System.IO;
 using System.Reflection;
 using ElectronicDocumentAddendum.Readers;
 using ElectronicDocumentAddendum.Pages;
@@ -8,6 +9,7 @@ using Ralmero.Importers;
 using System.Runtime.CompilerServices;
 using Ralmero.Roles;
 using Ralmero.Dictionaries;
+using Ralmero.ElectronicDocumentAddendum.Properties;
 
 namespace Ralmero.Dictionaries
 {
@@ -25,17 +27,17 @@ namespace Ralmero.Dictionaries
         private static ObserverPublisherReader _InterpreterService;
 
         internal static ObserverPublisherReader Configuration { [MethodImpl(MethodImplOptions.NoInlining)]
-            get { return null; }
+            get { return _InterpreterService; }
             [MethodImpl(MethodImplOptions.NoInlining)]
-            private set { }
+            private set { _InterpreterService = value; }
         }
 
         private static string _ModelService;
 
         internal static string DataDirectory { [MethodImpl(MethodImplOptions.NoInlining)]
-            get { return null; }
+            get { return _ModelService; }
             [MethodImpl(MethodImplOptions.NoInlining)]
-            private set { }
+            private set { _ModelService = value; }
         }
 
         private static bool dicService;
@@ -62,6 +64,12 @@ namespace Ralmero.Dictionaries
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static void FindFilter()
         {
+            Configuration = new ObserverPublisherReader
+            {
+                SkinName = Settings.Default.SkinName,
+                OnlyOneInstance = Settings.Default.OnlyOneInstance
+            };
+            DataDirectory = string.IsNullOrWhiteSpace(Settings.Default.DataDirectory) ? Path.GetDirectoryName(_ExceptionService) : Settings.Default.DataDirectory;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
