@@ -1,5 +1,8 @@
+using System.Globalization;
 using System.IO;
+using System.Threading;
 using Ralmero.Dictionaries;
+using Ralmero.Roles;
 using Xunit;
 
 namespace Ralmero.ElectronicDocumentAddendum.Tests
@@ -17,6 +20,23 @@ namespace Ralmero.ElectronicDocumentAddendum.Tests
             Assert.Equal("WXI", ReponseServiceDic.Configuration.SkinName);
             Assert.True(ReponseServiceDic.Configuration.OnlyOneInstance);
             Assert.True(Directory.Exists(ReponseServiceDic.DataDirectory));
+        }
+
+        [Fact]
+        public void TheCultureIsMexicanSpanish()
+        {
+            CultureInfo previous = Thread.CurrentThread.CurrentCulture;
+            try
+            {
+                Thread.CurrentThread.CurrentCulture = new CultureInfo(MapperBroadcasterRole.CheckPool(864));
+
+                Assert.Equal("es-MX", Thread.CurrentThread.CurrentCulture.Name);
+                Assert.Equal("enero", Thread.CurrentThread.CurrentCulture.DateTimeFormat.GetMonthName(1));
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = previous;
+            }
         }
     }
 }
