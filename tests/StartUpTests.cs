@@ -1,7 +1,12 @@
 using System.Globalization;
 using System.IO;
 using System.Threading;
+using DevExpress.Skins;
+using DevExpress.Utils;
+using DevExpress.XtraEditors;
+using ElectronicDocumentAddendum.Services;
 using Ralmero.Dictionaries;
+using Ralmero.ElectronicDocumentAddendum.Properties;
 using Ralmero.Roles;
 using Xunit;
 
@@ -37,6 +42,18 @@ namespace Ralmero.ElectronicDocumentAddendum.Tests
             {
                 Thread.CurrentThread.CurrentCulture = previous;
             }
+        }
+
+        [Fact]
+        public void TheGlobalUserInterfaceOptionsAreSet()
+        {
+            ServerPropertyService.CalculatePredicate(Resources.help12, Resources.information16, Resources.information, Resources.information_white);
+
+            Assert.True(SkinManager.AllowFormSkins);
+            Assert.True(XtraMessageBox.AllowCustomLookAndFeel);
+            Assert.Equal(30000, ToolTipController.DefaultController.AutoPopDelay);
+            Assert.Equal(ColumnFilterPopupMode.Classic, WindowsFormsSettings.ColumnFilterPopupMode);
+            Assert.Equal(FindPanelBehavior.Filter, WindowsFormsSettings.FindPanelBehavior);
         }
     }
 }
