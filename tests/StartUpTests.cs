@@ -1,9 +1,12 @@
+using System;
 using System.Globalization;
 using System.IO;
 using System.Threading;
+using DevExpress.LookAndFeel;
 using DevExpress.Skins;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
+using ElectronicDocumentAddendum.Mappers;
 using ElectronicDocumentAddendum.Services;
 using Ralmero.Dictionaries;
 using Ralmero.ElectronicDocumentAddendum.Properties;
@@ -54,6 +57,22 @@ namespace Ralmero.ElectronicDocumentAddendum.Tests
             Assert.Equal(30000, ToolTipController.DefaultController.AutoPopDelay);
             Assert.Equal(ColumnFilterPopupMode.Classic, WindowsFormsSettings.ColumnFilterPopupMode);
             Assert.Equal(FindPanelBehavior.Filter, WindowsFormsSettings.FindPanelBehavior);
+        }
+
+        [Fact]
+        public void TheConfiguredSkinIsChosenAndAnUnknownOneFallsBackToTheDefault()
+        {
+            ReponseServiceDic.FindFilter();
+            Assert.True(ReponseServiceDic.Configuration.SkinName.Equals(MapperBroadcasterRole.CheckPool(188), StringComparison.OrdinalIgnoreCase));
+            Assert.Equal(SkinStyle.WXICompact.Name, MapperBroadcasterRole.CheckPool(3572));
+
+            UserLookAndFeel.Default.SetSkinStyle(SkinStyle.WXI);
+            Assert.Equal("WXI", UserLookAndFeel.Default.ActiveSkinName);
+
+            UserLookAndFeel.Default.SetSkinStyle("Piel desconocida");
+            Assert.NotEqual("Piel desconocida", UserLookAndFeel.Default.ActiveSkinName);
+            UserLookAndFeel.Default.SetSkinStyle(DatabaseBridgeMapper.CreateRepository());
+            Assert.Equal("The Bezier", UserLookAndFeel.Default.ActiveSkinName);
         }
     }
 }
