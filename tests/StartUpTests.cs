@@ -1,12 +1,14 @@
-using System;
 using System.Globalization;
 using System.IO;
 using System.Threading;
+using System.Windows.Forms;
 using DevExpress.LookAndFeel;
 using DevExpress.Skins;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
+using ElectronicDocumentAddendum.Definitions;
 using ElectronicDocumentAddendum.Mappers;
+using ElectronicDocumentAddendum.Pages;
 using ElectronicDocumentAddendum.Services;
 using Ralmero.Dictionaries;
 using Ralmero.ElectronicDocumentAddendum.Properties;
@@ -63,7 +65,7 @@ namespace Ralmero.ElectronicDocumentAddendum.Tests
         public void TheConfiguredSkinIsChosenAndAnUnknownOneFallsBackToTheDefault()
         {
             ReponseServiceDic.FindFilter();
-            Assert.True(ReponseServiceDic.Configuration.SkinName.Equals(MapperBroadcasterRole.CheckPool(188), StringComparison.OrdinalIgnoreCase));
+            Assert.Equal(MapperBroadcasterRole.CheckPool(188), ReponseServiceDic.Configuration.SkinName, ignoreCase: true);
             Assert.Equal(SkinStyle.WXICompact.Name, MapperBroadcasterRole.CheckPool(3572));
 
             UserLookAndFeel.Default.SetSkinStyle(SkinStyle.WXI);
@@ -73,6 +75,31 @@ namespace Ralmero.ElectronicDocumentAddendum.Tests
             Assert.NotEqual("Piel desconocida", UserLookAndFeel.Default.ActiveSkinName);
             UserLookAndFeel.Default.SetSkinStyle(DatabaseBridgeMapper.CreateRepository());
             Assert.Equal("The Bezier", UserLookAndFeel.Default.ActiveSkinName);
+        }
+
+        [Fact]
+        public void ASecondInstanceIsRefused()
+        {
+            ReponseServiceDic.FindFilter();
+            string shown = null;
+            var display = XtraMessageBox.Display;
+            XtraMessageBox.Display = (text, caption, buttons, icon) => { shown = text; return DialogResult.OK; };
+            try
+            {
+                using (Mutex running = new Mutex(true, MapperBroadcasterRole.CheckPool(3576), out bool first))
+                using (ProducerIndexerPage.UpdateRepository(MapperBroadcasterRole.CheckPool(3580)))
+                using (Mutex second = new Mutex(true, MapperBroadcasterRole.CheckPool(3576), out bool e))
+                {
+                    Assert.True(first);
+                    Assert.False(e || !ReponseServiceDic.Configuration.OnlyOneInstance);
+                    Dispatcher.CreateTemplate(Dispatcher.StateComparatorSchema.ApplicationSuccess);
+                }
+            }
+            finally
+            {
+                XtraMessageBox.Display = display;
+            }
+            Assert.Equal("El programa ya se está ejecutando.", shown);
         }
     }
 }

@@ -1,3 +1,6 @@
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+
 namespace ElectronicDocumentAddendum.Definitions
 {
     internal static class Dispatcher
@@ -7,8 +10,15 @@ namespace ElectronicDocumentAddendum.Definitions
             ApplicationSuccess
         }
 
+        /// <summary>
+        /// Avisa al usuario del estado del programa: ApplicationSuccess, el programa ya se está ejecutando.
+        /// </summary>
         internal static void CreateTemplate(StateComparatorSchema state)
         {
+            if (state == StateComparatorSchema.ApplicationSuccess)
+            {
+                XtraMessageBox.Show("El programa ya se está ejecutando.", "Addendas electrónicas", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
         }
     }
 }

@@ -34,6 +34,11 @@ namespace DevExpress.XtraEditors
     public static class XtraMessageBox
     {
         public static bool AllowCustomLookAndFeel { get; set; }
+
+        // Shows the message in a MessageBox; a test replaces Display to see the message without a modal dialog.
+        public static Func<string, string, MessageBoxButtons, MessageBoxIcon, DialogResult> Display { get; set; } = MessageBox.Show;
+
+        public static DialogResult Show(string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon) => Display(text, caption, buttons, icon);
     }
 
     public class XtraForm : Form
