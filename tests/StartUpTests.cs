@@ -1,3 +1,4 @@
+using System;
 using System.Globalization;
 using System.IO;
 using System.Threading;
@@ -10,6 +11,8 @@ using ElectronicDocumentAddendum.Definitions;
 using ElectronicDocumentAddendum.Mappers;
 using ElectronicDocumentAddendum.Pages;
 using ElectronicDocumentAddendum.Services;
+using ElectronicDocumentAddendum.Wrappers;
+using Ralmero.Common;
 using Ralmero.Dictionaries;
 using Ralmero.ElectronicDocumentAddendum.Properties;
 using Ralmero.Roles;
@@ -100,6 +103,15 @@ namespace Ralmero.ElectronicDocumentAddendum.Tests
                 XtraMessageBox.Display = display;
             }
             Assert.Equal("El programa ya se está ejecutando.", shown);
+        }
+
+        [Fact]
+        public void ACommandLineSwitchIsRead()
+        {
+            string program = Environment.GetCommandLineArgs()[0].Split(':')[0];
+
+            Assert.True(ExpressionFilterWrapper.ManagePredicate(program));
+            Assert.False(ExpressionFilterWrapper.ManagePredicate(Issuer.CancelPredicate()));
         }
     }
 }

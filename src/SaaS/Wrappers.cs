@@ -45,7 +45,7 @@ namespace ElectronicDocumentAddendum.Wrappers
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         static internal bool ManagePredicate(string e)
         {
-            return true;
+            return m_Resolver.ContainsKey(e);
         }
     }
 }
