@@ -113,5 +113,11 @@ namespace Ralmero.ElectronicDocumentAddendum.Tests
             Assert.True(ExpressionFilterWrapper.ManagePredicate(program));
             Assert.False(ExpressionFilterWrapper.ManagePredicate(Issuer.CancelPredicate()));
         }
+
+        [Fact]
+        public void TheTaskbarHelperLoads()
+        {
+            Assert.Null(Record.Exception(() => ConnectionBridgeMapper.SearchReader()));
+        }
     }
 }

@@ -34,32 +34,32 @@ namespace ElectronicDocumentAddendum.Mappers
 
         private static string SelectReader
         {
-            get { return null; }
+            get { return nameof(SelectReader); }
         }
 
         private static string PostReader
         {
-            get { return null; }
+            get { return nameof(PostReader); }
         }
 
         private static string CalculateReader
         {
-            get { return null; }
+            get { return nameof(CalculateReader); }
         }
 
         private static string CreateReader
         {
-            get { return null; }
+            get { return nameof(CreateReader); }
         }
 
         private static string ResolveReader
         {
-            get { return null; }
+            get { return nameof(ResolveReader); }
         }
 
         private static string RunReader
         {
-            get { return null; }
+            get { return nameof(RunReader); }
         }
         #endregion
 
