@@ -1,6 +1,7 @@
 // Stand-in for DevExpress.XtraBars and DevExpress.XtraBars.Ribbon (DevExpress WinForms, not served by any registry
 // here).
 using System;
+using System.Windows.Forms;
 
 namespace DevExpress.XtraBars
 {
@@ -17,8 +18,29 @@ namespace DevExpress.XtraBars
 
 namespace DevExpress.XtraBars.Ribbon
 {
-    public class RibbonPageGroup
+    // The ribbon is a strip of tabs: a page is a tab, a group a box on it.
+    public class RibbonControl : TabControl
     {
+        public RibbonControl()
+        {
+            Dock = DockStyle.Top;
+            Height = 110;
+        }
+
+        public TabPageCollection Pages => TabPages;
+    }
+
+    public class RibbonPage : TabPage
+    {
+        public ControlCollection Groups => Controls;
+    }
+
+    public class RibbonPageGroup : GroupBox
+    {
+        public RibbonPageGroup()
+        {
+            Dock = DockStyle.Left;
+        }
     }
 }
 

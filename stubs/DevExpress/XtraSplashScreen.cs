@@ -33,5 +33,19 @@ namespace DevExpress.XtraSplashScreen
             OpenedForm.Show();
             OpenedForm.Refresh();
         }
+
+        public static void CloseForm(bool throwExceptionIfAlreadyClosed)
+        {
+            if (OpenedForm == null || OpenedForm.IsDisposed)
+            {
+                if (throwExceptionIfAlreadyClosed)
+                {
+                    throw new InvalidOperationException("Splash screen is already closed.");
+                }
+                return;
+            }
+            OpenedForm.Close();
+            OpenedForm = null;
+        }
     }
 }

@@ -38,6 +38,8 @@ namespace ElectronicDocumentAddendum.Readers
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected override void Dispose(bool e)
         {
+            if (e && (_MockService != null)) _MockService.Dispose();
+            base.Dispose(e);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
