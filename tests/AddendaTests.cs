@@ -1,3 +1,4 @@
+using System.Configuration;
 using System;
 using System.Linq;
 using DevExpress.Xpo;
@@ -47,6 +48,9 @@ namespace Ralmero.ElectronicDocumentAddendum.Tests
         [Fact]
         public void J11_SevenElevenDefaultsTheSupplierKeyFromTheConfigurationAndValidates()
         {
+            var config = ConfigurationManager.OpenExeConfiguration(typeof(ListenerMapper).Assembly.Location);
+            config.AppSettings.Settings["SevenEleven.ClaveProveedor"].Value = "123456";
+            config.Save();
             var session = new UnitOfWork();
             var header = new ListenerMapper(session);
             Assert.Equal(123456, header.ClaveProveedor);

@@ -3,7 +3,7 @@ using System.Configuration;
 namespace Ralmero.XMLServices
 {
     /// <summary>
-    /// Valores predeterminados del programa, leídos de su archivo de configuración (appSettings).
+    /// Valores predeterminados del programa, leídos de su archivo de configuración (appSettings del .exe.config).
     /// </summary>
     internal sealed class AFMManager
     {
@@ -18,7 +18,7 @@ namespace Ralmero.XMLServices
         /// </summary>
         internal string GetAFMValue(string key)
         {
-            return ConfigurationManager.AppSettings[key];
+            return ConfigurationManager.OpenExeConfiguration(typeof(AFMManager).Assembly.Location).AppSettings.Settings[key]?.Value;
         }
     }
 
