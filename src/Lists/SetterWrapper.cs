@@ -1,5 +1,6 @@
 using DevExpress.Xpo;
 using DevExpress.XtraEditors;
+using DXErrorProvider = DevExpress.XtraEditors.DXErrorProvider;
 using ElectronicDocumentAddendum.Exporters;
 using ElectronicDocumentAddendum.Queues;
 using Ralmero.Importers;
@@ -273,14 +274,14 @@ internal sealed class SetterWrapper : CandidateWriter
           || Total == 0
           || string.IsNullOrEmpty( Referencia )
           || string.IsNullOrEmpty( ProveedorCodigo )
-          || ProveedorCodigo.Length != m_BaseWrapper
+          || ProveedorCodigo.Length != _IdentifierWrapper
           || string.IsNullOrEmpty( ProveedorNombre )
           || ProveedorNombre.Length > m_ConsumerWrapper
           || string.IsNullOrEmpty( OrigenCodigo )
-          || OrigenCodigo.Length != m_BaseWrapper
+          || OrigenCodigo.Length != m_ProccesorWrapper
           || string.IsNullOrEmpty( OrigenNombre )
           || OrigenNombre.Length > m_ConsumerWrapper
-          || !string.IsNullOrEmpty( DestinoCodigo ) && DestinoCodigo.Length != m_BaseWrapper
+          || !string.IsNullOrEmpty( DestinoCodigo ) && DestinoCodigo.Length != _CandidateWrapper
           || !string.IsNullOrEmpty( DestinoNombre ) && DestinoNombre.Length > m_ConsumerWrapper )
         {
             f.Assert( );

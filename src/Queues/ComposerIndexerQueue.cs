@@ -2,6 +2,7 @@ using DorraTix.Base;
 using DorraTix.ElectronicDocumentLibrary.Addenda;
 using DevExpress.Xpo;
 using DevExpress.XtraEditors;
+using DXErrorProvider = DevExpress.XtraEditors.DXErrorProvider;
 using Ralmero.Lists;
 using Ralmero.Roles;
 using ElectronicDocumentAddendum.Exporters;

@@ -2,6 +2,7 @@ using Ralmero.Importers;
 using DorraTix.Base;
 using DevExpress.Xpo;
 using DevExpress.XtraEditors;
+using DXErrorProvider = DevExpress.XtraEditors.DXErrorProvider;
 using ElectronicDocumentAddendum.Queues;
 using DorraTix.ElectronicDocumentLibrary.Addenda;
 using System.Collections.Generic;
@@ -22,6 +23,8 @@ internal sealed class RegistryTag : CandidateWriter
     private string       _ErrorTag  ;
     private double       requestTag      ;
     private FilterServiceImporter _ContextTag   ;
+    private string       m_ReferenceTag , _DescriptionTag ;
+    private bool         m_StateTag ;
 
     public RegistryTag( ) { }
 
@@ -37,6 +40,36 @@ internal sealed class RegistryTag : CandidateWriter
     {
         get => requestTag;
         set => SetPropertyValue( nameof( Monto ) , ref requestTag , value );
+    }
+
+    public string Code
+    {
+        get => Codigo;
+        set => Codigo = value;
+    }
+
+    public double Item1
+    {
+        get => Monto;
+        set => Monto = value;
+    }
+
+    public string Item2
+    {
+        get => m_ReferenceTag;
+        set => SetPropertyValue( nameof( Item2 ) , ref m_ReferenceTag , value );
+    }
+
+    public string Item4
+    {
+        get => _DescriptionTag;
+        set => SetPropertyValue( nameof( Item4 ) , ref _DescriptionTag , value );
+    }
+
+    public bool State
+    {
+        get => m_StateTag;
+        set => SetPropertyValue( nameof( State ) , ref m_StateTag , value );
     }
 
     [Association("Chrysler-OtroCargoParte")]

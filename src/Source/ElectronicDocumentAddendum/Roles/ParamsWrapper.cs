@@ -2,7 +2,6 @@ using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.Xpo;
 using ElectronicDocumentAddendum.Exporters;
 using DorraTix.ElectronicDocumentLibrary.Addenda;
-using DorraTix.ElectronicDocumentLibrary.Chrysler.Addenda;
 
 namespace Ralmero.Roles
 {

@@ -3,8 +3,6 @@ using System.Runtime.CompilerServices;
 using System.Xml.Serialization;
 using DevExpress.Xpo;
 using DevExpress.Data.Filtering;
-using DevExpress.Xpo.DB;
-using DevExpress.Xpo.Metadata;
 using Ralmero.Serialization;
 using DorraTix.Shared;
 using Ralmero.Lists;
@@ -12,9 +10,7 @@ using DevExpress.XtraEditors.DXErrorProvider;
 using System.Windows.Forms;
 using DorraTix.ElectronicDocumentLibrary.Addenda;
 using ElectronicDocumentAddendum.Wrappers;
-using Ralmero.Components;
 using ElectronicDocumentAddendum.Exporters;
-using DorraTix.Resource.General;
 
 namespace Ralmero.Importers {
 	[Persistent("ParteChrysler")]
