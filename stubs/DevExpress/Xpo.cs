@@ -243,6 +243,7 @@ namespace DevExpress.Xpo
     {
         private readonly object owner;
         private readonly PropertyInfo reference;
+        private readonly List<T> removed = new List<T>();
 
         public XPCollection(Session session) : this(session, (CriteriaOperator)null) { }
 
@@ -270,7 +271,7 @@ namespace DevExpress.Xpo
             get
             {
                 return Session.GetObjects(typeof(T)).Cast<T>()
-                    .Where(o => reference == null || ReferenceEquals(reference.GetValue(o, null), owner))
+                    .Where(o => reference == null ? !removed.Contains(o) : ReferenceEquals(reference.GetValue(o, null), owner))
                     .Where(o => ReferenceEquals(Criteria, null) || Criteria.Fit(o)).ToList();
             }
         }
@@ -285,6 +286,7 @@ namespace DevExpress.Xpo
 
         public void Add(T item)
         {
+            removed.Remove(item);
             reference?.SetValue(item, owner, null);
             ListChanged?.Invoke(this, new ListChangedEventArgs(ListChangedType.Reset, -1));
         }
@@ -294,6 +296,7 @@ namespace DevExpress.Xpo
             bool found = Contains(item);
             if (found)
             {
+                if (reference == null) removed.Add(item);
                 reference?.SetValue(item, null, null);
                 ListChanged?.Invoke(this, new ListChangedEventArgs(ListChangedType.Reset, -1));
             }

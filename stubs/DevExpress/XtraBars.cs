@@ -7,8 +7,27 @@ namespace DevExpress.XtraBars
 {
     public enum BarButtonStyle { Default, Check, DropDown, CheckDropDown }
 
-    public class BarItem
+    public class ItemClickEventArgs : EventArgs
     {
+        public ItemClickEventArgs(BarItem item) { Item = item; }
+
+        public BarItem Item { get; }
+    }
+
+    public delegate void ItemClickEventHandler(object sender, ItemClickEventArgs e);
+
+    /// <summary>A ribbon item: a button of the ribbon's tool strip.</summary>
+    public class BarItem : ToolStripButton
+    {
+        public string Caption { get => Text; set => Text = value; }
+
+        public event ItemClickEventHandler ItemClick;
+
+        protected override void OnClick(EventArgs e)
+        {
+            base.OnClick(e);
+            ItemClick?.Invoke(this, new ItemClickEventArgs(this));
+        }
     }
 
     public class BarButtonItem : BarItem
@@ -18,7 +37,7 @@ namespace DevExpress.XtraBars
 
 namespace DevExpress.XtraBars.Ribbon
 {
-    // The ribbon is a strip of tabs: a page is a tab, a group a box on it.
+    // The ribbon is a strip of tabs: a page is a tab, a group a tool strip on it.
     public class RibbonControl : TabControl
     {
         public RibbonControl()
@@ -28,6 +47,8 @@ namespace DevExpress.XtraBars.Ribbon
         }
 
         public TabPageCollection Pages => TabPages;
+
+        public bool Minimized { get; set; }
     }
 
     public class RibbonPage : TabPage
@@ -35,12 +56,19 @@ namespace DevExpress.XtraBars.Ribbon
         public ControlCollection Groups => Controls;
     }
 
-    public class RibbonPageGroup : GroupBox
+    /// <summary>A group of the page: a tool strip holding its items.</summary>
+    public class RibbonPageGroup : ToolStrip
     {
         public RibbonPageGroup()
         {
             Dock = DockStyle.Left;
         }
+
+        public ToolStripItemCollection ItemLinks => Items;
+    }
+
+    public class RibbonStatusBar : StatusStrip
+    {
     }
 }
 

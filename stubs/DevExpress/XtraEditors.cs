@@ -132,6 +132,14 @@ namespace DevExpress.XtraEditors.Repository
     {
     }
 
+    public class RepositoryItemTextEdit : RepositoryItem
+    {
+    }
+
+    public class RepositoryItemLookUpEdit : RepositoryItem
+    {
+    }
+
     public class RepositoryItemDateEdit : RepositoryItem
     {
     }

@@ -2,46 +2,18 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 using DorraTix.Base.Factories;
-using DorraTix.Base.Manager;
-using DorraTix.Base.Proxies;
 using Ralmero.Roles;
-using Ralmero.Strategies;
-using Ralmero.Interceptors;
 using Ralmero.Mappers;
-using Ralmero.Modals;
-using Ralmero.Generators;
-using Ralmero.Observers;
-using Ralmero.Client;
-using Ralmero.Entries;
 using Ralmero.Serialization;
-using DorraTix.Base.Models;
-using DorraTix.Shared.Constants;
-using DorraTix.Shared.Tasks;
-using DorraTix.ElectronicDocumentLibrary.ECodex;
 using System.ComponentModel;
 using DorraTix.Resource.ObjectModel.Helpers;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraEditors;
-using DevExpress.Xpo.DB;
 using DevExpress.XtraGrid.Columns;
-using DorraTix.Resource.ObjectModel.Formatters;
-using Ralmero.Views.Forms.Contabilidad;
-using Ralmero.Views.Forms.Utilitarios;
-using Ralmero.Services;
-using Ralmero.Wrappers;using System.Collections.Generic;
+using System.Collections.Generic;
 using ElectronicDocumentAddendum.Wrappers;
-using ElectronicDocumentAddendum.Decorators;
-using ElectronicDocumentAddendum.Initializers;
-using ElectronicDocumentAddendum.Expressions;
-using ElectronicDocumentAddendum.Editors;
-using ElectronicDocumentAddendum.Delegates;
-using ElectronicDocumentAddendum.Listeners;
-using ElectronicDocumentAddendum.Operations;
-using ElectronicDocumentAddendum.Notifiers;
 using ElectronicDocumentAddendum.Services;
-using ElectronicDocumentAddendum.Resolver;
-using ElectronicDocumentAddendum.Pipes;
 namespace ElectronicDocumentAddendum.Factories
 {
     #region General Components
@@ -59,7 +31,7 @@ namespace ElectronicDocumentAddendum.Factories
         private DevExpress.XtraGrid.Columns.GridColumn authenticationService;
         private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit _PropertyService;
         private DevExpress.XtraBars.BarButtonItem m_IndexerService;
-        internal static void ForgotFilter(DevExpress.Xpo.XPCollection<ElectronicDocumentAddendum.Wrappers.TokenFilterWrapper> e)
+        internal static void ForgotFilter(ref DevExpress.Xpo.XPCollection<ElectronicDocumentAddendum.Wrappers.TokenFilterWrapper> e)
         {
             var f = new RegProducerFactory();
             try
@@ -172,7 +144,7 @@ namespace ElectronicDocumentAddendum.Factories
         }
         private void ConnectFilter(object e, System.Windows.Forms.KeyEventArgs f)
         {
-            if (this.comparatorService.FocusedRowHandle < 0) return;
+            if (this.comparatorService.FocusedRowHandle < 0 || !OrderFilter(f.KeyCode, System.Windows.Forms.Keys.Delete)) return;
             if (MessageBox.Show("Esta seguro de eliminar esta lista?", this.Text, MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == System.Windows.Forms.DialogResult.No) return;
             
             ElectronicDocumentAddendum.Wrappers.TokenFilterWrapper reply = (ElectronicDocumentAddendum.Wrappers.TokenFilterWrapper)this.comparatorService.GetRow(this.comparatorService.FocusedRowHandle);
@@ -214,8 +186,6 @@ namespace ElectronicDocumentAddendum.Factories
             i.Data2 = reply1.Item1;
             i.Data3 = reply1.Item1;
             i.Item1 = reply1.Item2;
-            i.Item2 = (int)reply1.Item2;
-            i.Data1 = reply1.Item3;
             i.Score5 = reply1.Item3;
             i.Code = reply1.Item4;
             i.State = Convert.ToBoolean(reply1.Item5);

@@ -2,46 +2,18 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 using DorraTix.Base.Factories;
-using DorraTix.Base.Manager;
-using DorraTix.Base.Proxies;
 using Ralmero.Roles;
-using Ralmero.Strategies;
-using Ralmero.Interceptors;
 using Ralmero.Mappers;
-using Ralmero.Modals;
-using Ralmero.Generators;
-using Ralmero.Observers;
-using Ralmero.Client;
-using Ralmero.Entries;
 using Ralmero.Serialization;
-using DorraTix.Base.Models;
-using DorraTix.Shared.Constants;
-using DorraTix.Shared.Tasks;
-using DorraTix.ElectronicDocumentLibrary.ECodex;
 using System.ComponentModel;
 using DorraTix.Resource.ObjectModel.Helpers;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraEditors;
-using DevExpress.Xpo.DB;
 using DevExpress.XtraGrid.Columns;
-using DorraTix.Resource.ObjectModel.Formatters;
-using Ralmero.Views.Forms.Contabilidad;
-using Ralmero.Views.Forms.Utilitarios;
-using Ralmero.Services;
-using Ralmero.Wrappers;using System.Collections.Generic;
+using System.Collections.Generic;
 using ElectronicDocumentAddendum.Wrappers;
-using ElectronicDocumentAddendum.Decorators;
-using ElectronicDocumentAddendum.Initializers;
-using ElectronicDocumentAddendum.Expressions;
-using ElectronicDocumentAddendum.Editors;
-using ElectronicDocumentAddendum.Delegates;
-using ElectronicDocumentAddendum.Listeners;
-using ElectronicDocumentAddendum.Operations;
-using ElectronicDocumentAddendum.Notifiers;
 using ElectronicDocumentAddendum.Services;
-using ElectronicDocumentAddendum.Resolver;
-using ElectronicDocumentAddendum.Pipes;
 namespace ElectronicDocumentAddendum.Schemes
 {
     #region General Components
@@ -61,7 +33,7 @@ namespace ElectronicDocumentAddendum.Schemes
         private DevExpress.XtraGrid.Columns.GridColumn m_ExpressionService;
         private DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit _FactoryService;
         private DevExpress.XtraEditors.Repository.RepositoryItemCalcEdit _SystemService;
-        internal static void ValidateFilter(DevExpress.Xpo.XPCollection<Ralmero.Serialization.RegistryTag> e)
+        internal static void ValidateFilter(ref DevExpress.Xpo.XPCollection<Ralmero.Serialization.RegistryTag> e)
         {
             var f = new CollectionComparatorSchema();
             try
@@ -132,7 +104,7 @@ namespace ElectronicDocumentAddendum.Schemes
             {
                 Ralmero.Serialization.RegistryTag i = (Ralmero.Serialization.RegistryTag)this._AdapterService.GetRow((int)item);
                 if (i == null) return;
-                i.Item3 = !i.Item3;
+                i.State = !i.State;
                 (new DebounceFactory()).Update(i);
             }
             this._AdapterService.RefreshData();
@@ -162,7 +134,7 @@ namespace ElectronicDocumentAddendum.Schemes
         }
         private void WriteFilter(object e, System.Windows.Forms.KeyEventArgs f)
         {
-            if (this._AdapterService.FocusedRowHandle < 0) return;
+            if (this._AdapterService.FocusedRowHandle < 0 || !PushFilter(f.KeyCode, System.Windows.Forms.Keys.Delete)) return;
             if (MessageBox.Show("Esta seguro de eliminar esta lista?", this.Text, MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == System.Windows.Forms.DialogResult.No) return;
             
             Ralmero.Serialization.RegistryTag reply = (Ralmero.Serialization.RegistryTag)this._AdapterService.GetRow(this._AdapterService.FocusedRowHandle);

@@ -1,0 +1,46 @@
+using System.Windows.Forms;
+
+namespace ElectronicDocumentAddendum.Schemes
+{
+    /// <summary>
+    /// Captura de un otro cargo de parte Chrysler.
+    /// </summary>
+    internal sealed class TransformEditor : Form
+    {
+        internal sealed class Reply
+        {
+            public string Data1 { get; set; }
+            public string Data2 { get; set; }
+            public bool Data3 { get; set; } = true;
+            public double Data4 { get; set; }
+            public string Data5 { get; set; }
+        }
+
+        internal readonly Reply Values = new Reply();
+
+        internal TransformEditor()
+        {
+            var grid = new PropertyGrid { Dock = DockStyle.Fill, SelectedObject = Values };
+            var ok = new Button { Text = "Aceptar", DialogResult = DialogResult.OK, Dock = DockStyle.Bottom };
+            Controls.Add(grid);
+            Controls.Add(ok);
+            AcceptButton = ok;
+            Text = "Otro cargo";
+        }
+
+        internal Reply Exemption()
+        {
+            return ShowDialog() == DialogResult.OK ? Values : null;
+        }
+
+        internal Reply Exemption(string e, string f, bool g, double h, string i)
+        {
+            Values.Data1 = e;
+            Values.Data2 = f;
+            Values.Data3 = g;
+            Values.Data4 = h;
+            Values.Data5 = i;
+            return Exemption();
+        }
+    }
+}
