@@ -1,9 +1,12 @@
 using System;
 using System.Linq;
 using System.Windows.Forms;
+using DevExpress.XtraBars;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraSplashScreen;
+using ElectronicDocumentAddendum.Factories;
 using ElectronicDocumentAddendum.Readers;
+using ElectronicDocumentAddendum.Schemes;
 using Ralmero.Descriptors;
 using Ralmero.Lists;
 using Xunit;
@@ -29,6 +32,19 @@ namespace Ralmero.ElectronicDocumentAddendum.Tests
                 Assert.IsType<RibbonPageGroup>(Assert.Single(page.Groups));
                 Assert.True(window.Visible);
                 Assert.False(splash.Visible);
+                window.Close();
+            }
+        }
+
+        [Fact]
+        public void EachEditorOpensFromItsRibbonButton()
+        {
+            using (var window = new TestsRepositoryList())
+            {
+                window.Show();
+                var items = EditorTests.Find<RibbonPageGroup>(window).ItemLinks.OfType<BarItem>().ToList();
+                EditorTests.Drive(() => items.Single(i => i.Caption == "Notas de parte Chrysler").PerformClick(), EditorTests.Close<RegProducerFactory>());
+                EditorTests.Drive(() => items.Single(i => i.Caption == "Otros cargos Chrysler").PerformClick(), EditorTests.Close<CollectionComparatorSchema>());
                 window.Close();
             }
         }

@@ -1,7 +1,14 @@
 using System;
 using System.Windows.Forms;
+using DevExpress.XtraBars;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraSplashScreen;
+using DevExpress.Xpo;
+using ElectronicDocumentAddendum.Exporters;
+using ElectronicDocumentAddendum.Factories;
+using ElectronicDocumentAddendum.Schemes;
+using ElectronicDocumentAddendum.Wrappers;
+using Ralmero.Serialization;
 
 namespace Ralmero.Lists
 {
@@ -26,12 +33,29 @@ namespace Ralmero.Lists
             SplashScreenManager.CloseForm(false);
         }
 
+        private void CheckBridge(object e, ItemClickEventArgs f)
+        {
+            var notas = new XPCollection<TokenFilterWrapper>(_Shared.Session);
+            RegProducerFactory.ForgotFilter(ref notas);
+        }
+
+        private void ValidateBridge(object e, ItemClickEventArgs f)
+        {
+            var cargos = new XPCollection<RegistryTag>(_Shared.Session);
+            CollectionComparatorSchema.ValidateFilter(ref cargos);
+        }
+
         private void InitializeComponent()
         {
+            var notas = new BarButtonItem { Caption = "Notas de parte Chrysler" };
+            var cargos = new BarButtonItem { Caption = "Otros cargos Chrysler" };
+            notas.ItemClick += new ItemClickEventHandler(this.CheckBridge);
+            cargos.ItemClick += new ItemClickEventHandler(this.ValidateBridge);
             this._RibbonService = new RibbonControl();
             this.m_PageService = new RibbonPage();
             this.groupService = new RibbonPageGroup();
             this.groupService.Text = "Addendas";
+            this.groupService.ItemLinks.AddRange(new ToolStripItem[] { notas, cargos });
             this.m_PageService.Text = "Inicio";
             this.m_PageService.Groups.Add(this.groupService);
             this._RibbonService.Pages.Add(this.m_PageService);
