@@ -1,12 +1,12 @@
 using System;
-using System.Windows.Forms;
+using Ralmero.Mappers;
 
 namespace ElectronicDocumentAddendum.Factories
 {
     /// <summary>
     /// Captura de una nota de parte Chrysler.
     /// </summary>
-    internal sealed class ValueService : Form
+    internal sealed class ValueService : CaptureForm<ValueService.Reply>
     {
         internal sealed class Reply
         {
@@ -21,21 +21,8 @@ namespace ElectronicDocumentAddendum.Factories
             public bool Data5 { get; set; }
         }
 
-        internal readonly Reply Values = new Reply();
-
-        internal ValueService()
+        internal ValueService() : base("Nota")
         {
-            var grid = new PropertyGrid { Dock = DockStyle.Fill, SelectedObject = Values };
-            var ok = new Button { Text = "Aceptar", DialogResult = DialogResult.OK, Dock = DockStyle.Bottom };
-            Controls.Add(grid);
-            Controls.Add(ok);
-            AcceptButton = ok;
-            Text = "Nota";
-        }
-
-        internal Reply Exemption()
-        {
-            return ShowDialog() == DialogResult.OK ? Values : null;
         }
 
         internal Tuple<string, double, double?, string, int, bool> Exemption(string e, double f, double g, double h, double i, string j, int k)
@@ -45,7 +32,7 @@ namespace ElectronicDocumentAddendum.Factories
             Values.Data3 = i;
             Values.Data4 = j;
             Values.Data5 = k != 0;
-            if (ShowDialog() != DialogResult.OK) return null;
+            if (Exemption() == null) return null;
             return Tuple.Create(Values.Value1, Values.Data1, Values.Data3, Values.Data4, Convert.ToInt32(Values.Data5), Values.Delim);
         }
     }

@@ -1,11 +1,11 @@
-using System.Windows.Forms;
+using Ralmero.Mappers;
 
 namespace ElectronicDocumentAddendum.Schemes
 {
     /// <summary>
     /// Captura de un otro cargo de parte Chrysler.
     /// </summary>
-    internal sealed class TransformEditor : Form
+    internal sealed class TransformEditor : CaptureForm<TransformEditor.Reply>
     {
         internal sealed class Reply
         {
@@ -16,21 +16,8 @@ namespace ElectronicDocumentAddendum.Schemes
             public string Data5 { get; set; }
         }
 
-        internal readonly Reply Values = new Reply();
-
-        internal TransformEditor()
+        internal TransformEditor() : base("Otro cargo")
         {
-            var grid = new PropertyGrid { Dock = DockStyle.Fill, SelectedObject = Values };
-            var ok = new Button { Text = "Aceptar", DialogResult = DialogResult.OK, Dock = DockStyle.Bottom };
-            Controls.Add(grid);
-            Controls.Add(ok);
-            AcceptButton = ok;
-            Text = "Otro cargo";
-        }
-
-        internal Reply Exemption()
-        {
-            return ShowDialog() == DialogResult.OK ? Values : null;
         }
 
         internal Reply Exemption(string e, string f, bool g, double h, string i)
