@@ -5,8 +5,11 @@ using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.Xpo;
+using DevExpress.XtraEditors;
 using ElectronicDocumentAddendum.Exporters;
 using ElectronicDocumentAddendum.Factories;
+using ElectronicDocumentAddendum.Mappers;
+using ElectronicDocumentAddendum.Objects;
 using ElectronicDocumentAddendum.Schemes;
 using ElectronicDocumentAddendum.Wrappers;
 using Ralmero.Serialization;
@@ -67,12 +70,12 @@ namespace Ralmero.ElectronicDocumentAddendum.Tests
             return true;
         };
 
-        internal static Func<Form, bool> Delete<TForm>(int row) => form =>
+        internal static Func<Form, bool> Key<TForm>(int row, Keys key) => form =>
         {
             if (!(form is TForm)) return false;
             var grid = Find<DataGridView>(form);
             grid.CurrentCell = grid.Rows[row].Cells[0];
-            typeof(Control).GetMethod("OnKeyUp", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { new KeyEventArgs(Keys.Delete) });
+            typeof(Control).GetMethod("OnKeyUp", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { new KeyEventArgs(key) });
             return true;
         };
 
@@ -112,7 +115,7 @@ namespace Ralmero.ElectronicDocumentAddendum.Tests
                 Click<RegProducerFactory>("Activar / Desactivar", before),
                 Click<RegProducerFactory>("Agregar"),
                 Dialog<ValueService>(d => d.Values.Data4 = "Borrar"),
-                Delete<RegProducerFactory>(before + 1),
+                Key<RegProducerFactory>(before + 1, Keys.Delete),
                 Confirm(),
                 Close<RegProducerFactory>());
 
@@ -137,7 +140,7 @@ namespace Ralmero.ElectronicDocumentAddendum.Tests
                 Click<CollectionComparatorSchema>("Activar / Desactivar", before),
                 Click<CollectionComparatorSchema>("Agregar"),
                 Dialog<TransformEditor>(d => d.Values.Data2 = "V7"),
-                Delete<CollectionComparatorSchema>(before + 1),
+                Key<CollectionComparatorSchema>(before + 1, Keys.Delete),
                 Confirm(),
                 Close<CollectionComparatorSchema>());
 
@@ -146,6 +149,38 @@ namespace Ralmero.ElectronicDocumentAddendum.Tests
             Assert.Equal(7, cargo.Item1);
             Assert.False(cargo.State);
             Assert.Contains(cargo, new XPCollection<RegistryTag>(new Session(_Shared.Session.DataLayer)));
+        }
+
+        [Fact]
+        public void TheBoletasEditorAddsEditsTogglesShowsADgpBoletaAndSaves()
+        {
+            var boletas = new XPCollection<ParameterBridgeMapper>(_Shared.Session);
+            int before = boletas.Count;
+            var shown = new List<string>();
+            var display = XtraMessageBox.Display;
+            XtraMessageBox.Display = (text, caption, buttons, icon) => { shown.Add(text); return DialogResult.OK; };
+            try
+            {
+                Drive(() => GetterBroadcaster.ResolvePublisher(ref boletas),
+                    Click<GetterBroadcaster>("Agregar"),
+                    Dialog<RegistryDescriptorForm>(d => { d.Values.Code = "DGP"; d.Values.Values = "B-001"; }),
+                    Click<GetterBroadcaster>("Modificar", before),
+                    Dialog<RegistryDescriptorForm>(d => d.Values.Values = "B-002"),
+                    Key<GetterBroadcaster>(before, Keys.Enter),
+                    Click<GetterBroadcaster>("Activar / Desactivar", before),
+                    Key<GetterBroadcaster>(before, Keys.Enter),
+                    Close<GetterBroadcaster>());
+            }
+            finally
+            {
+                XtraMessageBox.Display = display;
+            }
+
+            ParameterBridgeMapper boleta = Assert.Single(boletas.Skip(before));
+            Assert.Equal("B-002", boleta.Values);
+            Assert.True(boleta.State);
+            Assert.Equal(new[] { "B-002" }, shown);
+            Assert.Contains(boleta, new XPCollection<ParameterBridgeMapper>(new Session(_Shared.Session.DataLayer)));
         }
     }
 }

@@ -5,18 +5,24 @@ namespace Ralmero.Mappers
     /// <summary>
     /// Diálogo de captura de un renglón: sus valores en una cuadrícula de propiedades.
     /// </summary>
-    internal class CaptureForm<TReply> : Form where TReply : class, new()
+    internal class CaptureForm<TReply> : Form where TReply : class
     {
-        internal readonly TReply Values = new TReply();
+        private readonly PropertyGrid grid = new PropertyGrid { Dock = DockStyle.Fill };
 
-        internal CaptureForm(string text)
+        internal CaptureForm(string text, TReply values)
         {
-            var grid = new PropertyGrid { Dock = DockStyle.Fill, SelectedObject = Values };
+            Values = values;
             var ok = new Button { Text = "Aceptar", DialogResult = DialogResult.OK, Dock = DockStyle.Bottom };
             Controls.Add(grid);
             Controls.Add(ok);
             AcceptButton = ok;
             Text = text;
+        }
+
+        internal TReply Values
+        {
+            get { return (TReply)grid.SelectedObject; }
+            set { grid.SelectedObject = value; }
         }
 
         internal TReply Exemption()

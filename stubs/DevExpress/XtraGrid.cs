@@ -61,6 +61,8 @@ namespace DevExpress.XtraGrid.Columns
         public string FieldName { get; set; }
 
         public string Caption { get; set; }
+
+        public bool Visible { get; set; } = true;
     }
 
     public class GridColumnCollection : List<GridColumn>
@@ -130,7 +132,14 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         public void CloseEditor() => Grid.EndEdit();
 
-        public void RefreshData() => Grid.Refresh();
+        public void SelectRow(int rowHandle) => FocusedRowHandle = rowHandle;
+
+        public void BestFitColumns() => Grid.AutoResizeColumns();
+
+        public void RefreshData()
+        {
+            if (Grid.DataSource != null) ((CurrencyManager)Grid.BindingContext[Grid.DataSource]).Refresh();
+        }
     }
 }
 

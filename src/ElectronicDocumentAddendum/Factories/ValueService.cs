@@ -21,7 +21,7 @@ namespace ElectronicDocumentAddendum.Factories
             public bool Data5 { get; set; }
         }
 
-        internal ValueService() : base("Nota")
+        internal ValueService() : base("Nota", new Reply())
         {
         }
 

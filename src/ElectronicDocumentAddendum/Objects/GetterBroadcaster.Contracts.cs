@@ -1,44 +1,16 @@
 using System;
 using System.Windows.Forms;
 using DorraTix.Base.Factories;
-using DorraTix.Base.Manager;
 using Ralmero.Roles;
-using Ralmero.Strategies;
-using Ralmero.Interceptors;
 using Ralmero.Mappers;
-using Ralmero.Modals;
-using Ralmero.Generators;
-using Ralmero.Schemes;
-using Ralmero.Observers;
 using Ralmero.Lists;
-using Ralmero.Entries;
-using DorraTix.Base.Models;
-using Ralmero.Services;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraEditors;
 using DevExpress.XtraSplashScreen;
 using DevExpress.XtraBars;
-using Ralmero.Exceptions;
-using DevExpress.Xpo.DB.Exceptions;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
-using DorraTix.ElectronicDocumentLibrary.Utils.Enums;
-using DorraTix.Base.Application;
-using DorraTix.Shared.Constants;
-using DorraTix.Shared.Tasks;
-using DorraTix.ElectronicDocumentLibrary.Constants;
-using DorraTix.Base.Events;
-using ElectronicDocumentAddendum.Templates;
 using ElectronicDocumentAddendum.Wrappers;
-using ElectronicDocumentAddendum.Aggregates;
-using ElectronicDocumentAddendum.Decorators;
-using ElectronicDocumentAddendum.Initializers;
-using ElectronicDocumentAddendum.Testers;
-using ElectronicDocumentAddendum.Delegates;
-using ElectronicDocumentAddendum.Operations;
-using ElectronicDocumentAddendum.Resolver;
-using ElectronicDocumentAddendum.Pipes;
-using ElectronicDocumentAddendum.Marshalers;
 namespace ElectronicDocumentAddendum.Objects
 {
     internal partial class GetterBroadcaster : DevExpress.XtraBars.Ribbon.RibbonForm
@@ -55,7 +27,7 @@ namespace ElectronicDocumentAddendum.Objects
         private DevExpress.XtraGrid.Views.Grid.GridView m_FacadeBroadcaster;
         private DevExpress.XtraGrid.Columns.GridColumn stateBroadcaster;
         private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit m_InitializerBroadcaster;
-        internal static void ResolvePublisher(DevExpress.Xpo.XPCollection<ElectronicDocumentAddendum.Mappers.ParameterBridgeMapper> e)
+        internal static void ResolvePublisher(ref DevExpress.Xpo.XPCollection<ElectronicDocumentAddendum.Mappers.ParameterBridgeMapper> e)
         {
             var f = new GetterBroadcaster();
             try
@@ -150,7 +122,7 @@ namespace ElectronicDocumentAddendum.Objects
         {
             this.InitializeComponent();
             
-            m_FacadeBroadcaster.KeyUp -= new System.Windows.Forms.KeyEventHandler(ListPublisher);
+            m_FacadeBroadcaster.KeyUp += new System.Windows.Forms.KeyEventHandler(ListPublisher);
         }
         protected override void Dispose(bool e)
         {

@@ -16,7 +16,7 @@ namespace ElectronicDocumentAddendum.Schemes
             public string Data5 { get; set; }
         }
 
-        internal TransformEditor() : base("Otro cargo")
+        internal TransformEditor() : base("Otro cargo", new Reply())
         {
         }
 

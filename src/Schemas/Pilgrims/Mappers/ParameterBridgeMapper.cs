@@ -16,8 +16,17 @@ namespace ElectronicDocumentAddendum.Mappers
 
         string procTask;
         ParamsAuthenticationAttribute _TemplateCustomer;
+        string m_CodeTask;
+        bool m_StateTask;
 
-        public string Texto { get => null; set { } }
+        public string Texto { get => procTask; set => SetPropertyValue(nameof(Texto), ref procTask, value); }
+
+        public string Code { get => m_CodeTask; set => SetPropertyValue(nameof(Code), ref m_CodeTask, value); }
+
+        public bool State { get => m_StateTask; set => SetPropertyValue(nameof(State), ref m_StateTask, value); }
+
+        [NonPersistent]
+        public string Values { get => Texto; set => Texto = value; }
 
         [Association(ParamsAuthenticationAttribute.m_DispatcherCustomer), MemberDesignTimeVisibility(false)]
         public ParamsAuthenticationAttribute Detalle { get => null; set { } }

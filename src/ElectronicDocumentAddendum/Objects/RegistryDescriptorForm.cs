@@ -1,0 +1,21 @@
+using ElectronicDocumentAddendum.Mappers;
+using Ralmero.Mappers;
+
+namespace ElectronicDocumentAddendum.Objects
+{
+    /// <summary>
+    /// Captura de una boleta Pilgrims.
+    /// </summary>
+    internal sealed class RegistryDescriptorForm : CaptureForm<ParameterBridgeMapper>
+    {
+        internal RegistryDescriptorForm() : base("Boleta", null)
+        {
+        }
+
+        internal void Proccess(ParameterBridgeMapper e)
+        {
+            Values = e;
+            if (Exemption() != null) (new RecordPopulator()).Update(e);
+        }
+    }
+}
