@@ -3,8 +3,10 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Ribbon;
+using DevExpress.XtraEditors;
 using DevExpress.XtraSplashScreen;
 using ElectronicDocumentAddendum.Factories;
+using ElectronicDocumentAddendum.Objects;
 using ElectronicDocumentAddendum.Readers;
 using ElectronicDocumentAddendum.Schemes;
 using Ralmero.Descriptors;
@@ -45,8 +47,28 @@ namespace Ralmero.ElectronicDocumentAddendum.Tests
                 var items = EditorTests.Find<RibbonPageGroup>(window).ItemLinks.OfType<BarItem>().ToList();
                 EditorTests.Drive(() => items.Single(i => i.Caption == "Notas de parte Chrysler").PerformClick(), EditorTests.Close<RegProducerFactory>());
                 EditorTests.Drive(() => items.Single(i => i.Caption == "Otros cargos Chrysler").PerformClick(), EditorTests.Close<CollectionComparatorSchema>());
+                EditorTests.Drive(() => items.Single(i => i.Caption == "Boletas Pilgrims").PerformClick(), EditorTests.Close<GetterBroadcaster>());
                 window.Close();
             }
+        }
+
+        [Fact]
+        public void TheExpiryNoticeShowsTheDateTheRfcAndTheCompanyBesideItsPicture()
+        {
+            var date = new DateTime(2027, 1, 31);
+            string text = null;
+            bool picture = false;
+            EditorTests.Drive(() => RegistryRepositoryList.ShowMessage(date, "AAA010101AA1", "Empresa SA de CV"), form =>
+            {
+                if (!(form is RegistryRepositoryList)) return false;
+                text = EditorTests.Find<LabelControl>(form).Text;
+                picture = EditorTests.Find<PictureEdit>(form).Image != null;
+                form.Close();
+                return true;
+            });
+
+            Assert.EndsWith(date + "\nAAA010101AA1\nEmpresa SA de CV", text);
+            Assert.True(picture);
         }
     }
 }

@@ -6,6 +6,8 @@ using DevExpress.XtraSplashScreen;
 using DevExpress.Xpo;
 using ElectronicDocumentAddendum.Exporters;
 using ElectronicDocumentAddendum.Factories;
+using ElectronicDocumentAddendum.Mappers;
+using ElectronicDocumentAddendum.Objects;
 using ElectronicDocumentAddendum.Schemes;
 using ElectronicDocumentAddendum.Wrappers;
 using Ralmero.Serialization;
@@ -45,17 +47,25 @@ namespace Ralmero.Lists
             CollectionComparatorSchema.ValidateFilter(ref cargos);
         }
 
+        private void ResolveBridge(object e, ItemClickEventArgs f)
+        {
+            var boletas = new XPCollection<ParameterBridgeMapper>(_Shared.Session);
+            GetterBroadcaster.ResolvePublisher(ref boletas);
+        }
+
         private void InitializeComponent()
         {
             var notas = new BarButtonItem { Caption = "Notas de parte Chrysler" };
             var cargos = new BarButtonItem { Caption = "Otros cargos Chrysler" };
+            var boletas = new BarButtonItem { Caption = "Boletas Pilgrims" };
             notas.ItemClick += new ItemClickEventHandler(this.CheckBridge);
             cargos.ItemClick += new ItemClickEventHandler(this.ValidateBridge);
+            boletas.ItemClick += new ItemClickEventHandler(this.ResolveBridge);
             this._RibbonService = new RibbonControl();
             this.m_PageService = new RibbonPage();
             this.groupService = new RibbonPageGroup();
             this.groupService.Text = "Addendas";
-            this.groupService.ItemLinks.AddRange(new ToolStripItem[] { notas, cargos });
+            this.groupService.ItemLinks.AddRange(new ToolStripItem[] { notas, cargos, boletas });
             this.m_PageService.Text = "Inicio";
             this.m_PageService.Groups.Add(this.groupService);
             this._RibbonService.Pages.Add(this.m_PageService);

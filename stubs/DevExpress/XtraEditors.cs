@@ -72,6 +72,11 @@ namespace DevExpress.XtraEditors
 
     public class PictureEdit : BaseEdit
     {
+        public System.Drawing.Image Image
+        {
+            get { return BackgroundImage; }
+            set { BackgroundImage = value; }
+        }
     }
 
     public class LabelControl : Label

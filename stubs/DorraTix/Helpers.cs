@@ -1,5 +1,7 @@
 // Stand-in for DorraTix.Resource.ObjectModel.Helpers (the maker's library, not in the repo): the XPO collection
-// helpers that the list editors call.
+// helpers that the list editors call, and the image helper of the expiry notice.
+using System.Drawing;
+using System.IO;
 using DevExpress.Xpo;
 
 namespace DorraTix.Resource.ObjectModel.Helpers
@@ -35,5 +37,13 @@ namespace DorraTix.Resource.ObjectModel.Helpers
         {
             collection?.Remove(item);
         }
+    }
+}
+
+namespace DorraTix.Base.Manager
+{
+    public static class StreamHelpers
+    {
+        public static Image ToImage(this Stream stream) => Image.FromStream(stream);
     }
 }

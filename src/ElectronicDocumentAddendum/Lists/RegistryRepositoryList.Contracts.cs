@@ -3,11 +3,7 @@ using System.Xml.Schema;
 using DorraTix.Base.Factories;
 using DorraTix.Base.Manager;
 using Ralmero.Roles;
-using Ralmero.Strategies;
-using Ralmero.Interceptors;
-using Ralmero.Schemes;
 using Ralmero.Mappers;
-using Ralmero.Entries;
 using DevExpress.XtraEditors;
 using DevExpress.XtraSplashScreen;
 namespace Ralmero.Lists
