@@ -17,4 +17,8 @@ namespace DevExpress.XtraEditors.DXErrorProvider
 
         void GetError(ErrorInfo info);
     }
+
+    public class DXErrorProvider : System.ComponentModel.Component
+    {
+    }
 }

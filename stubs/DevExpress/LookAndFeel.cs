@@ -1,5 +1,6 @@
 // Stand-in for DevExpress.LookAndFeel, DevExpress.Skins and DevExpress.UserSkins (DevExpress WinForms, not served
-// by any registry here): keeps the chosen skin among the skins it knows.
+// by any registry here): keeps the chosen skin among the skins it knows. Also the form painter of
+// DevExpress.Skins.XtraForm.
 using System;
 using System.Collections.Generic;
 
@@ -72,5 +73,13 @@ namespace DevExpress.UserSkins
                 }
             }
         }
+    }
+}
+
+namespace DevExpress.Skins.XtraForm
+{
+    public class FormPainter
+    {
+        protected virtual bool IsDrawCaption { get; }
     }
 }

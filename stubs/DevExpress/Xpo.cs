@@ -44,6 +44,7 @@ namespace DevExpress.Xpo
 
     public interface IDataLayer
     {
+        System.Data.IDbConnection Connection { get; }
     }
 
     /// <summary>The saved objects, shared by every session opened on this layer.</summary>
@@ -52,6 +53,8 @@ namespace DevExpress.Xpo
         internal readonly List<XPBaseObject> Objects = new List<XPBaseObject>();
 
         internal int LastOid;
+
+        public System.Data.IDbConnection Connection { get; }
     }
 
     public static class XpoDefault

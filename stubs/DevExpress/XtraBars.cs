@@ -1,5 +1,5 @@
-// Stand-in for DevExpress.XtraBars and DevExpress.XtraBars.Ribbon (DevExpress WinForms, not served by any registry
-// here).
+// Stand-in for DevExpress.XtraBars, DevExpress.XtraBars.Ribbon and DevExpress.XtraBars.Docking (DevExpress WinForms,
+// not served by any registry here).
 using System;
 using System.Windows.Forms;
 
@@ -31,6 +31,30 @@ namespace DevExpress.XtraBars
     }
 
     public class BarButtonItem : BarItem
+    {
+    }
+
+    public class BarStaticItem : BarItem
+    {
+    }
+
+    public class BarItemLink
+    {
+    }
+
+    public class BarItems : System.Collections.ObjectModel.Collection<BarItem>
+    {
+    }
+
+    public class BarManager : System.ComponentModel.Component
+    {
+    }
+
+    public class BarDockControl : Control
+    {
+    }
+
+    public class PopupMenu : System.ComponentModel.Component
     {
     }
 }
@@ -75,6 +99,29 @@ namespace DevExpress.XtraBars.Ribbon
 namespace DevExpress.XtraBars.Ribbon
 {
     public class RibbonForm : DevExpress.XtraEditors.XtraForm
+    {
+    }
+
+    public class RibbonBarItems : DevExpress.XtraBars.BarItems
+    {
+    }
+}
+
+namespace DevExpress.XtraBars.Docking
+{
+    public class DockManager : System.ComponentModel.Component
+    {
+    }
+
+    public class DockPanel : Panel
+    {
+    }
+
+    public class ControlContainer : Panel
+    {
+    }
+
+    public class AutoHideContainer : Panel
     {
     }
 }

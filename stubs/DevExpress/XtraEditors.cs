@@ -97,6 +97,30 @@ namespace DevExpress.XtraEditors
     public class CheckedListBoxControl : CheckedListBox
     {
     }
+
+    public class CalcEdit : ButtonEdit
+    {
+    }
+
+    public class DateEdit : ButtonEdit
+    {
+    }
+
+    public class SpinEdit : ButtonEdit
+    {
+    }
+
+    public class MemoEdit : TextEdit
+    {
+    }
+
+    public class PanelControl : Panel
+    {
+    }
+
+    public class SplitContainerControl : SplitContainer
+    {
+    }
 }
 
 namespace DevExpress.XtraEditors.Controls
@@ -145,6 +169,22 @@ namespace DevExpress.XtraEditors.Repository
     }
 
     public class RepositoryItemTimeEdit : RepositoryItem
+    {
+    }
+
+    public class RepositoryItemButtonEdit : RepositoryItem
+    {
+    }
+
+    public class RepositoryItemSpinEdit : RepositoryItem
+    {
+    }
+
+    public class RepositoryItemMemoEdit : RepositoryItem
+    {
+    }
+
+    public class RepositoryItemMemoExEdit : RepositoryItem
     {
     }
 }

@@ -147,3 +147,25 @@ namespace DevExpress.XtraGrid.Menu
     {
     }
 }
+
+namespace DevExpress.XtraGrid.Views.Base
+{
+    public class RowCellCustomDrawEventArgs : EventArgs
+    {
+    }
+}
+
+namespace DevExpress.XtraGrid.Views.BandedGrid
+{
+    public class BandedGridView : GridView
+    {
+    }
+
+    public class BandedGridColumn : GridColumn
+    {
+    }
+
+    public class GridBand
+    {
+    }
+}

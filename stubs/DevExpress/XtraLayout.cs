@@ -14,4 +14,20 @@ namespace DevExpress.XtraLayout
     public class LayoutControlGroup : BaseLayoutItem
     {
     }
+
+    public class LayoutGroup : BaseLayoutItem
+    {
+    }
+
+    public class LayoutControlItem : BaseLayoutItem
+    {
+    }
+
+    public class EmptySpaceItem : BaseLayoutItem
+    {
+    }
+
+    public class TabbedControlGroup : BaseLayoutItem
+    {
+    }
 }

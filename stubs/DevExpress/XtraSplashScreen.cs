@@ -48,4 +48,19 @@ namespace DevExpress.XtraSplashScreen
             OpenedForm = null;
         }
     }
+
+    public interface IOverlaySplashScreenHandle
+    {
+    }
+
+    public class OverlayWindowOptions
+    {
+        public bool FadeIn { get; set; }
+
+        public bool FadeOut { get; set; }
+
+        public System.Drawing.Color BackColor { get; set; }
+
+        public double Opacity { get; set; }
+    }
 }

@@ -44,4 +44,20 @@ namespace DorraTix.Shared
     public class Validation
     {
     }
+
+    public class StringManage
+    {
+    }
+
+    public class Math
+    {
+    }
+
+    public class Random
+    {
+    }
+
+    public class Proxy
+    {
+    }
 }

@@ -5,4 +5,8 @@ namespace DorraTix.Common
     {
         public static bool Enabled { get; set; } = true;
     }
+
+    public class InternetConnection
+    {
+    }
 }

@@ -1,5 +1,6 @@
 // Stand-in for DorraTix.ElectronicDocumentLibrary.Document (the maker's library, not served by any registry here): the
 // electronic document (CFDI) that an addenda is attached to, read from a CFDI 4.0 XML file; and the amount in words.
+// Also DorraTix.ElectronicDocumentLibrary.Manage's ElectronicManage, named by a hollow file.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -28,6 +29,8 @@ namespace DorraTix.ElectronicDocumentLibrary.Document
         public string TotalAmount { get; set; }
 
         public Emisor Emisor { get; set; } = new Emisor();
+
+        public Provider Provider { get; set; }
 
         public List<Concepto> Concepts { get; } = new List<Concepto>();
 
@@ -149,5 +152,41 @@ namespace DorraTix.ElectronicDocumentLibrary.Document
             string rest = tens < 30 ? Units[tens] : Tens[tens / 10] + (tens % 10 > 0 ? " Y " + Units[tens % 10] : "");
             return (hundreds + " " + rest).Trim();
         }
+    }
+
+    public class Provider
+    {
+        public string Rfc { get; set; }
+    }
+
+    public class Traslado
+    {
+    }
+
+    public class Impuestos
+    {
+    }
+
+    public class ImpuestosConcepto
+    {
+    }
+
+    public class TrasladoConcepto
+    {
+    }
+
+    public class RetencionConcepto
+    {
+    }
+
+    public class Importacion
+    {
+    }
+}
+
+namespace DorraTix.ElectronicDocumentLibrary.Manage
+{
+    public class ElectronicManage
+    {
     }
 }

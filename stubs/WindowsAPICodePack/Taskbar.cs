@@ -30,3 +30,10 @@ namespace Microsoft.WindowsAPICodePack.Dialogs
     {
     }
 }
+
+namespace Microsoft.WindowsAPICodePack.Net
+{
+    public class Network
+    {
+    }
+}
