@@ -1,22 +1,11 @@
 using System.Windows.Forms;
 using DevExpress.Xpo;
 using DorraTix.ElectronicDocumentLibrary.Document;
-using DorraTix.ElectronicDocumentLibrary.Document.Collections;
 using DorraTix.ElectronicDocumentLibrary.Addenda;
-using DorraTix.ElectronicDocumentLibrary.Addenda.Ajustes;
-using ElectronicDocumentAddendum.LogisticsUnits;
 using ElectronicDocumentAddendum.Exporters;
 using ElectronicDocumentAddendum.Objects;
-using ElectronicDocumentAddendum.Collections;
-using ElectronicDocumentAddendum.Bases;
-using ElectronicDocumentAddendum.Common;
-using ElectronicDocumentAddendum.Xpo.Bok;
 using DevExpress.XtraEditors.DXErrorProvider;
-using ElectronicDocumentAddendum.LineItem.Collections;
-using ElectronicDocumentAddendum.LogisticsUnits.Collections;
 using DevExpress.XtraLayout;
-using DorraTix.ElectronicDocumentLibrary.Addenda.LineItem;
-using ElectronicDocumentAddendum.LineItem;
 
 namespace ElectronicDocumentAddendum.Readers
 {

@@ -43,7 +43,7 @@ namespace ElectronicDocumentAddendum.Objects
         internal const string _SystemCode = "Bic-Detalle";
 
         [Association(_SystemCode)]
-        internal XPCollection<ComparatorUtils> Detalles
+        internal XPCollection<BicDetalle> Detalles
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
@@ -57,7 +57,7 @@ namespace ElectronicDocumentAddendum.Objects
         internal const string writerCode = "Bic-Traslado";
 
         [Association(writerCode)]
-        internal XPCollection<BridgeServiceImporter> Traslados
+        internal XPCollection<BicTraslado> Traslados
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
@@ -71,7 +71,7 @@ namespace ElectronicDocumentAddendum.Objects
         internal const string tokenCode = "Bic-Retencion";
 
         [Association(tokenCode)]
-        internal XPCollection<ParamPublisherReader> Retenciones
+        internal XPCollection<BicRetencion> Retenciones
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get

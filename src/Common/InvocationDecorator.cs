@@ -9,7 +9,6 @@ using Ralmero.Roles;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DorraTix.ElectronicDocumentLibrary.Addenda;
 using System.Runtime.CompilerServices;
-using Ralmero.Documents;
 using ElectronicDocumentAddendum.Writers;
 
 

@@ -4,13 +4,9 @@ using DevExpress.Xpo;
 using ElectronicDocumentAddendum.Exporters;
 using ElectronicDocumentAddendum.Factories;
 using ElectronicDocumentAddendum.Services;
-using Ralmero.Computations;
-using DorraTix.Base.Text;
 using Ralmero.Roles;
-using Ralmero.Configurations;
 using DorraTix.ElectronicDocumentLibrary.Addenda;
 using DorraTix.ElectronicDocumentLibrary.Document;
-using DorraTix.Portal.ElectronicDocument.Format;
 
 namespace Ralmero.Common
 {

@@ -6,11 +6,7 @@ using System.Collections;
 using System.Collections.Generic;
 
 using DorraTix.Base;
-using DorraTix.ElectronicDocumentLibrary.Broker;
 using DevExpress.Xpo;
-using DorraTix.Schemas.Cfdi.V40;
-using DorraTix.ElectronicDocumentLibrary.ECodex;
-using DorraTix.Shared.Work;
 using DevExpress.XtraGrid.Columns;
 using DorraTix.ElectronicDocumentLibrary.Document;
 using DorraTix.ElectronicDocumentLibrary.Addenda;
@@ -18,9 +14,7 @@ using System.Runtime.CompilerServices;
 using DevExpress.XtraEditors.DXErrorProvider;
 using ElectronicDocumentAddendum.Writers;
 using Ralmero.ElectronicDocumentAddendum.Properties;
-using DevExpress.Office.Utils;
 using Ralmero.Roles;
-using Ralmero.Const;
 using Ralmero.Dictionaries;
 using Ralmero.Importers;
 

@@ -6,7 +6,7 @@ using DorraTix.ElectronicDocumentLibrary.Addenda;
 namespace Ralmero.Descriptors
 {
     [Persistent("DetalleElektra")]
-    internal sealed class ServicePredicateDescriptor : ElectronicDocumentAddendum.Exporters.CandidateWriter
+    internal sealed class ServicePredicateDescriptor : global::ElectronicDocumentAddendum.Exporters.CandidateWriter
     {
         internal const string RenglonFieldName = "Renglon";
         internal const string RenglonCaption = "Renglon";

@@ -2,8 +2,8 @@ namespace Ralmero.Dictionaries
 {
     using System.Collections.Generic;
     using DevExpress.Xpo;
-    using ElectronicDocumentAddendum.Queues;
-    using ElectronicDocumentAddendum.Resolver;
+    using global::ElectronicDocumentAddendum.Queues;
+    using global::ElectronicDocumentAddendum.Resolver;
     using Ralmero.Importers;
     using Ralmero.Roles;
     using DorraTix.ElectronicDocumentLibrary.Addenda;
@@ -12,7 +12,7 @@ namespace Ralmero.Dictionaries
     /// Modelo de datos de tipo <c>Dictionaries: GlobalService</c> que almacena los
     /// atributos del documento indicado.
     /// </summary>
-    sealed class GlobalServiceDic : ElectronicDocumentAddendum.Exporters.CandidateWriter
+    sealed class GlobalServiceDic : global::ElectronicDocumentAddendum.Exporters.CandidateWriter
     {
         private string moneda;
         private string identificadorFactura;

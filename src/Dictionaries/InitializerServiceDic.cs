@@ -2,17 +2,12 @@ using System.Windows.Forms;
 using DevExpress.Xpo;
 using DevExpress.Data.Filtering;
 using DevExpress.XtraEditors;
+using DXErrorProvider = DevExpress.XtraEditors.DXErrorProvider;
 using Ralmero.Lists;
-using Ralmero.Attributes;
-using Ralmero.Enumerations;
-using Ralmero.Properties;
-using Ralmero.Utilities;
 using Ralmero.Roles;
 using ElectronicDocumentAddendum.Exporters;
 using DorraTix.ElectronicDocumentLibrary.Addenda;
 using DorraTix.ElectronicDocumentLibrary.Document;
-using DorraTix.Base.Utilities;
-using DorraTix.ElectronicDocumentLibrary.Utilities;
 
 namespace Ralmero.Dictionaries {
     internal sealed class InitializerServiceDic : CandidateWriter {

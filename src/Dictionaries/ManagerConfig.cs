@@ -7,7 +7,7 @@ using DorraTix.ElectronicDocumentLibrary.Addenda;
 namespace Ralmero.Dictionaries
 {
     [Persistent("DetalleAxaAutos")]
-    internal sealed class ManagerConfig : ElectronicDocumentAddendum.Exporters.CandidateWriter
+    internal sealed class ManagerConfig : global::ElectronicDocumentAddendum.Exporters.CandidateWriter
     {
         internal const string RenglonFieldName = "Renglon";
         internal const string RenglonCaption = "Renglon";

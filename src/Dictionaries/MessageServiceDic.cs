@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraSplashScreen;
 using DorraTix.Base;
-using DorraTix.Base.Utils;
 using ElectronicDocumentAddendum.Pages;
 
 namespace Ralmero.Dictionaries

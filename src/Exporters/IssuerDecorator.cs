@@ -3,21 +3,15 @@ using System.Windows.Forms;
 using System.ComponentModel;
 
 using DorraTix.Shared;
-using DorraTix.Shared.IO;
-using DorraTix.Shared.Work;
 using DorraTix.ElectronicDocumentLibrary;
-using DorraTix.ElectronicDocumentLibrary.Broker;
 using DorraTix.ElectronicDocumentLibrary.Document;
 using DorraTix.ElectronicDocumentLibrary.Addenda;
 using Ralmero.ElectronicDocumentAddendum.Properties;
-using DevExpress.XtraBars.Docking2010;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
 using System.Runtime.CompilerServices;
 using ElectronicDocumentAddendum.Writers;
 using DevExpress.XtraLayout;
-using DorraTix.ElectronicDocumentLibrary.Addenda.Hsbc;
-using Ralmero.Exporters;
 using ElectronicDocumentAddendum.Definitions;
 using Ralmero.Roles;
 

@@ -1,7 +1,6 @@
 using DevExpress.Xpo;
 using DevExpress.XtraEditors.DXErrorProvider;
 using ElectronicDocumentAddendum.Queues;
-using Ralmero.Accessors;
 using Ralmero.Importers;
 using Ralmero.Roles;
 using DorraTix.ElectronicDocumentLibrary.Addenda;

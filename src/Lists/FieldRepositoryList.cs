@@ -9,10 +9,10 @@ namespace Ralmero.Lists
     /// atributos del documento indicado como colección 0..*.
     /// </summary>
     [Persistent("NotaTeltara")]
-    sealed class FieldRepositoryList : ElectronicDocumentAddendum.Exporters.CandidateWriter
+    sealed class FieldRepositoryList : global::ElectronicDocumentAddendum.Exporters.CandidateWriter
     {
         private string texto;
-        private ElectronicDocumentAddendum.Exporters.RulesItemExporter parte;
+        private global::ElectronicDocumentAddendum.Exporters.RulesItemExporter parte;
 
         /// <summary>
         /// Propiedad que representa el atributo <b>Texto</b> del DA <c>Lists: Nota</c>.
@@ -27,7 +27,7 @@ namespace Ralmero.Lists
         /// Propiedad que representa el atributo <b>Parte</b> del DA <c>Lists: Nota</c>.
         /// </summary>
         [MemberDesignTimeVisibility(false), Association("Teltara-Nota")]
-        public ElectronicDocumentAddendum.Exporters.RulesItemExporter Parte
+        public global::ElectronicDocumentAddendum.Exporters.RulesItemExporter Parte
         {
             get { return null; }
             set { }

@@ -9,7 +9,7 @@ using DorraTix.ElectronicDocumentLibrary.Document;
 
 namespace Ralmero.Roles
 {
-    internal sealed class ModelBroadcasterRole : ElectronicDocumentAddendum.Exporters.CandidateWriter
+    internal sealed class ModelBroadcasterRole : global::ElectronicDocumentAddendum.Exporters.CandidateWriter
     {
         internal const string TipoProveedorFieldName = "TipoProveedor";
         internal const string TipoProveedorCaption = "Tipo de proveedor";

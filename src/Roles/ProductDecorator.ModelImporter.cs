@@ -10,28 +10,17 @@ using DorraTix.ElectronicDocumentLibrary.Document;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid;
-using DorraTix.ElectronicDocumentLibrary.Addenda.Hsbc;
-using DorraTix.Schemas.Cfdi.V40;
 using DorraTix.Shared;
-using DorraTix.Shared.Locked;
 using DevExpress.Xpo;
 using Ralmero.ElectronicDocumentAddendum.Properties;
-using DorraTix.ElectronicDocumentLibrary.Pemex;
-using DorraTix.Shared.Work;
 using ElectronicDocumentAddendum.Writers;
-using DorraTix.ElectronicDocumentLibrary.Broker;
 using System.Runtime.CompilerServices;
 
 using System.Windows.Forms;
 
-using DorraTix.Shared.IO;
 
-using DorraTix.ElectronicDocumentLibrary.Concept.Aleatorize;
-using Ralmero.Const;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
-using DevExpress.XtraPrinting;
-using DevExpress.XtraPrintingLinks;
 using static Ralmero.Definitions.ScreenDecorator;
 
 namespace Ralmero.Roles

@@ -10,9 +10,7 @@ using DorraTix.Base;
 using DorraTix.Resource;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraLayout;
-using DorraTix.Schemas.Cfdi.V40;
 using DorraTix.Shared;
-using DorraTix.Shared.Work;
 using DorraTix.ElectronicDocumentLibrary.Addenda;
 using DorraTix.ElectronicDocumentLibrary.Document;
 using DevExpress.XtraGrid.Columns;
@@ -20,14 +18,9 @@ using ElectronicDocumentAddendum.Writers;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid;
 using Ralmero.ElectronicDocumentAddendum.Properties;
-using DevExpress.XtraGrid.Views.Card;
-using DorraTix.ElectronicDocumentLibrary.Broker;
-using DorraTix.ElectronicDocumentLibrary.Const;
 using DevExpress.XtraTreeList;
 using System.Security.Cryptography.X509Certificates;
-using DevExpress.XtraPrinting;
 using DevExpress.Xpo;
-using DevExpress.Xpo.Metadata;
 using System.Reflection.Emit;
 
 

@@ -2,22 +2,13 @@ using System.Windows.Forms;
 using DevExpress.Xpo;
 using DevExpress.Data.Filtering;
 using DevExpress.XtraEditors;
-using Ralmero.Attributes;
-using Ralmero.Enumerations;
-using Ralmero.Properties;
-using Ralmero.Utilities;
+using DXErrorProvider = DevExpress.XtraEditors.DXErrorProvider;
 using DorraTix.ElectronicDocumentLibrary.Addenda;
-using DorraTix.ElectronicDocumentLibrary.Utilities;
 using ElectronicDocumentAddendum.Exporters;
 using ElectronicDocumentAddendum.Writers;
 using Ralmero.Lists;
-using DorraTix.Base.Utilities;
 using DorraTix.ElectronicDocumentLibrary.Document;
 using Ralmero.Roles;
-using Ralmero.Builders;
-using Ralmero.Devices;
-using Ralmero.Mappings;
-using Ralmero.Collections;
 
 namespace ElectronicDocumentAddendum.Schemes {
     [Persistent("ZenveLiaTraslado")]

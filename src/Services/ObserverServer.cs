@@ -2,14 +2,9 @@ using System;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.Xpo;
 using ElectronicDocumentAddendum.Exporters;
-using DorraTix.Base.RegularExpressions;
-using DorraTix.Base.Text;
 using Ralmero.Common;
 using DorraTix.ElectronicDocumentLibrary.Addenda;
 using Ralmero.Roles;
-using Ralmero.Configurations;
-using DorraTix.Portal.ElectronicDocument.Format;
-using DorraTix.Portal.ElectronicDocument.Root;
 using DorraTix.ElectronicDocumentLibrary.Document;
 
 namespace ElectronicDocumentAddendum.Services

@@ -43,7 +43,7 @@ namespace Ralmero.Serialization
 
         private string m_RepositoryUtils;
 
-        private ComparatorUtils _ReaderUtils;
+        private BicDetalle _ReaderUtils;
 
         internal string Gln
         {
@@ -70,7 +70,7 @@ namespace Ralmero.Serialization
         }
 
         [Association("Bic-Aduana"), MemberDesignTimeVisibility(false)]
-        public ComparatorUtils PatchStub
+        public BicDetalle PatchStub
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get {

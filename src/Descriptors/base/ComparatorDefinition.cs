@@ -4,11 +4,10 @@ using DorraTix.ElectronicDocumentLibrary.Addenda;
 using DorraTix.Base;
 using Ralmero.Common;
 using DevExpress.Xpo;
-using DevExpress.Xpo.Metadata;
 using DevExpress.XtraEditors.DXErrorProvider;
 
 namespace Ralmero.Descriptors {
-    internal sealed class ComparatorDefinition : ElectronicDocumentAddendum.Exporters.CandidateWriter {
+    internal sealed class ComparatorDefinition : global::ElectronicDocumentAddendum.Exporters.CandidateWriter {
         public const string m_AuthenticationDefinition = "OrdenCompra";                                    /// Orden de compra
         public const string propertyDefinition = "Órden de compra";	                                    /// Orden de compra
         public const int _IndexerDefinition = 14;

@@ -1,6 +1,5 @@
 using System;
 using DevExpress.Xpo;
-using DevExpress.Xpo.Metadata;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DorraTix.ElectronicDocumentLibrary;
 using DorraTix.ElectronicDocumentLibrary.Addenda;
@@ -9,7 +8,7 @@ using Ralmero.Filters;
 
 namespace Ralmero.Descriptors {
     [Persistent("DetalleHebComplemento")]
-    internal sealed class ComparatorPredicateDescriptor : ElectronicDocumentAddendum.Exporters.CandidateWriter {
+    internal sealed class ComparatorPredicateDescriptor : global::ElectronicDocumentAddendum.Exporters.CandidateWriter {
         internal const string m_FactoryDefinition = "Renglon";							                        /// Renglón                                                
         internal const string _SystemDefinition = "No";							                                    /// No.                                                    
         internal const string m_ValueDefinition = "Cantidad";						                                    /// Cantidad

@@ -2,17 +2,16 @@ using System;
 using System.Runtime.CompilerServices;
 using DevExpress.Data.Filtering;
 using DevExpress.Xpo;
-using DevExpress.Xpo.Metadata;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DorraTix.ElectronicDocumentLibrary;
+using DorraTix.ElectronicDocumentLibrary.Document;
 using DorraTix.ElectronicDocumentLibrary.Addenda;
 using DorraTix.Base;
 using Ralmero.Common;
 using Ralmero.Descriptors;
-using DorraTix.Resource.Mexico;
 
 namespace Ralmero.Filters {
-    internal sealed class RefDefinition : ElectronicDocumentAddendum.Exporters.CandidateWriter {
+    internal sealed class RefDefinition : global::ElectronicDocumentAddendum.Exporters.CandidateWriter {
         internal const string _ProductDefinition = "NumeroPedido";	                                            /// Número de pedido                                                
         internal const string _SingletonDefinition = "Número de pedido";                                        /// Número de pedido
         internal const int m_ImporterDefinition = 50;  

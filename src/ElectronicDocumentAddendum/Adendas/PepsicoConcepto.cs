@@ -3,13 +3,13 @@ namespace Ralmero.Filters
     using System.Collections.Generic;
     using DevExpress.XtraEditors.DXErrorProvider;
     using DevExpress.Xpo;
-    using ElectronicDocumentAddendum.Exporters;
+    using global::ElectronicDocumentAddendum.Exporters;
     using Ralmero.Roles;
     using Ralmero.Importers;
     using DorraTix.ElectronicDocumentLibrary.Addenda;
     using DorraTix.ElectronicDocumentLibrary.Document;
-    using ElectronicDocumentAddendum.Queues;
-    using ElectronicDocumentAddendum.Mappers;
+    using global::ElectronicDocumentAddendum.Queues;
+    using global::ElectronicDocumentAddendum.Mappers;
 
     internal sealed class WatcherWorkerFilter : CandidateWriter
     {

@@ -3,25 +3,16 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
 using System.ComponentModel;
 using System.Windows.Forms;
-using DorraTix.Shared.Messages;
 using DevExpress.XtraLayout;
 using DevExpress.XtraGrid.Columns;
-using ElectronicDocumentAddendum.Constants;
-using ElectronicDocumentAddendum.Controllers;
 using DevExpress.XtraEditors.Controls;
 using DorraTix.ElectronicDocumentLibrary.Document;
-using DorraTix.ElectronicDocumentLibrary.Compression;
 using ElectronicDocumentAddendum.Objects;
 using DorraTix.ElectronicDocumentLibrary.Addenda;
-using DorraTix.ElectronicDocumentLibrary.Elektra;
-using DorraTix.ElectronicDocumentLibrary.CustomClaims;
-using DorraTix.ElectronicDocumentLibrary.Product;
 using Ralmero.Roles;
-using Ralmero.Screens;
 using ElectronicDocumentAddendum.Writers;
 using DorraTix.Resource;
 using System.ComponentModel.Design;
-using Ralmero.Interfaces;
 
 namespace Ralmero.Descriptors
 {

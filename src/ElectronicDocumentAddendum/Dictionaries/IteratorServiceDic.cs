@@ -8,14 +8,8 @@ using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraLayout;
 using Ralmero.Roles;
 using Ralmero.Lists;
-using ElectronicDocumentAddendum.Constants;
-using DorraTix.Base.Core;
-using DorraTix.ElectronicDocumentLibrary.Elektra;
-using DorraTix.Base.Controls;
 using ElectronicDocumentAddendum.Writers;
 using DevExpress.XtraGrid.Columns;
-using ElectronicDocumentAddendum.Controllers;
-using Ralmero.Interfaces;
 
 namespace Ralmero.Dictionaries
 {

@@ -5,7 +5,7 @@ using System;
 namespace Ralmero.Importers
 {
     [Persistent("DetalleBrabeVel")]
-    sealed class PublisherServiceImporter : ElectronicDocumentAddendum.Exporters.CandidateWriter
+    sealed class PublisherServiceImporter : global::ElectronicDocumentAddendum.Exporters.CandidateWriter
     {
         internal const string _MockModel = "Renglon";
         internal const string poolModel = "Renglon";

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using DorraTix.Shared;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
-using DorraTix.Shared.Messages;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraTreeList.Columns;
@@ -12,21 +11,13 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using ElectronicDocumentAddendum.Objects;
-using ElectronicDocumentAddendum.Constants;
-using ElectronicDocumentAddendum.Controllers;
 using ElectronicDocumentAddendum;
-using DorraTix.ElectronicDocumentLibrary.Assembly;
 using DorraTix.ElectronicDocumentLibrary.Document;
 using DorraTix.ElectronicDocumentLibrary.Addenda;
-using DorraTix.ElectronicDocumentLibrary.Elektra;
-using DorraTix.ElectronicDocumentLibrary.CustomClaims;
-using DorraTix.ElectronicDocumentLibrary.Product;
-using DorraTix.Base.Controls;
 using Ralmero.Roles;
 using ElectronicDocumentAddendum.Writers;
 using DevExpress.XtraGrid.Views.Base;
 using DorraTix.Resource;
-using Ralmero.Interfaces;
 
 namespace ElectronicDocumentAddendum.Services
 {

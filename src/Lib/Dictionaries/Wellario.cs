@@ -43,7 +43,7 @@ namespace Ralmero.Dictionaries
 		private double databaseProduct;
 		private double m_ConnectionProduct;
 		private string _PrinterProduct;
-		private ElectronicDocumentAddendum.Wrappers.ConsumerRef merchantProduct;
+		private global::ElectronicDocumentAddendum.Wrappers.ConsumerRef merchantProduct;
         #endregion Members
         #region Properties
         #region Cantidad
@@ -128,7 +128,7 @@ namespace Ralmero.Dictionaries
 
         #region RunSingleton
         [Association("Wellario-Detalle"), MemberDesignTimeVisibility(false)]
-        public ElectronicDocumentAddendum.Wrappers.ConsumerRef RunSingleton
+        public global::ElectronicDocumentAddendum.Wrappers.ConsumerRef RunSingleton
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get { return null; }

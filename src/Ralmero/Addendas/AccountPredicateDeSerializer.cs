@@ -3,10 +3,9 @@
 namespace Ralmero.Serialization {
 	using DevExpress.Xpo;
 	using DevExpress.Data.Filtering;
-	using DevExpress.Xpo.DB;
 	
 	using Ralmero.Dictionaries;
-	using ElectronicDocumentAddendum.Exporters;
+	using global::ElectronicDocumentAddendum.Exporters;
 	
 	[Persistent(@"RenmenoRetencion")]
 	internal sealed class AccountPredicateDeSerializer : CandidateWriter {

@@ -3,10 +3,9 @@
 namespace Ralmero.Lists {
 	using DevExpress.Xpo;
 	using DevExpress.Data.Filtering;
-	using DevExpress.Xpo.DB;
 	
 	using Ralmero.Dictionaries;
-	using ElectronicDocumentAddendum.Exporters;
+	using global::ElectronicDocumentAddendum.Exporters;
 	
 	[Persistent(@"RenmenoDetalle")]
 	internal sealed class AnnotationDispatcher : CandidateWriter {

@@ -5,17 +5,11 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraLayout;
 using ElectronicDocumentAddendum.Writers;
-using Ralmero.Base;
-using Ralmero.Common.Grid;
 using Ralmero.Lists;
-using Ralmero.Properties;
 using Ralmero.Roles;
-using DorraTix.ElectronicDocumentLibrary.Base;
 using DorraTix.ElectronicDocumentLibrary.Document;
-using DorraTix.Shared.Resource;
 using System.ComponentModel;
 namespace Ralmero.Common
 {

@@ -1,8 +1,6 @@
-using DevExpress.Office.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.DXErrorProvider;
-using DevExpress.XtraEditors.Filtering;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
@@ -11,27 +9,14 @@ using DevExpress.XtraLayout;
 using ElectronicDocumentAddendum;
 using ElectronicDocumentAddendum.Objects;
 using ElectronicDocumentAddendum.Pages;
-using ElectronicDocumentAddendum.StaffReference;
 using ElectronicDocumentAddendum.Writers;
-using Ralmero.Alerts.TransparentForms;
-using Ralmero.Base;
-using Ralmero.Common.Grid;
-using Ralmero.Common.Wizards;
-using Ralmero.ECodex;
-using Ralmero.Forms.Seeker;
 using Ralmero.Lists;
-using Ralmero.Properties;
 using Ralmero.Roles;
-using DorraTix.ElectronicDocumentLibrary.Base;
-using DorraTix.ElectronicDocumentLibrary.Catalogs.Merchants;
 using DorraTix.ElectronicDocumentLibrary.Document;
-using DorraTix.ElectronicDocumentLibrary.PrintWriters;
 using DorraTix.Shared;
-using DorraTix.Shared.Resource;
 using System;
 using System.ComponentModel;
 using System.Web.Services.Protocols;
-using Ralmero.ECodex.WsCustom;
 
 
 namespace Ralmero.Common

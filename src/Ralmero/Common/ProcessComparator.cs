@@ -4,12 +4,8 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraLayout;
 using ElectronicDocumentAddendum.Objects;
 using ElectronicDocumentAddendum.Writers;
-using Ralmero.Alerts.TransparentForms;
-using Ralmero.Base;
 using Ralmero.Roles;
-using DorraTix.ElectronicDocumentLibrary.Base;
 using DorraTix.ElectronicDocumentLibrary.Document;
-using DorraTix.ElectronicDocumentLibrary.PrintWriters;
 using System.ComponentModel;
 
 namespace Ralmero.Common

@@ -1,4 +1,3 @@
-using Ralmero.Args;
 using System.Collections;
 using Ralmero.Common;
 using System.Runtime.CompilerServices;

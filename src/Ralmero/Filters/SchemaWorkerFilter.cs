@@ -15,7 +15,7 @@ namespace Ralmero.Filters
 {
     internal class SchemaWorkerFilter : ProductDecorator
     {
-        private readonly StateServiceDic stateDictionary;
+        private readonly NordazaAddendum stateDictionary;
         private IContainer components;
         private LayoutControl layoutControl1;
         private LayoutControlGroup layoutControlGroup1;

@@ -10,7 +10,6 @@ using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Nodes;
 using ElectronicDocumentAddendum.Queues;
 using Ralmero.Roles;
-using DorraTix.Base.Collections;
 
 namespace Ralmero.Serialization
 {

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.Drawing;
 using Ralmero.Roles;
 using ElectronicDocumentAddendum.Readers;
-using Ralmero.Enums;
 using DevExpress.XtraBars;
 using System.Runtime.CompilerServices;
 using Ralmero.Importers;

@@ -7,7 +7,6 @@ using DevExpress.XtraEditors;
 using ElectronicDocumentAddendum.Queues;
 using ElectronicDocumentAddendum.Exporters;
 using Ralmero.Lists;
-using DorraTix.Base.Collections;
 using System.Runtime.CompilerServices;
 using Ralmero.Roles;
 using Ralmero.Importers;

@@ -1,4 +1,3 @@
-using Ralmero.Events;
 using System.Security.Cryptography;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;

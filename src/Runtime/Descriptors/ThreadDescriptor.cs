@@ -1,4 +1,3 @@
-using DevExpress.Pdf;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid;

@@ -1,6 +1,6 @@
 namespace Ralmero.Dictionaries
 {
-    using ElectronicDocumentAddendum.Exporters;
+    using global::ElectronicDocumentAddendum.Exporters;
     using Microsoft.WindowsAPICodePack.Net;
     using System.Windows.Forms;
     using System;

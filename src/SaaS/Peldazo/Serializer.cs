@@ -21,7 +21,7 @@ namespace Ralmero.Lists
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        static internal string PostPredicate(ElectronicDocumentAddendum.Pages.VARENUM e)
+        static internal string PostPredicate(global::ElectronicDocumentAddendum.Pages.VARENUM e)
         {
             return null;
         }

@@ -1,6 +1,5 @@
 namespace Ralmero.Descriptors;
 
-using DorraTix.ElectronicDocumentLibrary.AltosHornosMexico;
 using System.Text.RegularExpressions;
 
 internal static class WorkerPredicateDescriptor {

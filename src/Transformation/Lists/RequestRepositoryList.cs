@@ -2,7 +2,7 @@ namespace Ralmero.Lists;
 
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.Xpo;
-using ElectronicDocumentAddendum.Exporters;
+using global::ElectronicDocumentAddendum.Exporters;
 using DorraTix.ElectronicDocumentLibrary.Addenda;
 
 [NonPersistent]

@@ -3,11 +3,9 @@ namespace ElectronicDocumentAddendum.Pages;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraLayout;
-using DevExpress.XtraLayout.Utils;
 using ElectronicDocumentAddendum.Queues;
 using ElectronicDocumentAddendum.Writers;
 using Ralmero.Serialization;
-using DorraTix.ElectronicDocumentLibrary.AltosHornosMexico;
 using System.ComponentModel;
 
 internal class ProcessIndexerPage : XtraUserControl {

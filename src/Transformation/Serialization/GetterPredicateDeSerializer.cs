@@ -2,8 +2,8 @@ namespace Ralmero.Serialization;
 
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.Xpo;
-using ElectronicDocumentAddendum.Exporters;
-using ElectronicDocumentAddendum.Queues;
+using global::ElectronicDocumentAddendum.Exporters;
+using global::ElectronicDocumentAddendum.Queues;
 using DorraTix.ElectronicDocumentLibrary.Addenda;
 using System.Collections.Generic;
 

@@ -1,5 +1,4 @@
 using ElectronicDocumentAddendum.Factories;
-using FacadeModel;
 using Ralmero.Roles;
 using System.Runtime.CompilerServices;
 

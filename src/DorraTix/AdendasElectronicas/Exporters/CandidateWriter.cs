@@ -45,6 +45,11 @@ internal abstract class CandidateWriter : XPObject, IDXDataErrorInfo
     public abstract void GetPropertyError(string propertyName, ErrorInfo info);
 
     [MethodImpl(MethodImplOptions.NoInlining)]
+    protected void SetProperty<T>(string propertyName, T value)
+    {
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
     [SpecialName]
     public bool CancelRecord() => true;
 

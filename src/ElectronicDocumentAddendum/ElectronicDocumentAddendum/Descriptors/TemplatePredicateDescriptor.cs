@@ -7,16 +7,12 @@ using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Repository;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraLayout;
 using ElectronicDocumentAddendum.Services;
 using Ralmero.Common;
-using Ralmero.Compilers;
 using Ralmero.Filters;
-using Ralmero.Helpers;
 using Ralmero.Importers;
-using Ralmero.Resolvers;
 using Ralmero.Roles;
 using DorraTix.ElectronicDocumentLibrary.Document;
 

@@ -11,9 +11,7 @@ using DevExpress.XtraLayout;
 using ElectronicDocumentAddendum.Services;
 using ElectronicDocumentAddendum.Writers;
 using Ralmero.Common;
-using Ralmero.Compilers;
 using Ralmero.Filters;
-using Ralmero.Helpers;
 using Ralmero.Roles;
 using DorraTix.ElectronicDocumentLibrary.Document;
 

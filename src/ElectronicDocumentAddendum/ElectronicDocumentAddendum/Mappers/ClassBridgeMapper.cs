@@ -3,9 +3,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraLayout;
 using ElectronicDocumentAddendum.Wrappers;
-using Ralmero.Compilers;
 using Ralmero.Filters;
-using Ralmero.Helpers;
 using Ralmero.Roles;
 using DorraTix.ElectronicDocumentLibrary.Document;
 

@@ -10,9 +10,7 @@ using DevExpress.XtraLayout;
 using ElectronicDocumentAddendum.Exporters;
 using ElectronicDocumentAddendum.Services;
 using Ralmero.Common;
-using Ralmero.Compilers;
 using Ralmero.Filters;
-using Ralmero.Helpers;
 using Ralmero.Roles;
 using DorraTix.ElectronicDocumentLibrary.Document;
 

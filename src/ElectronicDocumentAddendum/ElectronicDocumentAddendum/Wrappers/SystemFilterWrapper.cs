@@ -12,9 +12,7 @@ using ElectronicDocumentAddendum.Exporters;
 using ElectronicDocumentAddendum.Services;
 using ElectronicDocumentAddendum.Writers;
 using Ralmero.Common;
-using Ralmero.Compilers;
 using Ralmero.Filters;
-using Ralmero.Helpers;
 using Ralmero.Roles;
 using DorraTix.ElectronicDocumentLibrary.Document;
 

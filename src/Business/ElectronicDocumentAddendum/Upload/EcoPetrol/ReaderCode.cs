@@ -2,8 +2,6 @@ using System.Runtime.CompilerServices;
 using System.Xml.Serialization;
 using DevExpress.Xpo;
 using DevExpress.Data.Filtering;
-using DevExpress.Xpo.DB;
-using DevExpress.Xpo.Metadata;
 using Ralmero.Serialization;
 using DorraTix.Shared;
 using Ralmero.Lists;

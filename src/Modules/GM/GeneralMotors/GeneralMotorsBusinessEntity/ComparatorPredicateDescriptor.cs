@@ -1,7 +1,6 @@
 namespace Ralmero.Filters {
     using System.Collections.Generic;
     using DevExpress.Xpo;
-    using DevExpress.Xpo.Metadata;
     using DevExpress.XtraEditors.DXErrorProvider;
     using Ralmero.Common;
     using DorraTix.ElectronicDocumentLibrary;
@@ -9,7 +8,7 @@ namespace Ralmero.Filters {
     using DorraTix.Base;
 
     [Persistent("ConceptoGeneralMotors")]
-    internal sealed class RegistryWorkerFilter : ElectronicDocumentAddendum.Exporters.CandidateWriter {
+    internal sealed class RegistryWorkerFilter : global::ElectronicDocumentAddendum.Exporters.CandidateWriter {
         internal const string m_TemplateServer = "OrdenCompra";                                                                             /// Orden de compra
         internal const string predicateServer = "Orden de compra";	                                                                       /// Orden de compra
         internal const int m_WorkerServer = 11;
@@ -72,7 +71,7 @@ namespace Ralmero.Filters {
         public override void GetPropertyError(string e, ErrorInfo f) {}
         internal override DorraTix.ElectronicDocumentLibrary.Addenda.IAddenda CalculateAddendum() => default;
 
-        internal static IEnumerable<ElectronicDocumentAddendum.Queues.SpecificationIndexerQueue> ConcatServer() => default;
+        internal static IEnumerable<global::ElectronicDocumentAddendum.Queues.SpecificationIndexerQueue> ConcatServer() => default;
 
         static RegistryWorkerFilter() {
             Ralmero.Roles.MapperBroadcasterRole.SearchPool();

@@ -14,7 +14,6 @@
   using DorraTix.ElectronicDocumentLibrary;
   using DorraTix.ElectronicDocumentLibrary.Addenda;
   using DorraTix.ElectronicDocumentLibrary.Document;
-  using DorraTix.ElectronicDocumentLibrary.Volkswagen.MXP;
   
   namespace ElectronicDocumentAddendum.Definitions
   {

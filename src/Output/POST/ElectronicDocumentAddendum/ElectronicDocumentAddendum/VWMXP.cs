@@ -6,13 +6,10 @@
   using DevExpress.Data.Filtering;
   using Ralmero;
   using Ralmero.Roles;
-  using ElectronicDocumentAddendum.Abstractions;
-  using ElectronicDocumentAddendum.Tables;
   using ElectronicDocumentAddendum.Exporters;
   using DorraTix.ElectronicDocumentLibrary;
   using DorraTix.ElectronicDocumentLibrary.Addenda;
   using DorraTix.ElectronicDocumentLibrary.Document;
-  using DorraTix.ElectronicDocumentLibrary.Volkswagen.MXP;
   
   namespace ElectronicDocumentAddendum.Wrappers
   {

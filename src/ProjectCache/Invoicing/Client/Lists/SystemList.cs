@@ -8,7 +8,7 @@ using Ralmero.Dictionaries;
 namespace Ralmero.Lists
 {
 #region Clase
-    internal sealed class SystemList : ElectronicDocumentAddendum.Exporters.CandidateWriter
+    internal sealed class SystemList : global::ElectronicDocumentAddendum.Exporters.CandidateWriter
     {
         internal const string TipoComprobanteName = "TipoComprobante";
         internal const string TipoComprobanteCaption = "Tipo";

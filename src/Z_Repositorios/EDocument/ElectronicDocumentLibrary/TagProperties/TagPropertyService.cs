@@ -6,6 +6,8 @@ namespace ElectronicDocumentAddendum.Services
 {
     static partial class TagPropertyService
     {
+        private static readonly DocumentFormat _Interceptor;
+
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         static TagPropertyService()
         {

@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using DorraTix.ElectronicDocumentLibrary.Addenda;
 using DevExpress.Xpo;
 using DevExpress.XtraEditors;
+using DXErrorProvider = DevExpress.XtraEditors.DXErrorProvider;
 using ElectronicDocumentAddendum.Exporters;
 using DorraTix.Base;
 

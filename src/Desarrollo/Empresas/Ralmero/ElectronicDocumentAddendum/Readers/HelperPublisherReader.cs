@@ -1,6 +1,7 @@
 using DorraTix.ElectronicDocumentLibrary.Addenda;
 using DevExpress.Xpo;
 using DevExpress.XtraEditors;
+using DXErrorProvider = DevExpress.XtraEditors.DXErrorProvider;
 using ElectronicDocumentAddendum.Exporters;
 using DorraTix.Base;
 

@@ -4,7 +4,7 @@ using Ralmero.Lists;
 namespace Ralmero.Dictionaries
 {
     [Persistent(   "ChedrauiDetalle")]
-    internal sealed class RoleServiceDic : ElectronicDocumentAddendum.Exporters.CandidateWriter	
+    internal sealed class RoleServiceDic : global::ElectronicDocumentAddendum.Exporters.CandidateWriter	
 	{
         internal const string CodigoArticuloName = "CodigoArticulo";
         internal const string CodigoArticuloCaption = "Código";
@@ -96,7 +96,7 @@ namespace Ralmero.Dictionaries
 	}
 }
 namespace Ralmero.Importers {
-internal sealed class ContainerServiceImporter:ElectronicDocumentAddendum.Exporters.CandidateWriter{
+internal sealed class ContainerServiceImporter:global::ElectronicDocumentAddendum.Exporters.CandidateWriter{
 public const string ObservacionesName = "Observaciones";
 public const string ObservacionesCaption = "Observaciones";
 public const int ObservacionesSize = 500;
@@ -117,7 +117,7 @@ internal override void Initialize(ElectronicDocument documentoElectronico)
 }
 namespace Ralmero.Common {
 [Persistent("AtributoAmazon")]
-internal sealed class ClientList:ElectronicDocumentAddendum.Exporters.CandidateWriter{
+internal sealed class ClientList:global::ElectronicDocumentAddendum.Exporters.CandidateWriter{
 public const string IdentificadoName = "Identificado";
 public const string IdentificadoCaption = "Identificador";
 public const string NombreName = "Nombre";
@@ -151,7 +151,7 @@ internal static class PropertyImporter{
 internal static void VerifyMock(byte[] contenido, DorraTix.Shared.Proxy proxy = null){
 return;
 }
-internal static ElectronicDocumentAddendum.Attributes.IndexerImporter SortMock(){
+internal static global::ElectronicDocumentAddendum.Attributes.IndexerImporter SortMock(){
 return null;
 }
 }

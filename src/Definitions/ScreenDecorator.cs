@@ -1,0 +1,6 @@
+namespace Ralmero.Definitions
+{
+    internal static class ScreenDecorator
+    {
+    }
+}

@@ -1,0 +1,9 @@
+using System.Drawing;
+
+namespace Ralmero.Dictionaries
+{
+    internal static class ResourceDic
+    {
+        internal static Color LoginOverlayColor { get; }
+    }
+}

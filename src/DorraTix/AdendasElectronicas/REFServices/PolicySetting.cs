@@ -1,0 +1,13 @@
+namespace Ralmero.Importers
+{
+    internal class LocalPolicyCategory
+    {
+    }
+}
+
+namespace ElectronicDocumentAddendum.Resolver
+{
+    internal class PolicySetting
+    {
+    }
+}

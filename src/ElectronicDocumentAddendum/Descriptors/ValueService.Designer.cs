@@ -1,0 +1,9 @@
+namespace Ralmero.Descriptors
+{
+    partial class ValueService
+    {
+        private void InitializeComponent()
+        {
+        }
+    }
+}

@@ -1,0 +1,6 @@
+namespace ElectronicDocumentAddendum.Objects
+{
+    internal class RoleComparatorSchema
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace ElectronicDocumentAddendum.Writers
+{
+    internal class PublisherComparatorWriter
+    {
+    }
+}

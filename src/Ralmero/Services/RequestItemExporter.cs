@@ -1,0 +1,7 @@
+namespace ElectronicDocumentAddendum.Exporters
+{
+    internal abstract class RequestItemExporter
+    {
+        internal abstract void AssetCreator(bool e, bool f);
+    }
+}

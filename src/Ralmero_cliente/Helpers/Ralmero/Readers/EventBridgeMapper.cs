@@ -1,0 +1,6 @@
+namespace ElectronicDocumentAddendum.Mappers
+{
+    internal class EventBridgeMapper
+    {
+    }
+}

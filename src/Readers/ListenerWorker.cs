@@ -1,0 +1,6 @@
+namespace ElectronicDocumentAddendum.Readers
+{
+    internal class ListenerWorker
+    {
+    }
+}

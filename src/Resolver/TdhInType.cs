@@ -1,0 +1,6 @@
+namespace ElectronicDocumentAddendum.Resolver
+{
+    internal enum TdhInType
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace ElectronicDocumentAddendum.Pages
+{
+    internal enum VARENUM
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace ElectronicDocumentAddendum.Services
+{
+    partial class CodePropertyService
+    {
+        private void InitializeComponent()
+        {
+        }
+    }
+}
