@@ -23,6 +23,8 @@ namespace Ralmero.ElectronicDocumentAddendum.Tests
             SplashScreenManager.ShowForm(Type.GetTypeFromHandle(IndexerPredicateDescriptor.ResolveTypeHandle(33554612)), useFadeIn: true, throwExceptionIfAlreadyOpened: false);
             Form splash = Assert.IsType<MockPublisherReader>(SplashScreenManager.OpenedForm);
             Assert.True(splash.Visible);
+            Assert.Equal(ProgressBarStyle.Marquee, Assert.Single(splash.Controls.OfType<MarqueeProgressBarControl>()).Style);
+            Assert.Equal(new[] { "Addendas electrónicas", "Ralmero", "Iniciando..." }, splash.Controls.OfType<LabelControl>().Select(l => l.Text));
 
             using (var window = new TestsRepositoryList())
             {

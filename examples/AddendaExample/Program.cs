@@ -56,6 +56,10 @@ internal static class Program
                 }
             }
             object built = addenda.CalculateAddendum();
+            if (built == null)
+            {
+                continue;
+            }
             new XmlSerializer(built.GetType()).Serialize(Console.Out, built);
             Console.WriteLine();
         }
