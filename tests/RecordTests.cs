@@ -43,5 +43,13 @@ namespace Ralmero.ElectronicDocumentAddendum.Tests
             Assert.Empty(header.Articulos);
             Assert.Empty(new XPCollection<BroadcasterException>(new UnitOfWork(session.DataLayer)));
         }
+
+        [Fact]
+        public void ARecordMadeOnASessionBelongsToIt()
+        {
+            var session = new UnitOfWork();
+            Assert.Same(session, new Ralmero.Dictionaries.ManagerConfig(session).Session);
+            Assert.Same(session, new Ralmero.Importers.PublisherServiceImporter(session).Session);
+        }
     }
 }

@@ -373,7 +373,7 @@ namespace ElectronicDocumentAddendum.Pages
         {
         }
 
-        internal SystemIndexerPage(Session e)
+        internal SystemIndexerPage(Session e) : base(e)
         {
         }
 
@@ -510,7 +510,7 @@ namespace Ralmero.Lists
         {
         }
 
-        internal TestRepositoryList(Session e)
+        internal TestRepositoryList(Session e) : base(e)
         {
         }
 

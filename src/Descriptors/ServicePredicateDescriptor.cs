@@ -77,7 +77,7 @@ namespace Ralmero.Descriptors
         {
         }
 
-        public ServicePredicateDescriptor(Session e)
+        public ServicePredicateDescriptor(Session e) : base(e)
         {
         }
 

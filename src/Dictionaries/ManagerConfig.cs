@@ -77,7 +77,7 @@ namespace Ralmero.Dictionaries
         {
         }
 
-        internal ManagerConfig(Session e)
+        internal ManagerConfig(Session e) : base(e)
         {
         }
 

@@ -817,7 +817,7 @@ internal sealed class SetterItemExporter : CandidateWriter
 	/// Inicializa una nueva instancia de la clase <see cref="SetterItemExporter" />.
 	/// </summary>
 	/// <param name="session">Contiene la conexión para la entidad.</param>
-	public SetterItemExporter(Session session)
+	public SetterItemExporter(Session session) : base(session)
 	{
 	}
 	/// <summary>

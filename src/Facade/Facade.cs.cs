@@ -557,7 +557,7 @@ namespace Ralmero.Common
             return;
         }
 
-        public FacadeModel(Session e)
+        public FacadeModel(Session e) : base(e)
         {
             return;
         }

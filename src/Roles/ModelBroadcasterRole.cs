@@ -232,7 +232,7 @@ namespace Ralmero.Roles
         {
         }
 
-        internal ModelBroadcasterRole(Session e)
+        internal ModelBroadcasterRole(Session e) : base(e)
         {
         }
     }

@@ -58,7 +58,7 @@ namespace Ralmero.Descriptors {
         }
 
         internal ComparatorDefinition() {}
-        internal ComparatorDefinition(Session e) {}
+        internal ComparatorDefinition(Session e) : base(e) {}
 
         internal static bool EnableCollection() => true;
         internal static bool CloneCollection() => true;

@@ -81,7 +81,7 @@ namespace Ralmero.Descriptors {
         public override void GetPropertyError(string e, ErrorInfo f) {}
         internal override DorraTix.ElectronicDocumentLibrary.Addenda.IAddenda CalculateAddendum() => default;
         public ComparatorPredicateDescriptor() {}
-        public ComparatorPredicateDescriptor(Session e) {}
+        public ComparatorPredicateDescriptor(Session e) : base(e) {}
 
         internal static bool DeleteCollection() => true;
         internal static bool StopCollection() => true;

@@ -177,7 +177,7 @@ namespace Ralmero.Filters {
         }
 
         public RefDefinition() {}
-        public RefDefinition(Session e) {}
+        public RefDefinition(Session e) : base(e) {}
 
         internal static bool CountCollection() => true;
         internal static bool ReadCollection() => true;

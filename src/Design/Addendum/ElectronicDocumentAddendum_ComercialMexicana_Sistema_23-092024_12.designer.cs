@@ -136,7 +136,7 @@ namespace Ralmero.Filters
 
 #region Retencion016
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal ParserSingleton(DevExpress.Xpo.Session e) {
+		internal ParserSingleton(DevExpress.Xpo.Session e) : base(e) {
 		}
 #endregion Retencion016
 

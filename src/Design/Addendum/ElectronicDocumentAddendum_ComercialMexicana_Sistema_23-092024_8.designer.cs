@@ -110,7 +110,7 @@ namespace Ralmero.Lists
 
 #region Retencion013
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal EventRepositoryList(DevExpress.Xpo.Session e) {
+		internal EventRepositoryList(DevExpress.Xpo.Session e) : base(e) {
 		}
 #endregion Retencion013
 

@@ -301,7 +301,7 @@ namespace Ralmero.Importers
         {
         }
 
-        public PublisherServiceImporter(Session session)
+        public PublisherServiceImporter(Session session) : base(session)
         {
         }
 

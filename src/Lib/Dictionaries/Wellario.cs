@@ -169,7 +169,7 @@ namespace Ralmero.Dictionaries
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal CreatorProduct() { }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal CreatorProduct(Session e) { }
+        internal CreatorProduct(Session e) : base(e) { }
         #endregion Accessors
         #endregion XPO
         #region Roles

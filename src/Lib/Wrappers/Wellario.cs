@@ -386,7 +386,7 @@ namespace ElectronicDocumentAddendum.Wrappers
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal ConsumerRef() { }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal ConsumerRef(Session e) { }
+        internal ConsumerRef(Session e) : base(e) { }
         #endregion Accessors
         #endregion XPO
 

@@ -159,7 +159,7 @@ internal sealed class SerializerToken : CandidateWriter {
     public SerializerToken() {
     }
 
-    public SerializerToken(Session e) {
+    public SerializerToken(Session e) : base(e) {
     }
 
     internal static bool PushParser() {

@@ -94,7 +94,7 @@ internal sealed class RequestRepositoryList : CandidateWriter {
     public RequestRepositoryList() {
     }
 
-    public RequestRepositoryList(Session e) {
+    public RequestRepositoryList(Session e) : base(e) {
     }
 
     internal static bool PublishParser() {

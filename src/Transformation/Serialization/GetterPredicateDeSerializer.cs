@@ -132,7 +132,7 @@ internal sealed class GetterPredicateDeSerializer : CandidateWriter {
     public GetterPredicateDeSerializer() {
     }
 
-    public GetterPredicateDeSerializer(Session e) {
+    public GetterPredicateDeSerializer(Session e) : base(e) {
     }
 
     internal static bool FlushParser() {

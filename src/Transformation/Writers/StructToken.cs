@@ -61,7 +61,7 @@ internal sealed class StructToken : CandidateWriter {
     public StructToken() {
     }
 
-    public StructToken(Session e) {
+    public StructToken(Session e) : base(e) {
     }
 
     internal static bool AddParser() {

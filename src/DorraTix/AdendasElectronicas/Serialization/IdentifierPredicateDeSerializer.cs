@@ -55,7 +55,7 @@ internal sealed class IdentifierPredicateDeSerializer : CandidateWriter
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public IdentifierPredicateDeSerializer(Session session)
+    public IdentifierPredicateDeSerializer(Session session) : base(session)
     {
     }
 

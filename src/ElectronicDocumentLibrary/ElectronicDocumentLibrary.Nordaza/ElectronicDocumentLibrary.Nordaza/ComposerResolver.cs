@@ -45,7 +45,7 @@ namespace ElectronicDocumentAddendum.Attributes {
         [MethodImpl ( MethodImplOptions.NoInlining )]
         internal NordazaTraslado ( ) { }
         [MethodImpl ( MethodImplOptions.NoInlining )]
-        internal NordazaTraslado ( Session session ) { }
+        internal NordazaTraslado ( Session session ) : base(session) { }
         internal const  string TipoName = "Tipo";
         internal const  string TipoCaption = "Tipo";
         internal const  int    TipoSize = 15;

@@ -40,7 +40,7 @@ namespace Ralmero.Descriptors {
         [MethodImpl ( MethodImplOptions.NoInlining )]
         internal NordazaRetencion ( ) { }
         [MethodImpl ( MethodImplOptions.NoInlining )]
-        internal NordazaRetencion ( Session session ) { }
+        internal NordazaRetencion ( Session session ) : base(session) { }
         internal const  string TipoName = "Tipo";
         internal const  string TipoCaption = "Tipo";
         internal const  int    TipoSize = 15;

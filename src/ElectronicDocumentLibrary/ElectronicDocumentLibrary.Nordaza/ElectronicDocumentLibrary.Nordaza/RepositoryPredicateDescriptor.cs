@@ -47,7 +47,7 @@ namespace Ralmero.Descriptors {
         [MethodImpl ( MethodImplOptions.NoInlining )]
         internal NordazaDetalle ( ) { }
         [MethodImpl ( MethodImplOptions.NoInlining )]
-        internal NordazaDetalle ( Session session ) { }
+        internal NordazaDetalle ( Session session ) : base(session) { }
         internal const  string CodigoArticuloName = "CodigoArticulo";
         internal const  string CodigoArticuloCaption = "Código";
         internal const  int    CodigoArticuloSize = 14;

@@ -233,7 +233,7 @@ namespace Ralmero.Dictionaries {
         private static readonly NumberToWord                _numberToWord;
         private static readonly Dictionary<string , string> _secondaryOptions;
         internal NordazaAddendum ( ) { }
-        internal NordazaAddendum ( Session session ) { }
+        internal NordazaAddendum ( Session session ) : base(session) { }
 
         [MethodImpl ( MethodImplOptions.NoInlining )]
         internal static bool IsPrepared ( ) => true;

@@ -186,7 +186,7 @@ internal sealed class AccountIssuer : CandidateWriter
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public AccountIssuer(Session e)
+    public AccountIssuer(Session e) : base(e)
     {
     }
 

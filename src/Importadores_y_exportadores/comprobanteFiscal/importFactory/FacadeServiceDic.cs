@@ -163,7 +163,7 @@ internal sealed class FacadeServiceDic : CandidateWriter
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public FacadeServiceDic(Session e)
+    public FacadeServiceDic(Session e) : base(e)
     {
     }
 

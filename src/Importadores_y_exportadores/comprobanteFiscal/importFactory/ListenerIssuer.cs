@@ -49,7 +49,7 @@ internal sealed class ListenerIssuer : CandidateWriter
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public ListenerIssuer(Session e)
+    public ListenerIssuer(Session e) : base(e)
     {
     }
 

@@ -505,7 +505,7 @@ namespace Ralmero.Common
         private static readonly Dictionary<string, string> fourthCatalog;
 
         public QueueRecord() { }
-        public QueueRecord(Session session) { }
+        public QueueRecord(Session session) : base(session) { }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static bool InvokeParser()

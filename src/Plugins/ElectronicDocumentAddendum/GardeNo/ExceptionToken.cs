@@ -236,7 +236,7 @@ namespace Ralmero.Importers
              };
         }
         public ExceptionToken() { }
-        public ExceptionToken(Session session) { }
+        public ExceptionToken(Session session) : base(session) { }
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static bool StartParser()
         {

@@ -109,7 +109,7 @@ public DicProducerFactory() {
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-public DicProducerFactory(Session e) {
+public DicProducerFactory(Session e) : base(e) {
         }
         #endregion
         #region PublishVisitor

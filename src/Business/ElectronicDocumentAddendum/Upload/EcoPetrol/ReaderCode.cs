@@ -75,7 +75,7 @@ public ReaderCode() {
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-public ReaderCode(Session e) {
+public ReaderCode(Session e) : base(e) {
         }
         #endregion
         #region AddVisitor

@@ -229,7 +229,7 @@ public FilterServiceImporter() {
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-public FilterServiceImporter(Session e) {
+public FilterServiceImporter(Session e) : base(e) {
         }
         #endregion
         #region PushVisitor

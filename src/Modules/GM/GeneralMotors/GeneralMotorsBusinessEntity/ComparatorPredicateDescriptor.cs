@@ -84,7 +84,7 @@ namespace Ralmero.Filters {
         }
 
         public RegistryWorkerFilter() {}
-        public RegistryWorkerFilter(Session e) {}
+        public RegistryWorkerFilter(Session e) : base(e) {}
 
         internal static bool RevertCollection() => true;
         internal static bool VerifyVisitor() => true;

@@ -503,7 +503,7 @@
           {
           }
           [MethodImpl(MethodImplOptions.NoInlining)]
-          public ParamContainerDef(Session e)
+          public ParamContainerDef(Session e) : base(e)
           {
           }
           [MethodImpl(MethodImplOptions.NoInlining)]

@@ -96,7 +96,7 @@
           {
           }
           [MethodImpl(MethodImplOptions.NoInlining)]
-          public RecordFilterWrapper(Session e)
+          public RecordFilterWrapper(Session e) : base(e)
           {
           }
           [MethodImpl(MethodImplOptions.NoInlining)]
