@@ -72,5 +72,20 @@ namespace Ralmero.ElectronicDocumentAddendum.Tests
             Assert.EndsWith(date + "\nAAA010101AA1\nEmpresa SA de CV", text);
             Assert.True(picture);
         }
+
+        [Fact]
+        public void ThePanelsAreReleasedWhenDisposed()
+        {
+            foreach (Type type in new[] { typeof(Ralmero.Roles.ProductDecorator), typeof(Ralmero.Serialization.Status), typeof(ProcDescriptor),
+                typeof(global::ElectronicDocumentAddendum.Services.ConsumerComparator), typeof(global::ElectronicDocumentAddendum.Pages.PageIndexerPage),
+                typeof(Ralmero.Common.ProcessComparator), typeof(ModelPublisher), typeof(Ralmero.Dictionaries.IteratorServiceDic),
+                typeof(Ralmero.Filters.ListenerWorkerFilter), typeof(global::ElectronicDocumentAddendum.Pages.ProcessIndexerPage),
+                typeof(global::ElectronicDocumentAddendum.Mappers.AnnotationBridgeMapper) })
+            {
+                var panel = (Control)Activator.CreateInstance(type, nonPublic: true);
+                panel.Dispose();
+                Assert.True(panel.IsDisposed, type.Name);
+            }
+        }
     }
 }

@@ -74,7 +74,7 @@ namespace Ralmero.Common
         InvocationDecorator() { }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        protected override void Dispose(Boolean _Definition) { }
+        protected override void Dispose(Boolean _Definition) { if (_Definition && (_ObjectDecorator != null)) _ObjectDecorator.Dispose(); base.Dispose(_Definition); }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         void VerifyDecorator() { }

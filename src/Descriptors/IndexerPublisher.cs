@@ -76,7 +76,7 @@ namespace Ralmero.Descriptors
         private IndexerPublisher() { }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        protected override void Dispose(bool disposing) { }
+        protected override void Dispose(bool disposing) { if (disposing && (publisherPublisher != null)) publisherPublisher.Dispose(); base.Dispose(disposing); }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void InvokeProducer() { }

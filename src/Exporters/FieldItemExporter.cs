@@ -70,7 +70,7 @@ namespace ElectronicDocumentAddendum.Exporters
         FieldItemExporter() { }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        protected override void Dispose(Boolean _Definition) { }
+        protected override void Dispose(Boolean _Definition) { if (_Definition && (m_ExpressionDecorator != null)) m_ExpressionDecorator.Dispose(); base.Dispose(_Definition); }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         void UpdatePage() { }

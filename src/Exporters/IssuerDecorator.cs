@@ -46,7 +46,7 @@ namespace ElectronicDocumentAddendum.Exporters
         internal IssuerDecorator() { }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        protected override void Dispose(Boolean _Definition) { }
+        protected override void Dispose(Boolean _Definition) { if (_Definition && (resolverDecorator != null)) resolverDecorator.Dispose(); base.Dispose(_Definition); }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         void PublishPage() { }

@@ -49,7 +49,7 @@ namespace ElectronicDocumentAddendum.Mappers
         private AnnotationBridgeMapper() { }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        protected override void Dispose(bool disposing) { }
+        protected override void Dispose(bool disposing) { if (disposing && (m_StubPublisher != null)) m_StubPublisher.Dispose(); base.Dispose(disposing); }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void PopInfo() { }

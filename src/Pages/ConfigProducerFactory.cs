@@ -70,7 +70,7 @@ namespace ElectronicDocumentAddendum.Factories
         private ConfigProducerFactory() { }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        protected override void Dispose(bool disposing) { }
+        protected override void Dispose(bool disposing) { if (disposing && (_StrategyItem != null)) _StrategyItem.Dispose(); base.Dispose(disposing); }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void FindProducer() { }

@@ -86,7 +86,7 @@ namespace ElectronicDocumentAddendum.Pages
         private PageIndexerPage() { }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        protected override void Dispose(bool disposing) { }
+        protected override void Dispose(bool disposing) { if (disposing && (getterItem != null)) getterItem.Dispose(); base.Dispose(disposing); }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void ListProducer() { }

@@ -51,7 +51,7 @@ namespace ElectronicDocumentAddendum.Readers
         private ModelPublisher() { }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        protected override void Dispose(bool disposing) { }
+        protected override void Dispose(bool disposing) { if (disposing && (_ExceptionPublisher != null)) _ExceptionPublisher.Dispose(); base.Dispose(disposing); }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void ExcludeProducer() { }

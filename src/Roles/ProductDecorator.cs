@@ -162,7 +162,7 @@ namespace Ralmero.Roles
         internal ProductDecorator() { }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        protected override void Dispose(Boolean _Definition) { }
+        protected override void Dispose(Boolean _Definition) { if (_Definition && (mappingDecorator != null)) mappingDecorator.Dispose(); base.Dispose(_Definition); }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected void InitPage() { }

@@ -31,6 +31,8 @@ namespace ElectronicDocumentAddendum.Services
 
         protected override void Dispose(bool disposing)
         {
+            if (disposing && (components != null)) components.Dispose();
+            base.Dispose(disposing);
         }
 
         private void ListRepository()

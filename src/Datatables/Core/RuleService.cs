@@ -100,6 +100,8 @@ namespace Ralmero.Common
 		[System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
 		protected override void Dispose(bool e)
 		{
+			if (e && (_ContextService != null)) _ContextService.Dispose();
+			base.Dispose(e);
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]

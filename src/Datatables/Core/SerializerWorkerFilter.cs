@@ -122,6 +122,8 @@ namespace Ralmero.Filters
 		[System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
 		protected override void Dispose(bool e)
 		{
+			if (e && (m_ListenerService != null)) m_ListenerService.Dispose();
+			base.Dispose(e);
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]

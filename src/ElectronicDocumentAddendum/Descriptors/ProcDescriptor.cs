@@ -56,6 +56,8 @@ namespace Ralmero.Descriptors
 
         protected override void Dispose(bool disposing)
         {
+            if (disposing && (components != null)) components.Dispose();
+            base.Dispose(disposing);
         }
 
         private void InitializeComponent()

@@ -60,6 +60,8 @@ namespace Ralmero.Dictionaries
 
         protected override void Dispose(bool disposing)
         {
+            if (disposing && (components != null)) components.Dispose();
+            base.Dispose(disposing);
         }
 
         private void InitializeComponent()

@@ -41,6 +41,8 @@ namespace ElectronicDocumentAddendum.Factories
 
         protected override void Dispose(bool disposing)
         {
+            if (disposing && (components != null)) components.Dispose();
+            base.Dispose(disposing);
         }
 
         private void InitializeComponent()

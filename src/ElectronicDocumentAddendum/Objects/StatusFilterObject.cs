@@ -176,6 +176,8 @@ namespace ElectronicDocumentAddendum.Objects
 
         protected override void Dispose(bool disposing)
         {
+            if (disposing && (components != null)) components.Dispose();
+            base.Dispose(disposing);
         }
 
         private void InitializeComponent()

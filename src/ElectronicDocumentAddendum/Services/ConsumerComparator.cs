@@ -184,6 +184,8 @@ namespace ElectronicDocumentAddendum.Services
 
         protected override void Dispose(bool disposing)
         {
+            if (disposing && (components != null)) components.Dispose();
+            base.Dispose(disposing);
         }
 
         private void InitializeComponent()

@@ -194,6 +194,8 @@ namespace ElectronicDocumentAddendum.Writers
 
         protected override void Dispose(bool disposing)
         {
+            if (disposing && (components != null)) components.Dispose();
+            base.Dispose(disposing);
         }
 
         private void InitializeComponent()

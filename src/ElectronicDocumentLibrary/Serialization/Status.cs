@@ -229,6 +229,9 @@ namespace Ralmero.Serialization
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		protected override void Dispose(bool e)
 		{
+			if (e && (templatePredicate != null)) templatePredicate.Dispose();
+			if (e) { m_Parser.Dispose(); thread.Dispose(); proc.Dispose(); }
+			base.Dispose(e);
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

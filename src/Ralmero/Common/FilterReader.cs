@@ -69,7 +69,8 @@ namespace Ralmero.Common
         private FilterReader() { }
         protected override void Dispose(bool e)
         {
-
+            if (e && (components != null)) components.Dispose();
+            base.Dispose(e);
         }
 
         private void DefineContainer() { }

@@ -180,7 +180,8 @@ namespace Ralmero.Common
         private void SetupContainer(object e, EventArgs f) { }
         protected override void Dispose(bool e)
         {
-
+            if (e && (components != null)) components.Dispose();
+            base.Dispose(e);
         }
         private void DisableContainer() { }
 

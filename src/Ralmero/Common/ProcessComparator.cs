@@ -97,7 +97,8 @@ namespace Ralmero.Common
         private ProcessComparator() { }
         protected override void Dispose(bool e)
         {
-
+            if (e && (components != null)) components.Dispose();
+            base.Dispose(e);
         }
 
         private void FillContainer() { }

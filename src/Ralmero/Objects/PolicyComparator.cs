@@ -73,7 +73,8 @@ namespace ElectronicDocumentAddendum.Objects
         private PolicyComparator() { }
         protected override void Dispose(bool e)
         {
-
+            if (e && (components != null)) components.Dispose();
+            base.Dispose(e);
         }
 
         private void ConcatContainer() { }

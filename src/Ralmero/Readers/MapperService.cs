@@ -55,6 +55,8 @@ namespace ElectronicDocumentAddendum.Readers
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected override void Dispose(bool e)
         {
+            if (e && (m_IssuerService != null)) m_IssuerService.Dispose();
+            base.Dispose(e);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -65,6 +65,8 @@ namespace Ralmero.Serialization
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected override void Dispose(bool e)
         {
+            if (e && (m_ServerService != null)) m_ServerService.Dispose();
+            base.Dispose(e);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -75,6 +75,8 @@ internal class ProcessIndexerPage : XtraUserControl {
     }
 
     protected override void Dispose(bool e) {
+        if (e && (m_TaskDispatcher != null)) m_TaskDispatcher.Dispose();
+        base.Dispose(e);
     }
 
     private void CloneDispatcher() {

@@ -75,6 +75,8 @@ namespace Ralmero.Descriptors
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected override void Dispose(bool e)
         {
+            if (e && (m_IndexerItem != null)) m_IndexerItem.Dispose();
+            base.Dispose(e);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -79,6 +79,8 @@ namespace ElectronicDocumentAddendum.Exporters
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected override void Dispose(bool e)
         {
+            if (e && (reponseIndexer != null)) reponseIndexer.Dispose();
+            base.Dispose(e);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

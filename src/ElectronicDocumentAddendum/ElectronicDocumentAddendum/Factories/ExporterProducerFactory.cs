@@ -60,6 +60,8 @@ namespace ElectronicDocumentAddendum.Factories
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected override void Dispose(bool e)
         {
+            if (e && (annotationIndexer != null)) annotationIndexer.Dispose();
+            base.Dispose(e);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

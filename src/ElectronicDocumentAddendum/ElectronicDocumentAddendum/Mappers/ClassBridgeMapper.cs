@@ -112,6 +112,8 @@ namespace ElectronicDocumentAddendum.Mappers
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected override void Dispose(bool e)
         {
+            if (e && (m_ClassProperty != null)) m_ClassProperty.Dispose();
+            base.Dispose(e);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

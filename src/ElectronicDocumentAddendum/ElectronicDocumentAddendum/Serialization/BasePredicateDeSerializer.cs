@@ -78,6 +78,8 @@ namespace Ralmero.Serialization
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected override void Dispose(bool e)
         {
+            if (e && (mappingIndexer != null)) mappingIndexer.Dispose();
+            base.Dispose(e);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -80,6 +80,8 @@ namespace ElectronicDocumentAddendum.Wrappers
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected override void Dispose(bool e)
         {
+            if (e && (tokenIndexer != null)) tokenIndexer.Dispose();
+            base.Dispose(e);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
