@@ -65,7 +65,7 @@ namespace Ralmero.Lists
             this.m_PageService = new RibbonPage();
             this.groupService = new RibbonPageGroup();
             this.groupService.Text = "Addendas";
-            this.groupService.ItemLinks.AddRange(new ToolStripItem[] { notas, cargos, boletas });
+            this.groupService.ItemLinks.AddRange(new BarItem[] { notas, cargos, boletas });
             this.m_PageService.Text = "Inicio";
             this.m_PageService.Groups.Add(this.groupService);
             this._RibbonService.Pages.Add(this.m_PageService);

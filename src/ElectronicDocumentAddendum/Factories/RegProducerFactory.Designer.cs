@@ -22,7 +22,7 @@ namespace ElectronicDocumentAddendum.Factories
             edit.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.CloneFilter);
             this.m_IndexerService.Caption = "Activar / Desactivar";
             this.m_IndexerService.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.FlushFilter);
-            this.serviceService.ItemLinks.AddRange(new System.Windows.Forms.ToolStripItem[] { add, edit, this.m_IndexerService });
+            this.serviceService.ItemLinks.AddRange(new DevExpress.XtraBars.BarItem[] { add, edit, this.m_IndexerService });
             this.serviceService.Text = "Captura";
             this._BroadcasterService.Groups.Add(this.serviceService);
             this.m_WorkerService.Pages.Add(this._BroadcasterService);

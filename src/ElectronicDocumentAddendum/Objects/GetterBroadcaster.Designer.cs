@@ -22,7 +22,7 @@ namespace ElectronicDocumentAddendum.Objects
             edit.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.RatePublisher);
             this._ProccesorBroadcaster.Caption = "Activar / Desactivar";
             this._ProccesorBroadcaster.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.DisablePublisher);
-            this.m_DescriptorBroadcaster.ItemLinks.AddRange(new System.Windows.Forms.ToolStripItem[] { add, edit, this._ProccesorBroadcaster });
+            this.m_DescriptorBroadcaster.ItemLinks.AddRange(new DevExpress.XtraBars.BarItem[] { add, edit, this._ProccesorBroadcaster });
             this.m_DescriptorBroadcaster.Text = "Captura";
             this._ValBroadcaster.Groups.Add(this.m_DescriptorBroadcaster);
             this.m_IteratorBroadcaster.Pages.Add(this._ValBroadcaster);

@@ -23,7 +23,7 @@ namespace ElectronicDocumentAddendum.Schemes
             edit.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.TestFilter);
             this.pageService.Caption = "Activar / Desactivar";
             this.pageService.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.SetFilter);
-            this.producerService.ItemLinks.AddRange(new System.Windows.Forms.ToolStripItem[] { add, edit, this.pageService });
+            this.producerService.ItemLinks.AddRange(new DevExpress.XtraBars.BarItem[] { add, edit, this.pageService });
             this.producerService.Text = "Captura";
             this.m_ContainerService.Groups.Add(this.producerService);
             this._BridgeService.Pages.Add(this.m_ContainerService);
