@@ -29,9 +29,6 @@ namespace ElectronicDocumentAddendum.Queues
 		[STAThread]
 		private static void Main()
 		{
-			bool e;
-			string name;
-			string name2;
 			if (!MapperBroadcasterRole.StopPool(556))
 			{
 				return;
@@ -66,13 +63,11 @@ namespace ElectronicDocumentAddendum.Queues
 					DevExpress.LookAndFeel.UserLookAndFeel.Default.SetSkinStyle(DatabaseBridgeMapper.CreateRepository());
 				}
 			}
-			name = MapperBroadcasterRole.CheckPool(3576);
-			name2 = MapperBroadcasterRole.CheckPool(3580);
-			using (Mutex mutex = new Mutex(initiallyOwned: true, name, out e))
+			using (Mutex instanceMutex = new Mutex(initiallyOwned: true, MapperBroadcasterRole.CheckPool(3576), out bool createdNew))
 			{
-				if (e || !ReponseServiceDic.Configuration.OnlyOneInstance)
+				if (createdNew || !ReponseServiceDic.Configuration.OnlyOneInstance)
 				{
-					using (Mutex mutex2 = ProducerIndexerPage.UpdateRepository(name2))
+					using (Mutex runningMutex = ProducerIndexerPage.UpdateRepository(MapperBroadcasterRole.CheckPool(3580)))
 					{
 						if (!ExpressionFilterWrapper.ManagePredicate(Issuer.CancelPredicate()))
 						{
