@@ -28,7 +28,7 @@ namespace Ralmero.ElectronicDocumentAddendum.Tests
         [Fact]
         public void TheConfigurationIsLoadedWithItsDefaults()
         {
-            ReponseServiceDic.FindFilter();
+            ReponseServiceDic.LoadConfiguration();
 
             Assert.Equal("WXI", ReponseServiceDic.Configuration.SkinName);
             Assert.True(ReponseServiceDic.Configuration.OnlyOneInstance);
@@ -67,7 +67,7 @@ namespace Ralmero.ElectronicDocumentAddendum.Tests
         [Fact]
         public void TheConfiguredSkinIsChosenAndAnUnknownOneFallsBackToTheDefault()
         {
-            ReponseServiceDic.FindFilter();
+            ReponseServiceDic.LoadConfiguration();
             Assert.Equal(MapperBroadcasterRole.CheckPool(188), ReponseServiceDic.Configuration.SkinName, ignoreCase: true);
             Assert.Equal(SkinStyle.WXICompact.Name, MapperBroadcasterRole.CheckPool(3572));
 
@@ -83,7 +83,7 @@ namespace Ralmero.ElectronicDocumentAddendum.Tests
         [Fact]
         public void ASecondInstanceIsRefused()
         {
-            ReponseServiceDic.FindFilter();
+            ReponseServiceDic.LoadConfiguration();
             string shown = null;
             var display = XtraMessageBox.Display;
             XtraMessageBox.Display = (text, caption, buttons, icon) => { shown = text; return DialogResult.OK; };

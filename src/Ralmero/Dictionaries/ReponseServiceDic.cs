@@ -21,23 +21,23 @@ namespace Ralmero.Dictionaries
             MapperBroadcasterRole.SearchPool();
             ProducerServiceImporter.InitializerHead();
 
-            _ExceptionService = Assembly.GetEntryAssembly().Location;
+            _ExecutablePath = Assembly.GetEntryAssembly().Location;
         }
 
-        private static ObserverPublisherReader _InterpreterService;
+        private static ObserverPublisherReader _Configuration;
 
         internal static ObserverPublisherReader Configuration { [MethodImpl(MethodImplOptions.NoInlining)]
-            get { return _InterpreterService; }
+            get { return _Configuration; }
             [MethodImpl(MethodImplOptions.NoInlining)]
-            private set { _InterpreterService = value; }
+            private set { _Configuration = value; }
         }
 
-        private static string _ModelService;
+        private static string _DataDirectory;
 
         internal static string DataDirectory { [MethodImpl(MethodImplOptions.NoInlining)]
-            get { return _ModelService; }
+            get { return _DataDirectory; }
             [MethodImpl(MethodImplOptions.NoInlining)]
-            private set { _ModelService = value; }
+            private set { _DataDirectory = value; }
         }
 
         private static bool dicService;
@@ -53,7 +53,7 @@ namespace Ralmero.Dictionaries
         {
         }
 
-        private static readonly string _ExceptionService;
+        private static readonly string _ExecutablePath;
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static string InvokeFilter()
@@ -62,14 +62,14 @@ namespace Ralmero.Dictionaries
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void FindFilter()
+        internal static void LoadConfiguration()
         {
             Configuration = new ObserverPublisherReader
             {
                 SkinName = Settings.Default.SkinName,
                 OnlyOneInstance = Settings.Default.OnlyOneInstance
             };
-            DataDirectory = string.IsNullOrWhiteSpace(Settings.Default.DataDirectory) ? Path.GetDirectoryName(_ExceptionService) : Settings.Default.DataDirectory;
+            DataDirectory = string.IsNullOrWhiteSpace(Settings.Default.DataDirectory) ? Path.GetDirectoryName(_ExecutablePath) : Settings.Default.DataDirectory;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

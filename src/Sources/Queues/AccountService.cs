@@ -38,7 +38,7 @@ namespace ElectronicDocumentAddendum.Queues
 			LicenseManager.Validate(global::System.Type.GetTypeFromHandle(IndexerPredicateDescriptor.ResolveTypeHandle(33554620)));
 			DatabaseBridgeMapper.TestRepository(SymbolDisplayTypeQualificationStyle.MinimallyQualified, "");
 			LogSystem.Enabled = false;
-			ReponseServiceDic.FindFilter();
+			ReponseServiceDic.LoadConfiguration();
 			global::System.Threading.Thread.CurrentThread.CurrentCulture = new global::System.Globalization.CultureInfo(MapperBroadcasterRole.CheckPool(864));
 			global::System.Threading.Thread.CurrentThread.CurrentUICulture = new global::System.Globalization.CultureInfo(MapperBroadcasterRole.CheckPool(864));
 			ConnectionBridgeMapper.SearchReader();
