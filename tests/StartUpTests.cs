@@ -110,8 +110,8 @@ namespace Ralmero.ElectronicDocumentAddendum.Tests
         {
             string program = Environment.GetCommandLineArgs()[0].Split(':')[0];
 
-            Assert.True(ExpressionFilterWrapper.ManagePredicate(program));
-            Assert.False(ExpressionFilterWrapper.ManagePredicate(Issuer.CancelPredicate()));
+            Assert.True(ExpressionFilterWrapper.HasArgument(program));
+            Assert.False(ExpressionFilterWrapper.HasArgument(Issuer.CancelPredicate()));
         }
 
         [Fact]

@@ -8,17 +8,17 @@ namespace ElectronicDocumentAddendum.Wrappers
 
     static internal class ExpressionFilterWrapper
     {
-        static readonly private Dictionary<string, string> m_Resolver;
+        static readonly private Dictionary<string, string> _Arguments;
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         static ExpressionFilterWrapper()
         {
-            m_Resolver = new Dictionary<string, string>(Environment.GetCommandLineArgs().Length, StringComparer.OrdinalIgnoreCase);
-            foreach (var v in Environment.GetCommandLineArgs().Where(value => value != null))
+            _Arguments = new Dictionary<string, string>(Environment.GetCommandLineArgs().Length, StringComparer.OrdinalIgnoreCase);
+            foreach (var argument in Environment.GetCommandLineArgs().Where(value => value != null))
             {
-                var o = v.Split(':').ToList();
+                var parts = argument.Split(':').ToList();
 #pragma warning disable RS0030 // Do not use banned APIs
-                m_Resolver.Add(o[0].Trim(), o.Count == 1 ? null : string.Join(":", o.GetRange(1, o.Count - 1)));
+                _Arguments.Add(parts[0].Trim(), parts.Count == 1 ? null : string.Join(":", parts.GetRange(1, parts.Count - 1)));
 #pragma warning restore RS0030 // Do not use banned APIs
             }
         }
@@ -43,9 +43,9 @@ namespace ElectronicDocumentAddendum.Wrappers
         }
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        static internal bool ManagePredicate(string e)
+        static internal bool HasArgument(string key)
         {
-            return m_Resolver.ContainsKey(e);
+            return _Arguments.ContainsKey(key);
         }
     }
 }
