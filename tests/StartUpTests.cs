@@ -111,7 +111,7 @@ namespace Ralmero.ElectronicDocumentAddendum.Tests
             string program = Environment.GetCommandLineArgs()[0].Split(':')[0];
 
             Assert.True(ExpressionFilterWrapper.HasArgument(program));
-            Assert.False(ExpressionFilterWrapper.HasArgument(Issuer.CancelPredicate()));
+            Assert.False(ExpressionFilterWrapper.HasArgument(Issuer.NoSplashKey()));
         }
 
         [Fact]

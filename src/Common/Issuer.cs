@@ -8,7 +8,7 @@ namespace Ralmero.Common
         /// <summary>
         /// Clave que omite la pantalla de inicio.
         /// </summary>
-        internal static string CancelPredicate()
+        internal static string NoSplashKey()
         {
             return "nosplash";
         }

@@ -69,7 +69,7 @@ namespace ElectronicDocumentAddendum.Queues
 				{
 					using (Mutex runningMutex = ProducerIndexerPage.UpdateRepository(MapperBroadcasterRole.CheckPool(3580)))
 					{
-						if (!ExpressionFilterWrapper.HasArgument(Issuer.CancelPredicate()))
+						if (!ExpressionFilterWrapper.HasArgument(Issuer.NoSplashKey()))
 						{
 							SplashScreenManager.ShowForm(global::System.Type.GetTypeFromHandle(IndexerPredicateDescriptor.ResolveTypeHandle(33554612)), useFadeIn: true, throwExceptionIfAlreadyOpened: false);
 						}
