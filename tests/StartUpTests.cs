@@ -90,7 +90,7 @@ namespace Ralmero.ElectronicDocumentAddendum.Tests
             try
             {
                 using (Mutex running = new Mutex(true, MapperBroadcasterRole.CheckPool(3576), out bool first))
-                using (ProducerIndexerPage.UpdateRepository(MapperBroadcasterRole.CheckPool(3580)))
+                using (ProducerIndexerPage.CreateRunningMutex(MapperBroadcasterRole.CheckPool(3580)))
                 using (Mutex second = new Mutex(true, MapperBroadcasterRole.CheckPool(3576), out bool e))
                 {
                     Assert.True(first);

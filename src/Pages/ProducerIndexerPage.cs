@@ -7,7 +7,7 @@ namespace ElectronicDocumentAddendum.Pages
         /// <summary>
         /// Mutex con nombre que señala que el programa se está ejecutando.
         /// </summary>
-        internal static Mutex UpdateRepository(string name)
+        internal static Mutex CreateRunningMutex(string name)
         {
             return new Mutex(false, name);
         }

@@ -67,7 +67,7 @@ namespace ElectronicDocumentAddendum.Queues
 			{
 				if (createdNew || !ReponseServiceDic.Configuration.OnlyOneInstance)
 				{
-					using (Mutex runningMutex = ProducerIndexerPage.UpdateRepository(MapperBroadcasterRole.CheckPool(3580)))
+					using (Mutex runningMutex = ProducerIndexerPage.CreateRunningMutex(MapperBroadcasterRole.CheckPool(3580)))
 					{
 						if (!ExpressionFilterWrapper.HasArgument(Issuer.NoSplashKey()))
 						{
