@@ -95,7 +95,7 @@ namespace Ralmero.ElectronicDocumentAddendum.Tests
                 {
                     Assert.True(first);
                     Assert.False(e || !ReponseServiceDic.Configuration.OnlyOneInstance);
-                    Dispatcher.CreateTemplate(Dispatcher.StateComparatorSchema.ApplicationSuccess);
+                    Dispatcher.NotifyState(Dispatcher.StateComparatorSchema.ApplicationSuccess);
                 }
             }
             finally

@@ -13,7 +13,7 @@ namespace ElectronicDocumentAddendum.Definitions
         /// <summary>
         /// Avisa al usuario del estado del programa: ApplicationSuccess, el programa ya se está ejecutando.
         /// </summary>
-        internal static void CreateTemplate(StateComparatorSchema state)
+        internal static void NotifyState(StateComparatorSchema state)
         {
             if (state == StateComparatorSchema.ApplicationSuccess)
             {

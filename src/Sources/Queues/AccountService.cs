@@ -77,7 +77,7 @@ namespace ElectronicDocumentAddendum.Queues
 						return;
 					}
 				}
-				global::ElectronicDocumentAddendum.Definitions.Dispatcher.CreateTemplate(global::ElectronicDocumentAddendum.Definitions.Dispatcher.StateComparatorSchema.ApplicationSuccess);
+				global::ElectronicDocumentAddendum.Definitions.Dispatcher.NotifyState(global::ElectronicDocumentAddendum.Definitions.Dispatcher.StateComparatorSchema.ApplicationSuccess);
 			}
 		}
 
