@@ -76,7 +76,7 @@ namespace Ralmero.ElectronicDocumentAddendum.Tests
 
             UserLookAndFeel.Default.SetSkinStyle("Piel desconocida");
             Assert.NotEqual("Piel desconocida", UserLookAndFeel.Default.ActiveSkinName);
-            UserLookAndFeel.Default.SetSkinStyle(DatabaseBridgeMapper.CreateRepository());
+            UserLookAndFeel.Default.SetSkinStyle(DatabaseBridgeMapper.DefaultSkinName());
             Assert.Equal("The Bezier", UserLookAndFeel.Default.ActiveSkinName);
         }
 

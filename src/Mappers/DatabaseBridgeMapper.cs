@@ -15,7 +15,7 @@ namespace ElectronicDocumentAddendum.Mappers
         /// <summary>
         /// Máscara predeterminada del programa.
         /// </summary>
-        internal static string CreateRepository()
+        internal static string DefaultSkinName()
         {
             return SkinStyle.Bezier.Name;
         }

@@ -45,7 +45,7 @@ namespace ElectronicDocumentAddendum.Queues
 			ServerPropertyService.CalculatePredicate(global::Ralmero.ElectronicDocumentAddendum.Properties.Resources.help12, global::Ralmero.ElectronicDocumentAddendum.Properties.Resources.information16, global::Ralmero.ElectronicDocumentAddendum.Properties.Resources.information, global::Ralmero.ElectronicDocumentAddendum.Properties.Resources.information_white);
 			if (string.IsNullOrWhiteSpace(ReponseServiceDic.Configuration.SkinName))
 			{
-				DevExpress.LookAndFeel.UserLookAndFeel.Default.SetSkinStyle(DatabaseBridgeMapper.CreateRepository());
+				DevExpress.LookAndFeel.UserLookAndFeel.Default.SetSkinStyle(DatabaseBridgeMapper.DefaultSkinName());
 			}
 			else if (ReponseServiceDic.Configuration.SkinName.Equals(MapperBroadcasterRole.CheckPool(188), global::System.StringComparison.OrdinalIgnoreCase))
 			{
@@ -60,7 +60,7 @@ namespace ElectronicDocumentAddendum.Queues
 				DevExpress.LookAndFeel.UserLookAndFeel.Default.SetSkinStyle(ReponseServiceDic.Configuration.SkinName);
 				if (!DevExpress.LookAndFeel.UserLookAndFeel.Default.ActiveSkinName.Equals(ReponseServiceDic.Configuration.SkinName, global::System.StringComparison.CurrentCultureIgnoreCase))
 				{
-					DevExpress.LookAndFeel.UserLookAndFeel.Default.SetSkinStyle(DatabaseBridgeMapper.CreateRepository());
+					DevExpress.LookAndFeel.UserLookAndFeel.Default.SetSkinStyle(DatabaseBridgeMapper.DefaultSkinName());
 				}
 			}
 			using (Mutex instanceMutex = new Mutex(initiallyOwned: true, MapperBroadcasterRole.CheckPool(3576), out bool createdNew))
