@@ -9,17 +9,17 @@ namespace ElectronicDocumentAddendum.Readers
 {
     internal class MockPublisherReader : SplashScreen
     {
-        private IContainer _MockService;
+        private IContainer _Components;
 
-        private MarqueeProgressBarControl _PoolService;
+        private MarqueeProgressBarControl _ProgressBar;
 
-        private LabelControl m_ObserverService;
+        private LabelControl _ProgramNameLabel;
 
-        private LabelControl helperService;
+        private LabelControl _CompanyLabel;
 
         private PictureEdit paramService;
 
-        private LabelControl managerService;
+        private LabelControl _StatusLabel;
 
         private PictureEdit m_InstanceService;
 
@@ -28,7 +28,7 @@ namespace ElectronicDocumentAddendum.Readers
         [MethodImpl(MethodImplOptions.NoInlining)]
         public MockPublisherReader()
         {
-            AssetBridge();
+            InitializeComponent();
         }
 
         static MockPublisherReader()
@@ -37,55 +37,55 @@ namespace ElectronicDocumentAddendum.Readers
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        protected override void Dispose(bool e)
+        protected override void Dispose(bool disposing)
         {
-            if (e && (_MockService != null)) _MockService.Dispose();
-            base.Dispose(e);
+            if (disposing && (_Components != null)) _Components.Dispose();
+            base.Dispose(disposing);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void AssetBridge()
+        private void InitializeComponent()
         {
-            this._MockService = new System.ComponentModel.Container();
-            this._PoolService = new DevExpress.XtraEditors.MarqueeProgressBarControl();
-            this.m_ObserverService = new DevExpress.XtraEditors.LabelControl();
-            this.helperService = new DevExpress.XtraEditors.LabelControl();
-            this.managerService = new DevExpress.XtraEditors.LabelControl();
+            this._Components = new System.ComponentModel.Container();
+            this._ProgressBar = new DevExpress.XtraEditors.MarqueeProgressBarControl();
+            this._ProgramNameLabel = new DevExpress.XtraEditors.LabelControl();
+            this._CompanyLabel = new DevExpress.XtraEditors.LabelControl();
+            this._StatusLabel = new DevExpress.XtraEditors.LabelControl();
             this.paramService = new DevExpress.XtraEditors.PictureEdit();
             this.m_InstanceService = new DevExpress.XtraEditors.PictureEdit();
             this._CreatorService = new DevExpress.XtraEditors.PictureEdit();
             // paramService
             this.paramService.Location = new System.Drawing.Point(12, 12);
             this.paramService.Size = new System.Drawing.Size(426, 80);
-            // m_ObserverService
-            this.m_ObserverService.AutoSize = true;
-            this.m_ObserverService.Location = new System.Drawing.Point(12, 100);
-            this.m_ObserverService.Text = "Addendas electrónicas";
-            // helperService
-            this.helperService.AutoSize = true;
-            this.helperService.Location = new System.Drawing.Point(12, 120);
-            this.helperService.Text = "Ralmero";
+            // _ProgramNameLabel
+            this._ProgramNameLabel.AutoSize = true;
+            this._ProgramNameLabel.Location = new System.Drawing.Point(12, 100);
+            this._ProgramNameLabel.Text = "Addendas electrónicas";
+            // _CompanyLabel
+            this._CompanyLabel.AutoSize = true;
+            this._CompanyLabel.Location = new System.Drawing.Point(12, 120);
+            this._CompanyLabel.Text = "Ralmero";
             // m_InstanceService
             this.m_InstanceService.Location = new System.Drawing.Point(342, 100);
             this.m_InstanceService.Size = new System.Drawing.Size(96, 40);
-            // _PoolService
-            this._PoolService.Location = new System.Drawing.Point(12, 150);
-            this._PoolService.Size = new System.Drawing.Size(426, 18);
-            // managerService
-            this.managerService.AutoSize = true;
-            this.managerService.Location = new System.Drawing.Point(12, 174);
-            this.managerService.Text = "Iniciando...";
+            // _ProgressBar
+            this._ProgressBar.Location = new System.Drawing.Point(12, 150);
+            this._ProgressBar.Size = new System.Drawing.Size(426, 18);
+            // _StatusLabel
+            this._StatusLabel.AutoSize = true;
+            this._StatusLabel.Location = new System.Drawing.Point(12, 174);
+            this._StatusLabel.Text = "Iniciando...";
             // _CreatorService
             this._CreatorService.Location = new System.Drawing.Point(406, 174);
             this._CreatorService.Size = new System.Drawing.Size(32, 20);
             // MockPublisherReader
             this.ClientSize = new System.Drawing.Size(450, 200);
             this.Controls.Add(this.paramService);
-            this.Controls.Add(this.m_ObserverService);
-            this.Controls.Add(this.helperService);
+            this.Controls.Add(this._ProgramNameLabel);
+            this.Controls.Add(this._CompanyLabel);
             this.Controls.Add(this.m_InstanceService);
-            this.Controls.Add(this._PoolService);
-            this.Controls.Add(this.managerService);
+            this.Controls.Add(this._ProgressBar);
+            this.Controls.Add(this._StatusLabel);
             this.Controls.Add(this._CreatorService);
         }
 
