@@ -19,35 +19,35 @@ namespace Ralmero.Lists
     /// </summary>
     internal sealed class TestsRepositoryList : RibbonForm
     {
-        private RibbonControl _RibbonService;
+        private RibbonControl _Ribbon;
 
-        private RibbonPage m_PageService;
+        private RibbonPage _HomePage;
 
-        private RibbonPageGroup groupService;
+        private RibbonPageGroup _AddendaGroup;
 
         internal TestsRepositoryList()
         {
             this.InitializeComponent();
         }
 
-        private void PrepareBridge(object e, EventArgs f)
+        private void CloseSplash(object sender, EventArgs args)
         {
             SplashScreenManager.CloseForm(false);
         }
 
-        private void CheckBridge(object e, ItemClickEventArgs f)
+        private void OpenPartNotesEditor(object sender, ItemClickEventArgs args)
         {
             var notas = new XPCollection<TokenFilterWrapper>(_Shared.Session);
             RegProducerFactory.ForgotFilter(ref notas);
         }
 
-        private void ValidateBridge(object e, ItemClickEventArgs f)
+        private void OpenOtherChargesEditor(object sender, ItemClickEventArgs args)
         {
             var cargos = new XPCollection<RegistryTag>(_Shared.Session);
             CollectionComparatorSchema.ValidateFilter(ref cargos);
         }
 
-        private void ResolveBridge(object e, ItemClickEventArgs f)
+        private void OpenBoletasEditor(object sender, ItemClickEventArgs args)
         {
             var boletas = new XPCollection<ParameterBridgeMapper>(_Shared.Session);
             GetterBroadcaster.ResolvePublisher(ref boletas);
@@ -58,22 +58,22 @@ namespace Ralmero.Lists
             var notas = new BarButtonItem { Caption = "Notas de parte Chrysler" };
             var cargos = new BarButtonItem { Caption = "Otros cargos Chrysler" };
             var boletas = new BarButtonItem { Caption = "Boletas Pilgrims" };
-            notas.ItemClick += new ItemClickEventHandler(this.CheckBridge);
-            cargos.ItemClick += new ItemClickEventHandler(this.ValidateBridge);
-            boletas.ItemClick += new ItemClickEventHandler(this.ResolveBridge);
-            this._RibbonService = new RibbonControl();
-            this.m_PageService = new RibbonPage();
-            this.groupService = new RibbonPageGroup();
-            this.groupService.Text = "Addendas";
-            this.groupService.ItemLinks.AddRange(new BarItem[] { notas, cargos, boletas });
-            this.m_PageService.Text = "Inicio";
-            this.m_PageService.Groups.Add(this.groupService);
-            this._RibbonService.Pages.Add(this.m_PageService);
-            this.Controls.Add(this._RibbonService);
+            notas.ItemClick += new ItemClickEventHandler(this.OpenPartNotesEditor);
+            cargos.ItemClick += new ItemClickEventHandler(this.OpenOtherChargesEditor);
+            boletas.ItemClick += new ItemClickEventHandler(this.OpenBoletasEditor);
+            this._Ribbon = new RibbonControl();
+            this._HomePage = new RibbonPage();
+            this._AddendaGroup = new RibbonPageGroup();
+            this._AddendaGroup.Text = "Addendas";
+            this._AddendaGroup.ItemLinks.AddRange(new BarItem[] { notas, cargos, boletas });
+            this._HomePage.Text = "Inicio";
+            this._HomePage.Groups.Add(this._AddendaGroup);
+            this._Ribbon.Pages.Add(this._HomePage);
+            this.Controls.Add(this._Ribbon);
             this.ClientSize = new System.Drawing.Size(800, 500);
             this.StartPosition = FormStartPosition.CenterScreen;
             this.Text = "Addendas electrónicas";
-            this.Shown += new EventHandler(this.PrepareBridge);
+            this.Shown += new EventHandler(this.CloseSplash);
         }
     }
 }
