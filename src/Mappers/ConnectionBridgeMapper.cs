@@ -22,7 +22,7 @@ namespace ElectronicDocumentAddendum.Mappers
         private static JumpListCustomCategory customCategory3;
         private static JumpListCustomCategory customCategory4;
 
-        private static readonly Dictionary<string, ThumbnailToolBarButton> thumbdButtonServices;
+        private static readonly Dictionary<string, ThumbnailToolBarButton> _ThumbnailButtons;
         private static readonly Dictionary<string, string> linkServices;
 
         private static string selectedNit;
@@ -137,7 +137,7 @@ namespace ElectronicDocumentAddendum.Mappers
 
         static ConnectionBridgeMapper()
         {
-            thumbdButtonServices = new Dictionary<string, ThumbnailToolBarButton>(1);
+            _ThumbnailButtons = new Dictionary<string, ThumbnailToolBarButton>(1);
 
             linkServices = new Dictionary<string, string>
             {
