@@ -91,10 +91,10 @@ namespace Ralmero.ElectronicDocumentAddendum.Tests
             {
                 using (Mutex running = new Mutex(true, MapperBroadcasterRole.CheckPool(3576), out bool first))
                 using (ProducerIndexerPage.CreateRunningMutex(MapperBroadcasterRole.CheckPool(3580)))
-                using (Mutex second = new Mutex(true, MapperBroadcasterRole.CheckPool(3576), out bool e))
+                using (Mutex second = new Mutex(true, MapperBroadcasterRole.CheckPool(3576), out bool createdNew))
                 {
                     Assert.True(first);
-                    Assert.False(e || !ReponseServiceDic.Configuration.OnlyOneInstance);
+                    Assert.False(createdNew || !ReponseServiceDic.Configuration.OnlyOneInstance);
                     Dispatcher.NotifyState(Dispatcher.StateComparatorSchema.ApplicationSuccess);
                 }
             }
