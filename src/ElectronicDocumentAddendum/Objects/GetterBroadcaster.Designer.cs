@@ -4,43 +4,43 @@ namespace ElectronicDocumentAddendum.Objects
     {
         private void InitializeComponent()
         {
-            this.reponseBroadcaster = new System.ComponentModel.Container();
-            this.m_IteratorBroadcaster = new DevExpress.XtraBars.Ribbon.RibbonControl();
-            this._ValBroadcaster = new DevExpress.XtraBars.Ribbon.RibbonPage();
-            this.m_DescriptorBroadcaster = new DevExpress.XtraBars.Ribbon.RibbonPageGroup();
-            this._ProccesorBroadcaster = new DevExpress.XtraBars.BarButtonItem();
+            this._Components = new System.ComponentModel.Container();
+            this._Ribbon = new DevExpress.XtraBars.Ribbon.RibbonControl();
+            this._RibbonPage = new DevExpress.XtraBars.Ribbon.RibbonPage();
+            this._CaptureGroup = new DevExpress.XtraBars.Ribbon.RibbonPageGroup();
+            this._ToggleButton = new DevExpress.XtraBars.BarButtonItem();
             var add = new DevExpress.XtraBars.BarButtonItem();
             var edit = new DevExpress.XtraBars.BarButtonItem();
-            this._GlobalBroadcaster = new DevExpress.XtraGrid.GridControl();
-            this.m_FacadeBroadcaster = new DevExpress.XtraGrid.Views.Grid.GridView();
-            this.stateBroadcaster = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.m_InitializerBroadcaster = new DevExpress.XtraEditors.Repository.RepositoryItemTextEdit();
-            // m_IteratorBroadcaster
+            this._Grid = new DevExpress.XtraGrid.GridControl();
+            this._GridView = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this._StateColumn = new DevExpress.XtraGrid.Columns.GridColumn();
+            this._TextEdit = new DevExpress.XtraEditors.Repository.RepositoryItemTextEdit();
+            // _Ribbon
             add.Caption = "Agregar";
             add.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.EnablePublisher);
             edit.Caption = "Modificar";
             edit.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.RatePublisher);
-            this._ProccesorBroadcaster.Caption = "Activar / Desactivar";
-            this._ProccesorBroadcaster.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.DisablePublisher);
-            this.m_DescriptorBroadcaster.ItemLinks.AddRange(new DevExpress.XtraBars.BarItem[] { add, edit, this._ProccesorBroadcaster });
-            this.m_DescriptorBroadcaster.Text = "Captura";
-            this._ValBroadcaster.Groups.Add(this.m_DescriptorBroadcaster);
-            this.m_IteratorBroadcaster.Pages.Add(this._ValBroadcaster);
-            // _GlobalBroadcaster
-            this._GlobalBroadcaster.Dock = System.Windows.Forms.DockStyle.Fill;
-            this._GlobalBroadcaster.MainView = this.m_FacadeBroadcaster;
+            this._ToggleButton.Caption = "Activar / Desactivar";
+            this._ToggleButton.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.DisablePublisher);
+            this._CaptureGroup.ItemLinks.AddRange(new DevExpress.XtraBars.BarItem[] { add, edit, this._ToggleButton });
+            this._CaptureGroup.Text = "Captura";
+            this._RibbonPage.Groups.Add(this._CaptureGroup);
+            this._Ribbon.Pages.Add(this._RibbonPage);
+            // _Grid
+            this._Grid.Dock = System.Windows.Forms.DockStyle.Fill;
+            this._Grid.MainView = this._GridView;
             this.RunPublisher();
-            // m_FacadeBroadcaster
-            this.stateBroadcaster.FieldName = "State";
-            this.stateBroadcaster.Caption = "Activo";
-            this.m_FacadeBroadcaster.Columns.AddRange(new[] {
+            // _GridView
+            this._StateColumn.FieldName = "State";
+            this._StateColumn.Caption = "Activo";
+            this._GridView.Columns.AddRange(new[] {
                 new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Code", Caption = "Clave" },
                 new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Values", Caption = "Boleta" },
-                this.stateBroadcaster });
+                this._StateColumn });
             // GetterBroadcaster
             this.ClientSize = new System.Drawing.Size(640, 400);
-            this.Controls.Add(this._GlobalBroadcaster);
-            this.Controls.Add(this.m_IteratorBroadcaster);
+            this.Controls.Add(this._Grid);
+            this.Controls.Add(this._Ribbon);
             this.Text = "Boletas Pilgrims";
             this.Load += (sender, e) => this.RegisterPublisher();
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.SetupPublisher);

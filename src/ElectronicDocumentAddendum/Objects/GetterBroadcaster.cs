@@ -15,26 +15,26 @@ namespace ElectronicDocumentAddendum.Objects
 {
     internal partial class GetterBroadcaster : DevExpress.XtraBars.Ribbon.RibbonForm
     {
-        private bool _AccountBroadcaster = false;
-        private DevExpress.Xpo.XPCollection<ElectronicDocumentAddendum.Mappers.ParameterBridgeMapper> _ConsumerBroadcaster;
-        private System.ComponentModel.IContainer reponseBroadcaster;
-        private DevExpress.XtraBars.Ribbon.RibbonControl m_IteratorBroadcaster;
-        private DevExpress.XtraBars.Ribbon.RibbonPage _ValBroadcaster;
-        private DevExpress.XtraBars.Ribbon.RibbonPageGroup m_DescriptorBroadcaster;
-        private DevExpress.XtraBars.Ribbon.RibbonStatusBar _CollectionBroadcaster;
-        private DevExpress.XtraBars.BarButtonItem _ProccesorBroadcaster;
-        private DevExpress.XtraGrid.GridControl _GlobalBroadcaster;
-        private DevExpress.XtraGrid.Views.Grid.GridView m_FacadeBroadcaster;
-        private DevExpress.XtraGrid.Columns.GridColumn stateBroadcaster;
-        private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit m_InitializerBroadcaster;
+        private bool _Loaded = false;
+        private DevExpress.Xpo.XPCollection<ElectronicDocumentAddendum.Mappers.ParameterBridgeMapper> _Boletas;
+        private System.ComponentModel.IContainer _Components;
+        private DevExpress.XtraBars.Ribbon.RibbonControl _Ribbon;
+        private DevExpress.XtraBars.Ribbon.RibbonPage _RibbonPage;
+        private DevExpress.XtraBars.Ribbon.RibbonPageGroup _CaptureGroup;
+        private DevExpress.XtraBars.Ribbon.RibbonStatusBar _StatusBar;
+        private DevExpress.XtraBars.BarButtonItem _ToggleButton;
+        private DevExpress.XtraGrid.GridControl _Grid;
+        private DevExpress.XtraGrid.Views.Grid.GridView _GridView;
+        private DevExpress.XtraGrid.Columns.GridColumn _StateColumn;
+        private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit _TextEdit;
         internal static void ResolvePublisher(ref DevExpress.Xpo.XPCollection<ElectronicDocumentAddendum.Mappers.ParameterBridgeMapper> e)
         {
             var f = new GetterBroadcaster();
             try
             {
-                f._ConsumerBroadcaster = e;
+                f._Boletas = e;
                 f.ShowDialog();
-                e = f._ConsumerBroadcaster;
+                e = f._Boletas;
             }
             finally
             {
@@ -43,22 +43,22 @@ namespace ElectronicDocumentAddendum.Objects
         }
         private void RemovePublisher()
         {
-            this.m_IteratorBroadcaster.Minimized = true;
+            this._Ribbon.Minimized = true;
         }
         private int RunPublisher()
         {
-            return this._GlobalBroadcaster.RepositoryItems
+            return this._Grid.RepositoryItems
                                .Add(
-                                    m_InitializerBroadcaster
+                                    _TextEdit
                                     );
         }
         private void CalcPublisher()
         {
-            this.m_FacadeBroadcaster.BestFitColumns();
+            this._GridView.BestFitColumns();
         }
         private void InitPublisher()
         {
-            this.stateBroadcaster.Visible = SetterBroadcaster.CheckState();
+            this._StateColumn.Visible = SetterBroadcaster.CheckState();
         }
         private bool DefinePublisher(DevExpress.XtraGrid.Views.Grid.GridView e)
         {
@@ -76,42 +76,42 @@ namespace ElectronicDocumentAddendum.Objects
         {
             ElectronicDocumentAddendum.Mappers.ParameterBridgeMapper g = new ElectronicDocumentAddendum.Mappers.ParameterBridgeMapper(Ralmero.Mappers.MapperBroadcaster.Instance.GetUnitOfWork());
             new RegistryDescriptorForm().Proccess(g);
-            this.m_FacadeBroadcaster.RefreshData();
+            this._GridView.RefreshData();
         }
         private void RatePublisher(object e, EventArgs f)
         {
-            if (this.m_FacadeBroadcaster.GetSelectedRows().Length == 0) return;
-            ElectronicDocumentAddendum.Mappers.ParameterBridgeMapper mapper = this.m_FacadeBroadcaster.GetRow(this.m_FacadeBroadcaster.GetSelectedRows()[0]) as ElectronicDocumentAddendum.Mappers.ParameterBridgeMapper;
+            if (this._GridView.GetSelectedRows().Length == 0) return;
+            ElectronicDocumentAddendum.Mappers.ParameterBridgeMapper mapper = this._GridView.GetRow(this._GridView.GetSelectedRows()[0]) as ElectronicDocumentAddendum.Mappers.ParameterBridgeMapper;
             if (mapper == null) return;
             new RegistryDescriptorForm().Proccess(mapper);
-            this.m_FacadeBroadcaster.RefreshData();
+            this._GridView.RefreshData();
         }
         private void ListPublisher(object e, System.Windows.Forms.KeyEventArgs f)
         {
-            if (this.m_FacadeBroadcaster.FocusedRowHandle < 0) return;
+            if (this._GridView.FocusedRowHandle < 0) return;
             
-            ElectronicDocumentAddendum.Mappers.ParameterBridgeMapper mapper = (ElectronicDocumentAddendum.Mappers.ParameterBridgeMapper)this.m_FacadeBroadcaster.GetRow(this.m_FacadeBroadcaster.FocusedRowHandle);
+            ElectronicDocumentAddendum.Mappers.ParameterBridgeMapper mapper = (ElectronicDocumentAddendum.Mappers.ParameterBridgeMapper)this._GridView.GetRow(this._GridView.FocusedRowHandle);
             if (mapper.Code == "DGP" && mapper.State) new ElectronicDocumentAddendum.Strategies.ScrollTraceReader(mapper.Values).Initialize();
         }
         private void SetupPublisher(object e, System.Windows.Forms.FormClosingEventArgs f)
         {
-            if ((this._ConsumerBroadcaster != null) && (this._ConsumerBroadcaster.Count > 0))
+            if ((this._Boletas != null) && (this._Boletas.Count > 0))
             {
-                if (this.m_FacadeBroadcaster.EditingValueModified || (this.m_FacadeBroadcaster.State == DevExpress.XtraGrid.Views.Base.GridState.Editing)) this.m_FacadeBroadcaster.CloseEditor();
+                if (this._GridView.EditingValueModified || (this._GridView.State == DevExpress.XtraGrid.Views.Base.GridState.Editing)) this._GridView.CloseEditor();
                 
                 Ralmero.Mappers.MapperBroadcaster.Instance.GetUnitOfWork().CommitChanges();
             }
         }
         private void DisablePublisher(object e, DevExpress.XtraBars.ItemClickEventArgs f)
         {
-            foreach (object item in this.m_FacadeBroadcaster.GetSelectedRows())
+            foreach (object item in this._GridView.GetSelectedRows())
             {
-                ElectronicDocumentAddendum.Mappers.ParameterBridgeMapper mapper = (ElectronicDocumentAddendum.Mappers.ParameterBridgeMapper)this.m_FacadeBroadcaster.GetRow((int)item);
+                ElectronicDocumentAddendum.Mappers.ParameterBridgeMapper mapper = (ElectronicDocumentAddendum.Mappers.ParameterBridgeMapper)this._GridView.GetRow((int)item);
                 if (mapper == null) return;
                 mapper.State = !mapper.State;
                 (new RecordPopulator()).Update(mapper);
             }
-            this.m_FacadeBroadcaster.RefreshData();
+            this._GridView.RefreshData();
         }
         private void LogoutPublisher(object e, EventArgs f)
         {
@@ -122,27 +122,27 @@ namespace ElectronicDocumentAddendum.Objects
         {
             this.InitializeComponent();
             
-            m_FacadeBroadcaster.KeyUp += new System.Windows.Forms.KeyEventHandler(ListPublisher);
+            _GridView.KeyUp += new System.Windows.Forms.KeyEventHandler(ListPublisher);
         }
         protected override void Dispose(bool e)
         {
-            if (e && (reponseBroadcaster != null)) reponseBroadcaster.Dispose();
+            if (e && (_Components != null)) _Components.Dispose();
             base.Dispose(e);
         }
         private void RegisterPublisher()
         {
-            if (!_AccountBroadcaster)
+            if (!_Loaded)
             {
-                if (_ConsumerBroadcaster != null)
+                if (_Boletas != null)
                 {
-                    _ConsumerBroadcaster.Criteria = null;
+                    _Boletas.Criteria = null;
                     
-                    _GlobalBroadcaster.DataSource = _ConsumerBroadcaster;
-                    m_FacadeBroadcaster.Appearance.OddRow.BackColor = System.Drawing.Color.LightGray;
-                    m_FacadeBroadcaster.Appearance.OddRow.ForeColor = System.Drawing.Color.Navy;
-                    this.m_FacadeBroadcaster.SelectRow(0);
+                    _Grid.DataSource = _Boletas;
+                    _GridView.Appearance.OddRow.BackColor = System.Drawing.Color.LightGray;
+                    _GridView.Appearance.OddRow.ForeColor = System.Drawing.Color.Navy;
+                    this._GridView.SelectRow(0);
                     
-                    _AccountBroadcaster = true;
+                    _Loaded = true;
                 }
                 else System.Windows.Forms.Application.Exit();
             }
