@@ -161,7 +161,7 @@ namespace Ralmero.ElectronicDocumentAddendum.Tests
             XtraMessageBox.Display = (text, caption, buttons, icon) => { shown.Add(text); return DialogResult.OK; };
             try
             {
-                Drive(() => GetterBroadcaster.ResolvePublisher(ref boletas),
+                Drive(() => GetterBroadcaster.EditBoletas(ref boletas),
                     Click<GetterBroadcaster>("Agregar"),
                     Dialog<RegistryDescriptorForm>(d => { d.Values.Code = "DGP"; d.Values.Values = "B-001"; }),
                     Click<GetterBroadcaster>("Modificar", before),

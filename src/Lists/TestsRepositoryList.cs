@@ -50,7 +50,7 @@ namespace Ralmero.Lists
         private void ResolveBridge(object e, ItemClickEventArgs f)
         {
             var boletas = new XPCollection<ParameterBridgeMapper>(_Shared.Session);
-            GetterBroadcaster.ResolvePublisher(ref boletas);
+            GetterBroadcaster.EditBoletas(ref boletas);
         }
 
         private void InitializeComponent()

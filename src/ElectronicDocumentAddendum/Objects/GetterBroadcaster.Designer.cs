@@ -17,11 +17,11 @@ namespace ElectronicDocumentAddendum.Objects
             this._TextEdit = new DevExpress.XtraEditors.Repository.RepositoryItemTextEdit();
             // _Ribbon
             add.Caption = "Agregar";
-            add.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.EnablePublisher);
+            add.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.AddBoleta);
             edit.Caption = "Modificar";
-            edit.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.RatePublisher);
+            edit.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ModifyBoleta);
             this._ToggleButton.Caption = "Activar / Desactivar";
-            this._ToggleButton.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.DisablePublisher);
+            this._ToggleButton.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ToggleState);
             this._CaptureGroup.ItemLinks.AddRange(new DevExpress.XtraBars.BarItem[] { add, edit, this._ToggleButton });
             this._CaptureGroup.Text = "Captura";
             this._RibbonPage.Groups.Add(this._CaptureGroup);
@@ -29,7 +29,7 @@ namespace ElectronicDocumentAddendum.Objects
             // _Grid
             this._Grid.Dock = System.Windows.Forms.DockStyle.Fill;
             this._Grid.MainView = this._GridView;
-            this.RunPublisher();
+            this.AddTextEdit();
             // _GridView
             this._StateColumn.FieldName = "State";
             this._StateColumn.Caption = "Activo";
@@ -42,8 +42,8 @@ namespace ElectronicDocumentAddendum.Objects
             this.Controls.Add(this._Grid);
             this.Controls.Add(this._Ribbon);
             this.Text = "Boletas Pilgrims";
-            this.Load += (sender, e) => this.RegisterPublisher();
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.SetupPublisher);
+            this.Load += (sender, e) => this.LoadBoletas();
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.SaveBoletas);
         }
     }
 }

@@ -27,36 +27,36 @@ namespace ElectronicDocumentAddendum.Objects
         private DevExpress.XtraGrid.Views.Grid.GridView _GridView;
         private DevExpress.XtraGrid.Columns.GridColumn _StateColumn;
         private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit _TextEdit;
-        internal static void ResolvePublisher(ref DevExpress.Xpo.XPCollection<ElectronicDocumentAddendum.Mappers.ParameterBridgeMapper> e)
+        internal static void EditBoletas(ref DevExpress.Xpo.XPCollection<ElectronicDocumentAddendum.Mappers.ParameterBridgeMapper> boletas)
         {
-            var f = new GetterBroadcaster();
+            var form = new GetterBroadcaster();
             try
             {
-                f._Boletas = e;
-                f.ShowDialog();
-                e = f._Boletas;
+                form._Boletas = boletas;
+                form.ShowDialog();
+                boletas = form._Boletas;
             }
             finally
             {
-                ((System.IDisposable)f).Dispose();
+                form.Dispose();
             }
         }
-        private void RemovePublisher()
+        private void MinimizeRibbon()
         {
             this._Ribbon.Minimized = true;
         }
-        private int RunPublisher()
+        private int AddTextEdit()
         {
             return this._Grid.RepositoryItems
                                .Add(
                                     _TextEdit
                                     );
         }
-        private void CalcPublisher()
+        private void BestFitColumns()
         {
             this._GridView.BestFitColumns();
         }
-        private void InitPublisher()
+        private void SetStateColumnVisibility()
         {
             this._StateColumn.Visible = SetterBroadcaster.CheckState();
         }
@@ -64,36 +64,36 @@ namespace ElectronicDocumentAddendum.Objects
         {
             return true;
         }
-        private bool FindPublisher(DevExpress.XtraGrid.Views.Grid.GridView e)
+        private bool HasSelection(DevExpress.XtraGrid.Views.Grid.GridView view)
         {
-            return (e.GetSelectedRows().Length >= 1);
+            return (view.GetSelectedRows().Length >= 1);
         }
-        private bool ComparePublisher(System.Windows.Forms.Keys e, System.Windows.Forms.Keys f)
+        private bool IsKey(System.Windows.Forms.Keys pressed, System.Windows.Forms.Keys key)
         {
-            return e == f;
+            return pressed == key;
         }
-        private void EnablePublisher(object e, EventArgs f)
+        private void AddBoleta(object sender, EventArgs e)
         {
-            ElectronicDocumentAddendum.Mappers.ParameterBridgeMapper g = new ElectronicDocumentAddendum.Mappers.ParameterBridgeMapper(Ralmero.Mappers.MapperBroadcaster.Instance.GetUnitOfWork());
-            new RegistryDescriptorForm().Proccess(g);
+            ElectronicDocumentAddendum.Mappers.ParameterBridgeMapper boleta = new ElectronicDocumentAddendum.Mappers.ParameterBridgeMapper(Ralmero.Mappers.MapperBroadcaster.Instance.GetUnitOfWork());
+            new RegistryDescriptorForm().Edit(boleta);
             this._GridView.RefreshData();
         }
-        private void RatePublisher(object e, EventArgs f)
+        private void ModifyBoleta(object sender, EventArgs e)
         {
             if (this._GridView.GetSelectedRows().Length == 0) return;
-            ElectronicDocumentAddendum.Mappers.ParameterBridgeMapper mapper = this._GridView.GetRow(this._GridView.GetSelectedRows()[0]) as ElectronicDocumentAddendum.Mappers.ParameterBridgeMapper;
-            if (mapper == null) return;
-            new RegistryDescriptorForm().Proccess(mapper);
+            ElectronicDocumentAddendum.Mappers.ParameterBridgeMapper boleta = this._GridView.GetRow(this._GridView.GetSelectedRows()[0]) as ElectronicDocumentAddendum.Mappers.ParameterBridgeMapper;
+            if (boleta == null) return;
+            new RegistryDescriptorForm().Edit(boleta);
             this._GridView.RefreshData();
         }
-        private void ListPublisher(object e, System.Windows.Forms.KeyEventArgs f)
+        private void ShowDgpBoleta(object sender, System.Windows.Forms.KeyEventArgs e)
         {
             if (this._GridView.FocusedRowHandle < 0) return;
             
-            ElectronicDocumentAddendum.Mappers.ParameterBridgeMapper mapper = (ElectronicDocumentAddendum.Mappers.ParameterBridgeMapper)this._GridView.GetRow(this._GridView.FocusedRowHandle);
-            if (mapper.Code == "DGP" && mapper.State) new ElectronicDocumentAddendum.Strategies.ScrollTraceReader(mapper.Values).Initialize();
+            ElectronicDocumentAddendum.Mappers.ParameterBridgeMapper boleta = (ElectronicDocumentAddendum.Mappers.ParameterBridgeMapper)this._GridView.GetRow(this._GridView.FocusedRowHandle);
+            if (boleta.Code == "DGP" && boleta.State) new ElectronicDocumentAddendum.Strategies.ScrollTraceReader(boleta.Values).Show();
         }
-        private void SetupPublisher(object e, System.Windows.Forms.FormClosingEventArgs f)
+        private void SaveBoletas(object sender, System.Windows.Forms.FormClosingEventArgs e)
         {
             if ((this._Boletas != null) && (this._Boletas.Count > 0))
             {
@@ -102,14 +102,14 @@ namespace ElectronicDocumentAddendum.Objects
                 Ralmero.Mappers.MapperBroadcaster.Instance.GetUnitOfWork().CommitChanges();
             }
         }
-        private void DisablePublisher(object e, DevExpress.XtraBars.ItemClickEventArgs f)
+        private void ToggleState(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             foreach (object item in this._GridView.GetSelectedRows())
             {
-                ElectronicDocumentAddendum.Mappers.ParameterBridgeMapper mapper = (ElectronicDocumentAddendum.Mappers.ParameterBridgeMapper)this._GridView.GetRow((int)item);
-                if (mapper == null) return;
-                mapper.State = !mapper.State;
-                (new RecordPopulator()).Update(mapper);
+                ElectronicDocumentAddendum.Mappers.ParameterBridgeMapper boleta = (ElectronicDocumentAddendum.Mappers.ParameterBridgeMapper)this._GridView.GetRow((int)item);
+                if (boleta == null) return;
+                boleta.State = !boleta.State;
+                (new RecordPopulator()).Update(boleta);
             }
             this._GridView.RefreshData();
         }
@@ -122,14 +122,14 @@ namespace ElectronicDocumentAddendum.Objects
         {
             this.InitializeComponent();
             
-            _GridView.KeyUp += new System.Windows.Forms.KeyEventHandler(ListPublisher);
+            _GridView.KeyUp += new System.Windows.Forms.KeyEventHandler(ShowDgpBoleta);
         }
-        protected override void Dispose(bool e)
+        protected override void Dispose(bool disposing)
         {
-            if (e && (_Components != null)) _Components.Dispose();
-            base.Dispose(e);
+            if (disposing && (_Components != null)) _Components.Dispose();
+            base.Dispose(disposing);
         }
-        private void RegisterPublisher()
+        private void LoadBoletas()
         {
             if (!_Loaded)
             {

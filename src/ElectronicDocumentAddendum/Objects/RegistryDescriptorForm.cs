@@ -12,10 +12,10 @@ namespace ElectronicDocumentAddendum.Objects
         {
         }
 
-        internal void Proccess(ParameterBridgeMapper e)
+        internal void Edit(ParameterBridgeMapper boleta)
         {
-            Values = e;
-            if (Exemption() != null) (new RecordPopulator()).Update(e);
+            Values = boleta;
+            if (Exemption() != null) (new RecordPopulator()).Update(boleta);
         }
     }
 }

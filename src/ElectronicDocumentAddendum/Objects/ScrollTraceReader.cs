@@ -8,16 +8,16 @@ namespace ElectronicDocumentAddendum.Strategies
     /// </summary>
     internal sealed class ScrollTraceReader
     {
-        private readonly string m_ValuesReader;
+        private readonly string _Values;
 
-        internal ScrollTraceReader(string e)
+        internal ScrollTraceReader(string values)
         {
-            this.m_ValuesReader = e;
+            this._Values = values;
         }
 
-        internal void Initialize()
+        internal void Show()
         {
-            XtraMessageBox.Show(this.m_ValuesReader, "DGP", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            XtraMessageBox.Show(this._Values, "DGP", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
     }
 }

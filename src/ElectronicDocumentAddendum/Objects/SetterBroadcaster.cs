@@ -1,6 +1,6 @@
 namespace ElectronicDocumentAddendum.Objects
 {
-    // Declared for GetterBroadcaster's InitPublisher and LogoutPublisher, which nothing calls: no behaviour.
+    // Declared for GetterBroadcaster's SetStateColumnVisibility and LogoutPublisher, which nothing calls: no behaviour.
     internal sealed class SetterBroadcaster
     {
         internal static SetterBroadcaster NewInstance { get; } = new SetterBroadcaster();
