@@ -10,36 +10,36 @@ namespace ElectronicDocumentAddendum.Attributes
     [Persistent("DetallePilgrims")]
     internal sealed class ParamsAuthenticationAttribute : CandidateWriter
     {
-        public const string _PredicateCustomer = "Posicion";
-        public const string _WorkerCustomer = "Posición";
-        public const string _BroadcasterCustomer = "NumeroPedido";
-        public const string m_ServiceCustomer = "Número de pedido";
-        public const string _RepositoryCustomer = "NumeroMaterial";
-        public const string _ReaderCustomer = "Número de material";
-        public const int _ComparatorCustomer = 30;
-        public const string _AuthenticationCustomer = "Cantidad";
-        public const string propertyCustomer = "Cantidad";
-        public const string indexerCustomer = "UnidadMedida";
-        public const string _ItemCustomer = "Unidad de medida";
-        public const int m_PublisherCustomer = 2;
-        public const string _FilterCustomer = "PrecioUnitario";
-        public const string bridgeCustomer = "Precio unitario";
-        public const string m_ContainerCustomer = "NumeroEntrada";
-        public const string _ProducerCustomer = "Número de entrada";
-        public const string infoCustomer = "Referencia";
-        public const string m_PageCustomer = "Referencia";
-        public const int _DecoratorCustomer = 15;
-        public const string adapterCustomer = "NumeroPedimento";
-        public const string m_ProcessCustomer = "Número de pedimento";
-        public const int _ExpressionCustomer = 15;
-        public const string m_FactoryCustomer = "NumeroFacturaPedimento";
-        public const string systemCustomer = "Número de factura pedimento";
-        public const int _ValueCustomer = 15;
-        public const string _WriterCustomer = "BoletasCampo";
-        public const string m_RecordCustomer = "Boletas";
-        internal const string tokenCustomer = "Boletas";
-        internal const string m_DispatcherCustomer = "Pilgrims-Boleta";
-        internal const string prototypeCustomer = "Pilgrims";
+        public const string PosicionProperty = "Posicion";
+        public const string PosicionCaption = "Posición";
+        public const string NumeroPedidoProperty = "NumeroPedido";
+        public const string NumeroPedidoCaption = "Número de pedido";
+        public const string NumeroMaterialProperty = "NumeroMaterial";
+        public const string NumeroMaterialCaption = "Número de material";
+        public const int NumeroMaterialLength = 30;
+        public const string CantidadProperty = "Cantidad";
+        public const string CantidadCaption = "Cantidad";
+        public const string UnidadMedidaProperty = "UnidadMedida";
+        public const string UnidadMedidaCaption = "Unidad de medida";
+        public const int UnidadMedidaLength = 2;
+        public const string PrecioUnitarioProperty = "PrecioUnitario";
+        public const string PrecioUnitarioCaption = "Precio unitario";
+        public const string NumeroEntradaProperty = "NumeroEntrada";
+        public const string NumeroEntradaCaption = "Número de entrada";
+        public const string ReferenciaProperty = "Referencia";
+        public const string ReferenciaCaption = "Referencia";
+        public const int ReferenciaLength = 15;
+        public const string NumeroPedimentoProperty = "NumeroPedimento";
+        public const string NumeroPedimentoCaption = "Número de pedimento";
+        public const int NumeroPedimentoLength = 15;
+        public const string NumeroFacturaPedimentoProperty = "NumeroFacturaPedimento";
+        public const string NumeroFacturaPedimentoCaption = "Número de factura pedimento";
+        public const int NumeroFacturaPedimentoLength = 15;
+        public const string BoletasCampoProperty = "BoletasCampo";
+        public const string BoletasCampoCaption = "Boletas";
+        internal const string BoletasProperty = "Boletas";
+        internal const string BoletasAssociation = "Pilgrims-Boleta";
+        internal const string AddendaName = "Pilgrims";
 
         int? methodCustomer;
         long? m_RegCustomer;
@@ -73,10 +73,10 @@ namespace ElectronicDocumentAddendum.Attributes
 
         public string BoletasCampo { get => null; set { } }
 
-        [Association(SetterRepositoryList.stubCustomer), MemberDesignTimeVisibility(false)]
+        [Association(SetterRepositoryList.DetallesAssociation), MemberDesignTimeVisibility(false)]
         public SetterRepositoryList Pilgrims { get => null; set { } }
 
-        [Association(m_DispatcherCustomer)]
+        [Association(BoletasAssociation)]
         public XPCollection<ParameterBridgeMapper> Boletas => null;
 
         #region Behavior

@@ -12,15 +12,15 @@ namespace Ralmero.Lists
 {
     internal sealed class SetterRepositoryList : CandidateWriter
     {
-        public const string _IssuerCustomer = "NumeroProveedor";
-        public const string _ResolverCustomer = "Número de proveedor";
-        public const string _DefinitionCustomer = "ContactoPilgrims";
-        public const string _ServerCustomer = "Contacto Pilgrim's";
-        public const int _WrapperCustomer = 35;
-        public const string _TagCustomer = "ClaveProceso";
-        public const string m_CodeCustomer = "Clave del proceso";
-        internal const string utilsCustomer = "Detalles";
-        internal const string stubCustomer = "Pilgrims-Detalle";
+        public const string NumeroProveedorProperty = "NumeroProveedor";
+        public const string NumeroProveedorCaption = "Número de proveedor";
+        public const string ContactoPilgrimsProperty = "ContactoPilgrims";
+        public const string ContactoPilgrimsCaption = "Contacto Pilgrim's";
+        public const int ContactoPilgrimsLength = 35;
+        public const string ClaveProcesoProperty = "ClaveProceso";
+        public const string ClaveProcesoCaption = "Clave del proceso";
+        internal const string DetallesProperty = "Detalles";
+        internal const string DetallesAssociation = "Pilgrims-Detalle";
         internal const string refCustomer = "01";
         public const string _ProductCustomer = "04";
 
@@ -44,7 +44,7 @@ namespace Ralmero.Lists
 
         public string ClaveProceso { get => null; set { } }
 
-        [Association(stubCustomer)]
+        [Association(DetallesAssociation)]
         public XPCollection<ParamsAuthenticationAttribute> Detalles => null;
 
         #region Behavior

@@ -9,10 +9,10 @@ namespace ElectronicDocumentAddendum.Mappers
     [Persistent("BoletaPilgrims")]
     internal sealed class ParameterBridgeMapper : CandidateWriter
     {
-        public const string m_ClientTask = "Texto";
-        public const string attributeTask = "Boleta";
-        public const int m_ParserTask = 10;
-        internal const string threadTask = "Pilgrims";
+        public const string TextoProperty = "Texto";
+        public const string TextoCaption = "Boleta";
+        public const int TextoLength = 10;
+        internal const string AddendaName = "Pilgrims";
 
         string procTask;
         ParamsAuthenticationAttribute _TemplateCustomer;
@@ -28,7 +28,7 @@ namespace ElectronicDocumentAddendum.Mappers
         [NonPersistent]
         public string Values { get => Texto; set => Texto = value; }
 
-        [Association(ParamsAuthenticationAttribute.m_DispatcherCustomer), MemberDesignTimeVisibility(false)]
+        [Association(ParamsAuthenticationAttribute.BoletasAssociation), MemberDesignTimeVisibility(false)]
         public ParamsAuthenticationAttribute Detalle { get => null; set { } }
 
         [System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0060:Quitar el parámetro no utilizado", Justification = "<pendiente>")]
