@@ -41,15 +41,15 @@ namespace ElectronicDocumentAddendum.Attributes
         internal const string BoletasAssociation = "Pilgrims-Boleta";
         internal const string AddendaName = "Pilgrims";
 
-        int? methodCustomer;
-        long? m_RegCustomer;
-        string exporterCustomer;
-        double? configCustomer;
-        string tokenizerCustomer;
-        double? interpreterCustomer;
-        string _ModelCustomer, m_DicCustomer, exceptionCustomer;
-        string mapperCustomer, _TaskCustomer;
-        SetterRepositoryList _CustomerCustomer;
+        int? _Posicion;
+        long? _NumeroPedido;
+        string _NumeroMaterial;
+        double? _Cantidad;
+        string _UnidadMedida;
+        double? _PrecioUnitario;
+        string _NumeroEntrada, _Referencia, _NumeroPedimento;
+        string _NumeroFacturaPedimento, _BoletasCampo;
+        SetterRepositoryList _Pilgrims;
 
         public int? Posicion { get; set; }
 

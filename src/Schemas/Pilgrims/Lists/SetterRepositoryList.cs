@@ -24,9 +24,9 @@ namespace Ralmero.Lists
         internal const string refCustomer = "01";
         public const string _ProductCustomer = "04";
 
-        int _SingletonCustomer;
-        string importerCustomer;
-        string m_MockCustomer;
+        int _NumeroProveedor;
+        string _ContactoPilgrims;
+        string _ClaveProceso;
 
         static readonly Dictionary<string, string> _PoolCustomer;
 

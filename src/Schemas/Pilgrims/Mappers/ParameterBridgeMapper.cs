@@ -14,16 +14,16 @@ namespace ElectronicDocumentAddendum.Mappers
         public const int TextoLength = 10;
         internal const string AddendaName = "Pilgrims";
 
-        string procTask;
-        ParamsAuthenticationAttribute _TemplateCustomer;
-        string m_CodeTask;
-        bool m_StateTask;
+        string _Texto;
+        ParamsAuthenticationAttribute _Detalle;
+        string _Code;
+        bool _State;
 
-        public string Texto { get => procTask; set => SetPropertyValue(nameof(Texto), ref procTask, value); }
+        public string Texto { get => _Texto; set => SetPropertyValue(nameof(Texto), ref _Texto, value); }
 
-        public string Code { get => m_CodeTask; set => SetPropertyValue(nameof(Code), ref m_CodeTask, value); }
+        public string Code { get => _Code; set => SetPropertyValue(nameof(Code), ref _Code, value); }
 
-        public bool State { get => m_StateTask; set => SetPropertyValue(nameof(State), ref m_StateTask, value); }
+        public bool State { get => _State; set => SetPropertyValue(nameof(State), ref _State, value); }
 
         [NonPersistent]
         public string Values { get => Texto; set => Texto = value; }
