@@ -4,19 +4,19 @@ namespace Ralmero.Lists
     {
         private void InitializeComponent()
         {
-            this.attributeBroadcaster = new System.ComponentModel.Container();
-            this.m_ParserBroadcaster = new DevExpress.XtraEditors.PictureEdit();
-            this.m_ThreadBroadcaster = new DevExpress.XtraEditors.LabelControl();
-            // m_ParserBroadcaster
-            this.m_ParserBroadcaster.Dock = System.Windows.Forms.DockStyle.Left;
-            this.m_ParserBroadcaster.Width = 96;
-            // m_ThreadBroadcaster
-            this.m_ThreadBroadcaster.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.m_ThreadBroadcaster.Text = "Fecha de vencimiento: ";
+            this._Components = new System.ComponentModel.Container();
+            this._Picture = new DevExpress.XtraEditors.PictureEdit();
+            this._MessageLabel = new DevExpress.XtraEditors.LabelControl();
+            // _Picture
+            this._Picture.Dock = System.Windows.Forms.DockStyle.Left;
+            this._Picture.Width = 96;
+            // _MessageLabel
+            this._MessageLabel.Dock = System.Windows.Forms.DockStyle.Fill;
+            this._MessageLabel.Text = "Fecha de vencimiento: ";
             // RegistryRepositoryList
             this.ClientSize = new System.Drawing.Size(400, 120);
-            this.Controls.Add(this.m_ThreadBroadcaster);
-            this.Controls.Add(this.m_ParserBroadcaster);
+            this.Controls.Add(this._MessageLabel);
+            this.Controls.Add(this._Picture);
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Vencimiento";
         }

@@ -10,33 +10,33 @@ namespace Ralmero.Lists
 {
     internal partial class RegistryRepositoryList : DevExpress.XtraEditors.XtraForm
     {
-        private System.ComponentModel.IContainer attributeBroadcaster;
-        private DevExpress.XtraEditors.PictureEdit m_ParserBroadcaster;
-        private DevExpress.XtraEditors.LabelControl m_ThreadBroadcaster;
+        private System.ComponentModel.IContainer _Components;
+        private DevExpress.XtraEditors.PictureEdit _Picture;
+        private DevExpress.XtraEditors.LabelControl _MessageLabel;
         internal static void ShowMessage(System.DateTime fechaVencimiento, string rfc, string razonSocial)
         {
-            var f = new RegistryRepositoryList();
+            var form = new RegistryRepositoryList();
             try
             {
-                f.m_ThreadBroadcaster.Text += fechaVencimiento;
-                f.m_ThreadBroadcaster.Text += "\n" + rfc;
-                f.m_ThreadBroadcaster.Text += "\n" + razonSocial;
-                f.ShowDialog();
+                form._MessageLabel.Text += fechaVencimiento;
+                form._MessageLabel.Text += "\n" + rfc;
+                form._MessageLabel.Text += "\n" + razonSocial;
+                form.ShowDialog();
             }
             finally
             {
-                ((System.IDisposable)f).Dispose();
+                ((System.IDisposable)form).Dispose();
             }
         }
         private RegistryRepositoryList()
         {
             this.InitializeComponent();
-            this.m_ParserBroadcaster.Image = MapperBroadcaster.Instance.ApplicationAssembly.GetManifestResourceStream(this.GetType().Namespace + ".EDOC_filename.jpg").ToImage();
+            this._Picture.Image = MapperBroadcaster.Instance.ApplicationAssembly.GetManifestResourceStream(this.GetType().Namespace + ".EDOC_filename.jpg").ToImage();
         }
-        protected override void Dispose(bool e)
+        protected override void Dispose(bool disposing)
         {
-            if (e && (attributeBroadcaster != null)) attributeBroadcaster.Dispose();
-            base.Dispose(e);
+            if (disposing && (_Components != null)) _Components.Dispose();
+            base.Dispose(disposing);
         }
         private void StartFilter()
         {
