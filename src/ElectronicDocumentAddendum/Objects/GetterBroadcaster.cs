@@ -15,103 +15,103 @@ namespace ElectronicDocumentAddendum.Objects
 {
     internal partial class GetterBroadcaster : DevExpress.XtraBars.Ribbon.RibbonForm
     {
-        private bool _AccountBroadcaster = false;
-        private DevExpress.Xpo.XPCollection<ElectronicDocumentAddendum.Mappers.ParameterBridgeMapper> _ConsumerBroadcaster;
-        private System.ComponentModel.IContainer reponseBroadcaster;
-        private DevExpress.XtraBars.Ribbon.RibbonControl m_IteratorBroadcaster;
-        private DevExpress.XtraBars.Ribbon.RibbonPage _ValBroadcaster;
-        private DevExpress.XtraBars.Ribbon.RibbonPageGroup m_DescriptorBroadcaster;
-        private DevExpress.XtraBars.Ribbon.RibbonStatusBar _CollectionBroadcaster;
-        private DevExpress.XtraBars.BarButtonItem _ProccesorBroadcaster;
-        private DevExpress.XtraGrid.GridControl _GlobalBroadcaster;
-        private DevExpress.XtraGrid.Views.Grid.GridView m_FacadeBroadcaster;
-        private DevExpress.XtraGrid.Columns.GridColumn stateBroadcaster;
-        private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit m_InitializerBroadcaster;
-        internal static void ResolvePublisher(ref DevExpress.Xpo.XPCollection<ElectronicDocumentAddendum.Mappers.ParameterBridgeMapper> e)
+        private bool _Loaded = false;
+        private DevExpress.Xpo.XPCollection<ElectronicDocumentAddendum.Mappers.ParameterBridgeMapper> _Boletas;
+        private System.ComponentModel.IContainer _Components;
+        private DevExpress.XtraBars.Ribbon.RibbonControl _Ribbon;
+        private DevExpress.XtraBars.Ribbon.RibbonPage _RibbonPage;
+        private DevExpress.XtraBars.Ribbon.RibbonPageGroup _CaptureGroup;
+        private DevExpress.XtraBars.Ribbon.RibbonStatusBar _StatusBar;
+        private DevExpress.XtraBars.BarButtonItem _ToggleButton;
+        private DevExpress.XtraGrid.GridControl _Grid;
+        private DevExpress.XtraGrid.Views.Grid.GridView _GridView;
+        private DevExpress.XtraGrid.Columns.GridColumn _StateColumn;
+        private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit _TextEdit;
+        internal static void EditBoletas(ref DevExpress.Xpo.XPCollection<ElectronicDocumentAddendum.Mappers.ParameterBridgeMapper> boletas)
         {
-            var f = new GetterBroadcaster();
+            var form = new GetterBroadcaster();
             try
             {
-                f._ConsumerBroadcaster = e;
-                f.ShowDialog();
-                e = f._ConsumerBroadcaster;
+                form._Boletas = boletas;
+                form.ShowDialog();
+                boletas = form._Boletas;
             }
             finally
             {
-                ((System.IDisposable)f).Dispose();
+                form.Dispose();
             }
         }
-        private void RemovePublisher()
+        private void MinimizeRibbon()
         {
-            this.m_IteratorBroadcaster.Minimized = true;
+            this._Ribbon.Minimized = true;
         }
-        private int RunPublisher()
+        private int AddTextEdit()
         {
-            return this._GlobalBroadcaster.RepositoryItems
+            return this._Grid.RepositoryItems
                                .Add(
-                                    m_InitializerBroadcaster
+                                    _TextEdit
                                     );
         }
-        private void CalcPublisher()
+        private void BestFitColumns()
         {
-            this.m_FacadeBroadcaster.BestFitColumns();
+            this._GridView.BestFitColumns();
         }
-        private void InitPublisher()
+        private void SetStateColumnVisibility()
         {
-            this.stateBroadcaster.Visible = SetterBroadcaster.CheckState();
+            this._StateColumn.Visible = SetterBroadcaster.CheckState();
         }
         private bool DefinePublisher(DevExpress.XtraGrid.Views.Grid.GridView e)
         {
             return true;
         }
-        private bool FindPublisher(DevExpress.XtraGrid.Views.Grid.GridView e)
+        private bool HasSelection(DevExpress.XtraGrid.Views.Grid.GridView view)
         {
-            return (e.GetSelectedRows().Length >= 1);
+            return (view.GetSelectedRows().Length >= 1);
         }
-        private bool ComparePublisher(System.Windows.Forms.Keys e, System.Windows.Forms.Keys f)
+        private bool IsKey(System.Windows.Forms.Keys pressed, System.Windows.Forms.Keys key)
         {
-            return e == f;
+            return pressed == key;
         }
-        private void EnablePublisher(object e, EventArgs f)
+        private void AddBoleta(object sender, EventArgs e)
         {
-            ElectronicDocumentAddendum.Mappers.ParameterBridgeMapper g = new ElectronicDocumentAddendum.Mappers.ParameterBridgeMapper(Ralmero.Mappers.MapperBroadcaster.Instance.GetUnitOfWork());
-            new RegistryDescriptorForm().Proccess(g);
-            this.m_FacadeBroadcaster.RefreshData();
+            ElectronicDocumentAddendum.Mappers.ParameterBridgeMapper boleta = new ElectronicDocumentAddendum.Mappers.ParameterBridgeMapper(Ralmero.Mappers.MapperBroadcaster.Instance.GetUnitOfWork());
+            new RegistryDescriptorForm().Edit(boleta);
+            this._GridView.RefreshData();
         }
-        private void RatePublisher(object e, EventArgs f)
+        private void ModifyBoleta(object sender, EventArgs e)
         {
-            if (this.m_FacadeBroadcaster.GetSelectedRows().Length == 0) return;
-            ElectronicDocumentAddendum.Mappers.ParameterBridgeMapper mapper = this.m_FacadeBroadcaster.GetRow(this.m_FacadeBroadcaster.GetSelectedRows()[0]) as ElectronicDocumentAddendum.Mappers.ParameterBridgeMapper;
-            if (mapper == null) return;
-            new RegistryDescriptorForm().Proccess(mapper);
-            this.m_FacadeBroadcaster.RefreshData();
+            if (this._GridView.GetSelectedRows().Length == 0) return;
+            ElectronicDocumentAddendum.Mappers.ParameterBridgeMapper boleta = this._GridView.GetRow(this._GridView.GetSelectedRows()[0]) as ElectronicDocumentAddendum.Mappers.ParameterBridgeMapper;
+            if (boleta == null) return;
+            new RegistryDescriptorForm().Edit(boleta);
+            this._GridView.RefreshData();
         }
-        private void ListPublisher(object e, System.Windows.Forms.KeyEventArgs f)
+        private void ShowDgpBoleta(object sender, System.Windows.Forms.KeyEventArgs e)
         {
-            if (this.m_FacadeBroadcaster.FocusedRowHandle < 0) return;
+            if (this._GridView.FocusedRowHandle < 0) return;
             
-            ElectronicDocumentAddendum.Mappers.ParameterBridgeMapper mapper = (ElectronicDocumentAddendum.Mappers.ParameterBridgeMapper)this.m_FacadeBroadcaster.GetRow(this.m_FacadeBroadcaster.FocusedRowHandle);
-            if (mapper.Code == "DGP" && mapper.State) new ElectronicDocumentAddendum.Strategies.ScrollTraceReader(mapper.Values).Initialize();
+            ElectronicDocumentAddendum.Mappers.ParameterBridgeMapper boleta = (ElectronicDocumentAddendum.Mappers.ParameterBridgeMapper)this._GridView.GetRow(this._GridView.FocusedRowHandle);
+            if (boleta.Code == "DGP" && boleta.State) new ElectronicDocumentAddendum.Strategies.ScrollTraceReader(boleta.Values).Show();
         }
-        private void SetupPublisher(object e, System.Windows.Forms.FormClosingEventArgs f)
+        private void SaveBoletas(object sender, System.Windows.Forms.FormClosingEventArgs e)
         {
-            if ((this._ConsumerBroadcaster != null) && (this._ConsumerBroadcaster.Count > 0))
+            if ((this._Boletas != null) && (this._Boletas.Count > 0))
             {
-                if (this.m_FacadeBroadcaster.EditingValueModified || (this.m_FacadeBroadcaster.State == DevExpress.XtraGrid.Views.Base.GridState.Editing)) this.m_FacadeBroadcaster.CloseEditor();
+                if (this._GridView.EditingValueModified || (this._GridView.State == DevExpress.XtraGrid.Views.Base.GridState.Editing)) this._GridView.CloseEditor();
                 
                 Ralmero.Mappers.MapperBroadcaster.Instance.GetUnitOfWork().CommitChanges();
             }
         }
-        private void DisablePublisher(object e, DevExpress.XtraBars.ItemClickEventArgs f)
+        private void ToggleState(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            foreach (object item in this.m_FacadeBroadcaster.GetSelectedRows())
+            foreach (object item in this._GridView.GetSelectedRows())
             {
-                ElectronicDocumentAddendum.Mappers.ParameterBridgeMapper mapper = (ElectronicDocumentAddendum.Mappers.ParameterBridgeMapper)this.m_FacadeBroadcaster.GetRow((int)item);
-                if (mapper == null) return;
-                mapper.State = !mapper.State;
-                (new RecordPopulator()).Update(mapper);
+                ElectronicDocumentAddendum.Mappers.ParameterBridgeMapper boleta = (ElectronicDocumentAddendum.Mappers.ParameterBridgeMapper)this._GridView.GetRow((int)item);
+                if (boleta == null) return;
+                boleta.State = !boleta.State;
+                (new RecordPopulator()).Update(boleta);
             }
-            this.m_FacadeBroadcaster.RefreshData();
+            this._GridView.RefreshData();
         }
         private void LogoutPublisher(object e, EventArgs f)
         {
@@ -122,27 +122,27 @@ namespace ElectronicDocumentAddendum.Objects
         {
             this.InitializeComponent();
             
-            m_FacadeBroadcaster.KeyUp += new System.Windows.Forms.KeyEventHandler(ListPublisher);
+            _GridView.KeyUp += new System.Windows.Forms.KeyEventHandler(ShowDgpBoleta);
         }
-        protected override void Dispose(bool e)
+        protected override void Dispose(bool disposing)
         {
-            if (e && (reponseBroadcaster != null)) reponseBroadcaster.Dispose();
-            base.Dispose(e);
+            if (disposing && (_Components != null)) _Components.Dispose();
+            base.Dispose(disposing);
         }
-        private void RegisterPublisher()
+        private void LoadBoletas()
         {
-            if (!_AccountBroadcaster)
+            if (!_Loaded)
             {
-                if (_ConsumerBroadcaster != null)
+                if (_Boletas != null)
                 {
-                    _ConsumerBroadcaster.Criteria = null;
+                    _Boletas.Criteria = null;
                     
-                    _GlobalBroadcaster.DataSource = _ConsumerBroadcaster;
-                    m_FacadeBroadcaster.Appearance.OddRow.BackColor = System.Drawing.Color.LightGray;
-                    m_FacadeBroadcaster.Appearance.OddRow.ForeColor = System.Drawing.Color.Navy;
-                    this.m_FacadeBroadcaster.SelectRow(0);
+                    _Grid.DataSource = _Boletas;
+                    _GridView.Appearance.OddRow.BackColor = System.Drawing.Color.LightGray;
+                    _GridView.Appearance.OddRow.ForeColor = System.Drawing.Color.Navy;
+                    this._GridView.SelectRow(0);
                     
-                    _AccountBroadcaster = true;
+                    _Loaded = true;
                 }
                 else System.Windows.Forms.Application.Exit();
             }

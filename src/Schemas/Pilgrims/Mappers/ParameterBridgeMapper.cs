@@ -9,26 +9,26 @@ namespace ElectronicDocumentAddendum.Mappers
     [Persistent("BoletaPilgrims")]
     internal sealed class ParameterBridgeMapper : CandidateWriter
     {
-        public const string m_ClientTask = "Texto";
-        public const string attributeTask = "Boleta";
-        public const int m_ParserTask = 10;
-        internal const string threadTask = "Pilgrims";
+        public const string TextoProperty = "Texto";
+        public const string TextoCaption = "Boleta";
+        public const int TextoLength = 10;
+        internal const string AddendaName = "Pilgrims";
 
-        string procTask;
-        ParamsAuthenticationAttribute _TemplateCustomer;
-        string m_CodeTask;
-        bool m_StateTask;
+        string _Texto;
+        ParamsAuthenticationAttribute _Detalle;
+        string _Code;
+        bool _State;
 
-        public string Texto { get => procTask; set => SetPropertyValue(nameof(Texto), ref procTask, value); }
+        public string Texto { get => _Texto; set => SetPropertyValue(nameof(Texto), ref _Texto, value); }
 
-        public string Code { get => m_CodeTask; set => SetPropertyValue(nameof(Code), ref m_CodeTask, value); }
+        public string Code { get => _Code; set => SetPropertyValue(nameof(Code), ref _Code, value); }
 
-        public bool State { get => m_StateTask; set => SetPropertyValue(nameof(State), ref m_StateTask, value); }
+        public bool State { get => _State; set => SetPropertyValue(nameof(State), ref _State, value); }
 
         [NonPersistent]
         public string Values { get => Texto; set => Texto = value; }
 
-        [Association(ParamsAuthenticationAttribute.m_DispatcherCustomer), MemberDesignTimeVisibility(false)]
+        [Association(ParamsAuthenticationAttribute.BoletasAssociation), MemberDesignTimeVisibility(false)]
         public ParamsAuthenticationAttribute Detalle { get => null; set { } }
 
         [System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0060:Quitar el parámetro no utilizado", Justification = "<pendiente>")]
