@@ -80,7 +80,7 @@ namespace ElectronicDocumentAddendum.Pages
         private void BuildSocketPatch(string propertyName, string caption, DevExpress.XtraEditors.DXErrorProvider.ErrorInfo info)
         {
             Type type = GetType().GetProperty(propertyName).PropertyType;
-            RateWriter(info, string.Format(type == typeof(string) || type == typeof(DateTime) ? _StructWriter : parserWriter, caption), DevExpress.XtraEditors.DXErrorProvider.ErrorType.Critical);
+            SetError(info, string.Format(type == typeof(string) || type == typeof(DateTime) ? EmptyFieldMessage : NotPositiveMessage, caption), DevExpress.XtraEditors.DXErrorProvider.ErrorType.Critical);
         }
 
         public FactoryIndexerPage() { }

@@ -39,7 +39,7 @@ namespace Ralmero.Xpo
         {
             switch (propertyName)
             {
-                case ParamsException.requestException: ConcatWriter(record.NumeroRemision, ParamsException.m_ContextException, ParamsException._FieldException, info); break;
+                case ParamsException.requestException: CheckRequiredText(record.NumeroRemision, ParamsException.m_ContextException, ParamsException._FieldException, info); break;
                 case ParamsException.m_PolicyException: Required(record.FechaRemision, ParamsException._RulesException, info); break;
                 case ParamsException.m_SetterException: Positive(record.NumeroTienda, ParamsException._EventException, info); break;
                 case ParamsException._QueueException: InList(record.TipoMoneda, ParamsException.LoginMapper(), ParamsException._DatabaseException, info); break;
@@ -64,9 +64,9 @@ namespace Ralmero.Xpo
             switch (propertyName)
             {
                 case ListenerMapper.m_SchemaMapper:
-                    if (Positive(record.ClaveProveedor, ListenerMapper.m_AlgoMapper, info)) ConcatWriter(record.ClaveProveedor.ToString(), ListenerMapper.m_AlgoMapper, ListenerMapper.mappingMapper, info);
+                    if (Positive(record.ClaveProveedor, ListenerMapper.m_AlgoMapper, info)) CheckRequiredText(record.ClaveProveedor.ToString(), ListenerMapper.m_AlgoMapper, ListenerMapper.mappingMapper, info);
                     break;
-                case ListenerMapper.m_InvocationMapper: ConcatWriter(record.FolioAutorizacion, ListenerMapper.objectMapper, ListenerMapper.m_WatcherMapper, info); break;
+                case ListenerMapper.m_InvocationMapper: CheckRequiredText(record.FolioAutorizacion, ListenerMapper.objectMapper, ListenerMapper.m_WatcherMapper, info); break;
                 case ListenerMapper.m_RegistryMapper: InList(record.Moneda, ListenerMapper.PrepareTask().ToDictionary(e => e.Nombre, e => e.Identificador), ListenerMapper.m_AttrMapper, info); break;
                 case ListenerMapper.m_AdvisorMapper: if (record.Moneda != ListenerMapper._TestsMapper) Positive(record.TipoCambio ?? 0, ListenerMapper.m_RuleMapper, info); break;
             }
@@ -76,11 +76,11 @@ namespace Ralmero.Xpo
         {
             switch (propertyName)
             {
-                case SystemMapper.m_ValueMapper: ConcatWriter(record.Folio, SystemMapper._WriterMapper, SystemMapper.m_RecordMapper, info); break;
+                case SystemMapper.m_ValueMapper: CheckRequiredText(record.Folio, SystemMapper._WriterMapper, SystemMapper.m_RecordMapper, info); break;
                 case SystemMapper._TokenMapper: Positive(record.Tienda, SystemMapper._DispatcherMapper, info); break;
                 case SystemMapper._PrototypeMapper: Required(record.Fecha, SystemMapper._MethodMapper, info); break;
-                case SystemMapper.m_RegMapper: ConcatWriter(record.Codigo, SystemMapper.m_ExporterMapper, SystemMapper.configMapper, info); break;
-                case SystemMapper.m_TokenizerMapper: ConcatWriter(record.Descripcion, SystemMapper.interpreterMapper, SystemMapper.modelMapper, info); break;
+                case SystemMapper.m_RegMapper: CheckRequiredText(record.Codigo, SystemMapper.m_ExporterMapper, SystemMapper.configMapper, info); break;
+                case SystemMapper.m_TokenizerMapper: CheckRequiredText(record.Descripcion, SystemMapper.interpreterMapper, SystemMapper.modelMapper, info); break;
                 case SystemMapper._DicMapper: Positive(record.Cantidad, SystemMapper.exceptionMapper, info); break;
                 case SystemMapper.mapperMapper: if (record.PiezaPorUnidad.HasValue) Positive(record.PiezaPorUnidad.Value, SystemMapper.m_TaskMapper, info); break;
                 case SystemMapper.customerMapper: Positive(record.Precio, SystemMapper.issuerMapper, info); break;
@@ -93,24 +93,24 @@ namespace Ralmero.Xpo
 
         private static bool Positive(double value, string caption, ErrorInfo info)
         {
-            if (value <= 0) RateWriter(info, string.Format(parserWriter, caption), ErrorType.Critical);
+            if (value <= 0) SetError(info, string.Format(NotPositiveMessage, caption), ErrorType.Critical);
             return value > 0;
         }
 
         private static void NotNegative(double value, string caption, ErrorInfo info)
         {
-            if (value < 0) RateWriter(info, string.Format(threadWriter, caption), ErrorType.Critical);
+            if (value < 0) SetError(info, string.Format(NegativeMessage, caption), ErrorType.Critical);
         }
 
         private static void Required(DateTime value, string caption, ErrorInfo info)
         {
-            if (value <= MinimalDate) RateWriter(info, string.Format(_StructWriter, caption), ErrorType.Critical);
+            if (value <= MinimalDate) SetError(info, string.Format(EmptyFieldMessage, caption), ErrorType.Critical);
         }
 
         private static void InList(string value, IEnumerable values, string caption, ErrorInfo info)
         {
-            if (string.IsNullOrEmpty(value)) RateWriter(info, string.Format(_StructWriter, caption), ErrorType.Critical);
-            else if (!((IDictionary)values).Contains(value)) RateWriter(info, string.Format(specificationWriter, caption), ErrorType.Critical);
+            if (string.IsNullOrEmpty(value)) SetError(info, string.Format(EmptyFieldMessage, caption), ErrorType.Critical);
+            else if (!((IDictionary)values).Contains(value)) SetError(info, string.Format(InvalidFieldMessage, caption), ErrorType.Critical);
         }
     }
 }

@@ -15,21 +15,21 @@ namespace ElectronicDocumentAddendum.Exporters;
 [NonPersistent]
 internal abstract class CandidateWriter : XPObject, IDXDataErrorInfo
 {
-    protected const string _StructWriter = "El campo {0} no puede ser vacío.";
+    protected const string EmptyFieldMessage = "El campo {0} no puede ser vacío.";
 
-    protected const string specificationWriter = "El campo {0} no es válido.";
+    protected const string InvalidFieldMessage = "El campo {0} no es válido.";
 
-    protected const string statusWriter = "El campo {0} no es válido, contiene menos caracteres de los requeridos ({1} - {2})";
+    protected const string TooShortMessage = "El campo {0} no es válido, contiene menos caracteres de los requeridos ({1} - {2})";
 
-    protected const string m_ComposerWriter = "El campo {0} no es válido, contiene más caracteres de los permitidos ({1} - {2})";
+    protected const string TooLongMessage = "El campo {0} no es válido, contiene más caracteres de los permitidos ({1} - {2})";
 
-    protected const string _ClientWriter = "El campo {0} no es válido, contiene menos caracteres de los requeridos ({1})";
+    protected const string RequiredLengthMessage = "El campo {0} no es válido, contiene menos caracteres de los requeridos ({1})";
 
-    protected const string _AttributeWriter = "El campo {0} no es válido, el archivo no existe";
+    protected const string FileNotFoundMessage = "El campo {0} no es válido, el archivo no existe";
 
-    protected const string parserWriter = "El campo {0} no es válido, no puede ser menor o igual a cero.";
+    protected const string NotPositiveMessage = "El campo {0} no es válido, no puede ser menor o igual a cero.";
 
-    protected const string threadWriter = "El campo {0} no es válido, no puede ser menor a cero.";
+    protected const string NegativeMessage = "El campo {0} no es válido, no puede ser menor a cero.";
 
     protected readonly Validation _ProcWriter;
 
@@ -94,7 +94,7 @@ internal abstract class CandidateWriter : XPObject, IDXDataErrorInfo
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    protected static void RateWriter(ErrorInfo info, string message, ErrorType errorType)
+    protected static void SetError(ErrorInfo info, string message, ErrorType errorType)
     {
         info.ErrorText = message;
         info.ErrorType = errorType;
@@ -146,16 +146,16 @@ internal abstract class CandidateWriter : XPObject, IDXDataErrorInfo
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    protected static bool ConcatWriter(string value, string fieldName, int length, ErrorInfo info)
+    protected static bool CheckRequiredText(string value, string fieldName, int length, ErrorInfo info)
     {
         if (string.IsNullOrEmpty(value))
         {
-            RateWriter(info, string.Format(_StructWriter, fieldName), ErrorType.Critical);
+            SetError(info, string.Format(EmptyFieldMessage, fieldName), ErrorType.Critical);
             return false;
         }
         if (value.Length > length)
         {
-            RateWriter(info, string.Format(m_ComposerWriter, fieldName, value.Length, length), ErrorType.Critical);
+            SetError(info, string.Format(TooLongMessage, fieldName, value.Length, length), ErrorType.Critical);
             return false;
         }
         return true;
