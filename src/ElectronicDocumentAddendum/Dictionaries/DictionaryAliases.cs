@@ -39,23 +39,23 @@ namespace Ralmero.Xpo
         {
             switch (propertyName)
             {
-                case ParamsException.requestException: CheckRequiredText(record.NumeroRemision, ParamsException.m_ContextException, ParamsException._FieldException, info); break;
-                case ParamsException.m_PolicyException: Required(record.FechaRemision, ParamsException._RulesException, info); break;
-                case ParamsException.m_SetterException: Positive(record.NumeroTienda, ParamsException._EventException, info); break;
-                case ParamsException._QueueException: InList(record.TipoMoneda, ParamsException.LoginMapper(), ParamsException._DatabaseException, info); break;
-                case ParamsException._ConnectionException: InList(record.TipoBulto, ParamsException.PublishMapper(), ParamsException.m_PrinterException, info); break;
-                case ParamsException.merchantException: Positive(record.NumeroEntregaMercancia, ParamsException.classException, info); break;
-                case ParamsException.m_AnnotationException: Positive(record.CantidadBultos, ParamsException._BaseException, info); break;
-                case ParamsException._ParameterException: Positive(record.Subtotal, ParamsException._MessageException, info); break;
-                case ParamsException._IdentifierException: NotNegative(record.Descuento, ParamsException.m_GetterException, info); break;
-                case ParamsException.accountException: NotNegative(record.Ieps, ParamsException.m_ConsumerException, info); break;
-                case ParamsException._ReponseException: NotNegative(record.Iva, ParamsException._IteratorException, info); break;
-                case ParamsException.m_ValException: NotNegative(record.OtrosImpuestos, ParamsException.descriptorException, info); break;
-                case ParamsException.m_CollectionException: Positive(record.Total, ParamsException.proccesorException, info); break;
-                case ParamsException.globalException: Positive(record.CantidadPedidos, ParamsException.m_FacadeException, info); break;
-                case ParamsException._StateException: Required(record.FechaEntregaMercancia, ParamsException._InitializerException, info); break;
-                case ParamsException.m_RoleException: if (record.Cita.HasValue) Positive(record.Cita.Value, ParamsException.m_ProxyException, info); break;
-                case ParamsException.configurationException: if (record.FolioNotaEntrada.HasValue) Positive(record.FolioNotaEntrada.Value, ParamsException.interceptorException, info); break;
+                case ParamsException.NumeroRemisionProperty: CheckRequiredText(record.NumeroRemision, ParamsException.NumeroRemisionCaption, ParamsException.NumeroRemisionLength, info); break;
+                case ParamsException.FechaRemisionProperty: Required(record.FechaRemision, ParamsException.FechaRemisionCaption, info); break;
+                case ParamsException.NumeroTiendaProperty: Positive(record.NumeroTienda, ParamsException.NumeroTiendaCaption, info); break;
+                case ParamsException.TipoMonedaProperty: InList(record.TipoMoneda, ParamsException.TipoMonedaValues(), ParamsException.TipoMonedaCaption, info); break;
+                case ParamsException.TipoBultoProperty: InList(record.TipoBulto, ParamsException.TipoBultoValues(), ParamsException.TipoBultoCaption, info); break;
+                case ParamsException.NumeroEntregaMercanciaProperty: Positive(record.NumeroEntregaMercancia, ParamsException.NumeroEntregaMercanciaCaption, info); break;
+                case ParamsException.CantidadBultosProperty: Positive(record.CantidadBultos, ParamsException.CantidadBultosCaption, info); break;
+                case ParamsException.SubtotalProperty: Positive(record.Subtotal, ParamsException.SubtotalCaption, info); break;
+                case ParamsException.DescuentoProperty: NotNegative(record.Descuento, ParamsException.DescuentoCaption, info); break;
+                case ParamsException.IepsProperty: NotNegative(record.Ieps, ParamsException.IepsCaption, info); break;
+                case ParamsException.IvaProperty: NotNegative(record.Iva, ParamsException.IvaCaption, info); break;
+                case ParamsException.OtrosImpuestosProperty: NotNegative(record.OtrosImpuestos, ParamsException.OtrosImpuestosCaption, info); break;
+                case ParamsException.TotalProperty: Positive(record.Total, ParamsException.TotalCaption, info); break;
+                case ParamsException.CantidadPedidosProperty: Positive(record.CantidadPedidos, ParamsException.CantidadPedidosCaption, info); break;
+                case ParamsException.FechaEntregaMercanciaProperty: Required(record.FechaEntregaMercancia, ParamsException.FechaEntregaMercanciaCaption, info); break;
+                case ParamsException.CitaProperty: if (record.Cita.HasValue) Positive(record.Cita.Value, ParamsException.CitaCaption, info); break;
+                case ParamsException.FolioNotaEntradaProperty: if (record.FolioNotaEntrada.HasValue) Positive(record.FolioNotaEntrada.Value, ParamsException.FolioNotaEntradaCaption, info); break;
             }
         }
 

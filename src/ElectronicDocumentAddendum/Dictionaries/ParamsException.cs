@@ -132,14 +132,14 @@ namespace Ralmero.Dictionaries
 
         #region Static Members
 
-        internal static IEnumerable LoginMapper()
+        internal static IEnumerable TipoMonedaValues()
         {
-            return LoginEntries;
+            return TipoMonedaEntries;
         }
 
-        internal static IEnumerable PublishMapper()
+        internal static IEnumerable TipoBultoValues()
         {
-            return PublishEntries;
+            return TipoBultoEntries;
         }
 
         internal static bool CalculateCollection()
@@ -152,20 +152,20 @@ namespace Ralmero.Dictionaries
             return true;
         }
 
-        internal const string m_ErrorException = "Soriana", requestException = "NumeroRemision", m_ContextException = "Número de remisión",
-                             m_PolicyException = "FechaRemision", _RulesException = "Fecha de remisión", m_SetterException = "NumeroTienda", _EventException = "No de tienda",
-                             _QueueException = "TipoMoneda", _DatabaseException = "Moneda", _ConnectionException = "TipoBulto", m_PrinterException = "Bulto", merchantException = "NumeroEntregaMercancia", classException = "No entrega de mercancía", m_AnnotationException = "CantidadBultos", _BaseException = "Cantidad de bultos", _ParameterException = "Subtotal", _MessageException = "Subtotal", _IdentifierException = "Descuento", m_GetterException = "Descuento", accountException = "Ieps", m_ConsumerException = "IEPS", _ReponseException = "Iva", _IteratorException = "IVA", m_ValException = "OtrosImpuestos", descriptorException = "Otros impuestos", m_CollectionException = "Total", proccesorException = "Total", globalException = "CantidadPedidos", m_FacadeException = "Cantidad de pedidos", _StateException = "FechaEntregaMercancia", _InitializerException = "Fecha entrega de mercancía", m_RoleException = "Cita", m_ProxyException = "Cita", configurationException = "FolioNotaEntrada", interceptorException = "Folio nota de entrada";
+        internal const string AddendaName = "Soriana", NumeroRemisionProperty = "NumeroRemision", NumeroRemisionCaption = "Número de remisión",
+                             FechaRemisionProperty = "FechaRemision", FechaRemisionCaption = "Fecha de remisión", NumeroTiendaProperty = "NumeroTienda", NumeroTiendaCaption = "No de tienda",
+                             TipoMonedaProperty = "TipoMoneda", TipoMonedaCaption = "Moneda", TipoBultoProperty = "TipoBulto", TipoBultoCaption = "Bulto", NumeroEntregaMercanciaProperty = "NumeroEntregaMercancia", NumeroEntregaMercanciaCaption = "No entrega de mercancía", CantidadBultosProperty = "CantidadBultos", CantidadBultosCaption = "Cantidad de bultos", SubtotalProperty = "Subtotal", SubtotalCaption = "Subtotal", DescuentoProperty = "Descuento", DescuentoCaption = "Descuento", IepsProperty = "Ieps", IepsCaption = "IEPS", IvaProperty = "Iva", IvaCaption = "IVA", OtrosImpuestosProperty = "OtrosImpuestos", OtrosImpuestosCaption = "Otros impuestos", TotalProperty = "Total", TotalCaption = "Total", CantidadPedidosProperty = "CantidadPedidos", CantidadPedidosCaption = "Cantidad de pedidos", FechaEntregaMercanciaProperty = "FechaEntregaMercancia", FechaEntregaMercanciaCaption = "Fecha entrega de mercancía", CitaProperty = "Cita", CitaCaption = "Cita", FolioNotaEntradaProperty = "FolioNotaEntrada", FolioNotaEntradaCaption = "Folio nota de entrada";
 
-        internal const int _FieldException = 300;
+        internal const int NumeroRemisionLength = 300;
 
         private const string DefaultLoginKey = "1", DefaultPublishKey = "1";
 
-        private static readonly Dictionary<string, string> LoginEntries = new Dictionary<string, string>
+        private static readonly Dictionary<string, string> TipoMonedaEntries = new Dictionary<string, string>
         {
             { MapperBroadcasterRole.CheckPool(544), MapperBroadcasterRole.CheckPool(17432) },
             { MapperBroadcasterRole.CheckPool(2380), MapperBroadcasterRole.CheckPool(17436) },
             { MapperBroadcasterRole.CheckPool(2384), MapperBroadcasterRole.CheckPool(14756) }
-        }, PublishEntries = new Dictionary<string, string>
+        }, TipoBultoEntries = new Dictionary<string, string>
         {
             { MapperBroadcasterRole.CheckPool(544), MapperBroadcasterRole.CheckPool(17440) },
             { MapperBroadcasterRole.CheckPool(2380), MapperBroadcasterRole.CheckPool(17444) }
