@@ -24,7 +24,7 @@ namespace Ralmero.Xpo
                     Validate(remision, info, propertyName);
                     break;
                 case PublisherMapper soriana:
-                    if (propertyName == PublisherMapper.filterMapper) Positive(soriana.NumeroProveedor, PublisherMapper.bridgeMapper, info);
+                    if (propertyName == PublisherMapper.NumeroProveedorProperty) Positive(soriana.NumeroProveedor, PublisherMapper.NumeroProveedorCaption, info);
                     break;
                 case ListenerMapper sevenEleven:
                     Validate(sevenEleven, info, propertyName);

@@ -101,9 +101,9 @@ namespace ElectronicDocumentAddendum.Exporters
             return true;
         }
 
-        internal const string filterMapper = "NumeroProveedor", bridgeMapper = "Número del proveedor", containerMapper = "Remisiones", _ProducerMapper = "Soriana-Remision",
-            m_InfoMapper = "Pedimentos", _PageMapper = "Soriana-Pedimento", decoratorMapper = "Pedidos", _AdapterMapper = "Soriana-Pedido",
-            _ProcessMapper = "Articulos", expressionMapper = "Soriana-Articulo";
+        internal const string NumeroProveedorProperty = "NumeroProveedor", NumeroProveedorCaption = "Número del proveedor", RemisionesProperty = "Remisiones", RemisionesAssociation = "Soriana-Remision",
+            PedimentosProperty = "Pedimentos", PedimentosAssociation = "Soriana-Pedimento", PedidosProperty = "Pedidos", PedidosAssociation = "Soriana-Pedido",
+            ArticulosProperty = "Articulos", ArticulosAssociation = "Soriana-Articulo";
         #endregion
     }
 }
