@@ -19,133 +19,133 @@ internal sealed class BroadcasterException: CandidateWriter
 {
     #region Constantes
 
-    internal const string serviceException				= "Dalvolio";
-    internal const string repositoryException				= "NumeroRemision";
-    internal const string m_ReaderException				= "No de remisión";
-    internal const int _ComparatorException				= 300;
-    internal const string _AuthenticationException				= "FolioPedido";
-    internal const string m_PropertyException				= "Folio del pedido";
-    internal const string m_IndexerException				= "NumeroTienda";
-    internal const string itemException				= "Número de tienda";
-    internal const string _PublisherException				= "CodigoProducto";
-    internal const string filterException				= "Código de producto";
-    internal const string m_BridgeException				= "Cantidad";
-    internal const string _ContainerException				= "Cantidad";
-    internal const string m_ProducerException				= "PrecioUnitario";
-    internal const string m_InfoException				= "Precio Unitario";
-    internal const string m_PageException				= "PorcentajeIeps";
-    internal const string _DecoratorException				= "Porcentaje IEPS";
-    internal const string m_AdapterException				= "PorcentajeIva";
-    internal const string processException				= "Porcentaje IVA";
+    internal const string AddendaName				= "Dalvolio";
+    internal const string NumeroRemisionProperty				= "NumeroRemision";
+    internal const string NumeroRemisionCaption				= "No de remisión";
+    internal const int NumeroRemisionLength				= 300;
+    internal const string FolioPedidoProperty				= "FolioPedido";
+    internal const string FolioPedidoCaption				= "Folio del pedido";
+    internal const string NumeroTiendaProperty				= "NumeroTienda";
+    internal const string NumeroTiendaCaption				= "Número de tienda";
+    internal const string CodigoProductoProperty				= "CodigoProducto";
+    internal const string CodigoProductoCaption				= "Código de producto";
+    internal const string CantidadProperty				= "Cantidad";
+    internal const string CantidadCaption				= "Cantidad";
+    internal const string PrecioUnitarioProperty				= "PrecioUnitario";
+    internal const string PrecioUnitarioCaption				= "Precio Unitario";
+    internal const string PorcentajeIepsProperty				= "PorcentajeIeps";
+    internal const string PorcentajeIepsCaption				= "Porcentaje IEPS";
+    internal const string PorcentajeIvaProperty				= "PorcentajeIva";
+    internal const string PorcentajeIvaCaption				= "Porcentaje IVA";
     #endregion  End of Constantes
 
     #region Propiedades
 
-    private PublisherMapper expressionException;
+    private PublisherMapper _Header;
 
     public string NumeroRemision
     {
         get
         {
-            return m_FactoryException;
+            return _NumeroRemision;
         }
         set
         {
-            SetPropertyValue(nameof(NumeroRemision), ref m_FactoryException, value);
+            SetPropertyValue(nameof(NumeroRemision), ref _NumeroRemision, value);
         }
     }
-    private string m_FactoryException;
+    private string _NumeroRemision;
 
     public int FolioPedido
     {
         get
         {
-            return _SystemException;
+            return _FolioPedido;
         }
         set
         {
-            SetPropertyValue(nameof(FolioPedido), ref _SystemException, value);
+            SetPropertyValue(nameof(FolioPedido), ref _FolioPedido, value);
         }
     }
-    private int _SystemException;
+    private int _FolioPedido;
 
     public int NumeroTienda
     {
         get
         {
-            return valueException;
+            return _NumeroTienda;
         }
         set
         {
-            SetPropertyValue(nameof(NumeroTienda), ref valueException, value);
+            SetPropertyValue(nameof(NumeroTienda), ref _NumeroTienda, value);
         }
     }
-    private int valueException;
+    private int _NumeroTienda;
 
     public long CodigoProducto
     {
         get
         {
-            return writerException;
+            return _CodigoProducto;
         }
         set
         {
-            SetPropertyValue(nameof(CodigoProducto), ref writerException, value);
+            SetPropertyValue(nameof(CodigoProducto), ref _CodigoProducto, value);
         }
     }
-    private long writerException;
+    private long _CodigoProducto;
 
     public int Cantidad
     {
         get
         {
-            return recordException;
+            return _Cantidad;
         }
         set
         {
-            SetPropertyValue(nameof(Cantidad), ref recordException, value);
+            SetPropertyValue(nameof(Cantidad), ref _Cantidad, value);
         }
     }
-    private int recordException;
+    private int _Cantidad;
 
     public double PrecioUnitario
     {
         get
         {
-            return m_TokenException;
+            return _PrecioUnitario;
         }
         set
         {
-            SetPropertyValue(nameof(PrecioUnitario), ref m_TokenException, value);
+            SetPropertyValue(nameof(PrecioUnitario), ref _PrecioUnitario, value);
         }
     }
-    private double m_TokenException;
+    private double _PrecioUnitario;
 
     public double PorcentajeIeps
     {
         get
         {
-            return dispatcherException;
+            return _PorcentajeIeps;
         }
         set
         {
-            SetPropertyValue(nameof(PorcentajeIeps), ref dispatcherException, value);
+            SetPropertyValue(nameof(PorcentajeIeps), ref _PorcentajeIeps, value);
         }
     }
-    private double dispatcherException;
+    private double _PorcentajeIeps;
 
     public double PorcentajeIva
     {
         get
         {
-            return _PrototypeException;
+            return _PorcentajeIva;
         }
         set
         {
-            SetPropertyValue(nameof(PorcentajeIva), ref _PrototypeException, value);
+            SetPropertyValue(nameof(PorcentajeIva), ref _PorcentajeIva, value);
         }
     }
-    private double _PrototypeException;
+    private double _PorcentajeIva;
 
     #endregion  End of Propiedades
 
@@ -156,11 +156,11 @@ internal sealed class BroadcasterException: CandidateWriter
     {
         get
         {
-            return expressionException;
+            return _Header;
         }
         set
         {
-            SetPropertyValue(nameof(SortMapper), ref expressionException, value);
+            SetPropertyValue(nameof(SortMapper), ref _Header, value);
         }
     }
 
