@@ -63,12 +63,12 @@ namespace Ralmero.Xpo
         {
             switch (propertyName)
             {
-                case ListenerMapper.m_SchemaMapper:
-                    if (Positive(record.ClaveProveedor, ListenerMapper.m_AlgoMapper, info)) CheckRequiredText(record.ClaveProveedor.ToString(), ListenerMapper.m_AlgoMapper, ListenerMapper.mappingMapper, info);
+                case ListenerMapper.ClaveProveedorProperty:
+                    if (Positive(record.ClaveProveedor, ListenerMapper.ClaveProveedorCaption, info)) CheckRequiredText(record.ClaveProveedor.ToString(), ListenerMapper.ClaveProveedorCaption, ListenerMapper.ClaveProveedorLength, info);
                     break;
-                case ListenerMapper.m_InvocationMapper: CheckRequiredText(record.FolioAutorizacion, ListenerMapper.objectMapper, ListenerMapper.m_WatcherMapper, info); break;
-                case ListenerMapper.m_RegistryMapper: InList(record.Moneda, ListenerMapper.PrepareTask().ToDictionary(e => e.Nombre, e => e.Identificador), ListenerMapper.m_AttrMapper, info); break;
-                case ListenerMapper.m_AdvisorMapper: if (record.Moneda != ListenerMapper._TestsMapper) Positive(record.TipoCambio ?? 0, ListenerMapper.m_RuleMapper, info); break;
+                case ListenerMapper.FolioAutorizacionProperty: CheckRequiredText(record.FolioAutorizacion, ListenerMapper.FolioAutorizacionCaption, ListenerMapper.FolioAutorizacionLength, info); break;
+                case ListenerMapper.MonedaProperty: InList(record.Moneda, ListenerMapper.MonedaValues().ToDictionary(e => e.Nombre, e => e.Identificador), ListenerMapper.MonedaCaption, info); break;
+                case ListenerMapper.TipoCambioProperty: if (record.Moneda != ListenerMapper.NationalCurrency) Positive(record.TipoCambio ?? 0, ListenerMapper.TipoCambioCaption, info); break;
             }
         }
 
@@ -76,18 +76,18 @@ namespace Ralmero.Xpo
         {
             switch (propertyName)
             {
-                case SystemMapper.m_ValueMapper: CheckRequiredText(record.Folio, SystemMapper._WriterMapper, SystemMapper.m_RecordMapper, info); break;
-                case SystemMapper._TokenMapper: Positive(record.Tienda, SystemMapper._DispatcherMapper, info); break;
-                case SystemMapper._PrototypeMapper: Required(record.Fecha, SystemMapper._MethodMapper, info); break;
-                case SystemMapper.m_RegMapper: CheckRequiredText(record.Codigo, SystemMapper.m_ExporterMapper, SystemMapper.configMapper, info); break;
-                case SystemMapper.m_TokenizerMapper: CheckRequiredText(record.Descripcion, SystemMapper.interpreterMapper, SystemMapper.modelMapper, info); break;
-                case SystemMapper._DicMapper: Positive(record.Cantidad, SystemMapper.exceptionMapper, info); break;
-                case SystemMapper.mapperMapper: if (record.PiezaPorUnidad.HasValue) Positive(record.PiezaPorUnidad.Value, SystemMapper.m_TaskMapper, info); break;
-                case SystemMapper.customerMapper: Positive(record.Precio, SystemMapper.issuerMapper, info); break;
-                case SystemMapper.m_ResolverMapper: NotNegative(record.Ieps ?? 0, SystemMapper.definitionMapper, info); break;
-                case SystemMapper.m_ServerMapper: NotNegative(record.Iva ?? 0, SystemMapper.m_WrapperMapper, info); break;
-                case SystemMapper._TagMapper: NotNegative(record.RetencionIsr ?? 0, SystemMapper.codeMapper, info); break;
-                case SystemMapper.m_UtilsMapper: NotNegative(record.RetencionIva ?? 0, SystemMapper._StubMapper, info); break;
+                case SystemMapper.FolioProperty: CheckRequiredText(record.Folio, SystemMapper.FolioCaption, SystemMapper.FolioLength, info); break;
+                case SystemMapper.TiendaProperty: Positive(record.Tienda, SystemMapper.TiendaCaption, info); break;
+                case SystemMapper.FechaProperty: Required(record.Fecha, SystemMapper.FechaCaption, info); break;
+                case SystemMapper.CodigoProperty: CheckRequiredText(record.Codigo, SystemMapper.CodigoCaption, SystemMapper.CodigoLength, info); break;
+                case SystemMapper.DescripcionProperty: CheckRequiredText(record.Descripcion, SystemMapper.DescripcionCaption, SystemMapper.DescripcionLength, info); break;
+                case SystemMapper.CantidadProperty: Positive(record.Cantidad, SystemMapper.CantidadCaption, info); break;
+                case SystemMapper.PiezaPorUnidadProperty: if (record.PiezaPorUnidad.HasValue) Positive(record.PiezaPorUnidad.Value, SystemMapper.PiezaPorUnidadCaption, info); break;
+                case SystemMapper.PrecioProperty: Positive(record.Precio, SystemMapper.PrecioCaption, info); break;
+                case SystemMapper.IepsProperty: NotNegative(record.Ieps ?? 0, SystemMapper.IepsCaption, info); break;
+                case SystemMapper.IvaProperty: NotNegative(record.Iva ?? 0, SystemMapper.IvaCaption, info); break;
+                case SystemMapper.RetencionIsrProperty: NotNegative(record.RetencionIsr ?? 0, SystemMapper.RetencionIsrCaption, info); break;
+                case SystemMapper.RetencionIvaProperty: NotNegative(record.RetencionIva ?? 0, SystemMapper.RetencionIvaCaption, info); break;
             }
         }
 

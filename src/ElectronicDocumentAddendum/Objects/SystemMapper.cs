@@ -95,13 +95,13 @@ namespace ElectronicDocumentAddendum.Objects
             return true;
         }
 
-        public const string m_ValueMapper = "Folio", _WriterMapper = "Folio", _TokenMapper = "Tienda", _DispatcherMapper = "Tienda", _PrototypeMapper = "Fecha", _MethodMapper = "Fecha", m_RegMapper = "Codigo", m_ExporterMapper = "Código",
-            m_TokenizerMapper = "Descripcion", interpreterMapper = "Descripción", _DicMapper = "Cantidad", exceptionMapper = "Cantidad", mapperMapper = "PiezaPorUnidad", m_TaskMapper = "Pza x Unidad", customerMapper = "Precio", issuerMapper = "Precio", m_ResolverMapper = "Ieps", definitionMapper = "IEPS", m_ServerMapper = "Iva", m_WrapperMapper = "IVA", _TagMapper = "RetencionIsr",
-            codeMapper = "Retención ISR", m_UtilsMapper = "RetencionIva", _StubMapper = "Retención IVA";
+        public const string FolioProperty = "Folio", FolioCaption = "Folio", TiendaProperty = "Tienda", TiendaCaption = "Tienda", FechaProperty = "Fecha", FechaCaption = "Fecha", CodigoProperty = "Codigo", CodigoCaption = "Código",
+            DescripcionProperty = "Descripcion", DescripcionCaption = "Descripción", CantidadProperty = "Cantidad", CantidadCaption = "Cantidad", PiezaPorUnidadProperty = "PiezaPorUnidad", PiezaPorUnidadCaption = "Pza x Unidad", PrecioProperty = "Precio", PrecioCaption = "Precio", IepsProperty = "Ieps", IepsCaption = "IEPS", IvaProperty = "Iva", IvaCaption = "IVA", RetencionIsrProperty = "RetencionIsr",
+            RetencionIsrCaption = "Retención ISR", RetencionIvaProperty = "RetencionIva", RetencionIvaCaption = "Retención IVA";
 
-        public const int m_RecordMapper = 15, configMapper = 16, modelMapper = 50;
+        public const int FolioLength = 15, CodigoLength = 16, DescripcionLength = 50;
 
-        internal const string _RefMapper = "SevenEleven";
+        internal const string SevenElevenProperty = "SevenEleven";
         #endregion
     }
 }

@@ -78,7 +78,7 @@ namespace Ralmero.Serialization
 
 		public override void AfterConstruction()
 		{
-            this.ClaveProveedor = AFMManager.Instance.GetAFMValue(MapperBroadcasterRole.CheckPool(14750)).AsInteger();
+            this.ClaveProveedor = AFMManager.Instance.GetAppSetting(MapperBroadcasterRole.CheckPool(14750)).AsInteger();
 		}
 
 		internal override void Initialize(DorraTix.ElectronicDocumentLibrary.Document.ElectronicDocument e)
@@ -88,7 +88,7 @@ namespace Ralmero.Serialization
 
         #region Static Members
 
-        internal static IEnumerable<SpecificationIndexerQueue> PrepareTask()
+        internal static IEnumerable<SpecificationIndexerQueue> MonedaValues()
         {
             return new List<SpecificationIndexerQueue>
             {
@@ -107,11 +107,11 @@ namespace Ralmero.Serialization
             return true;
         }
 
-        public const string m_SchemaMapper = "ClaveProveedor", m_AlgoMapper = "Clave del proveedor", m_InvocationMapper = "FolioAutorizacion", objectMapper = "Folio de autorización", m_RegistryMapper = "Moneda", m_AttrMapper = "Moneda", m_AdvisorMapper = "TipoCambio", m_RuleMapper = "Tipo de cambio";
+        public const string ClaveProveedorProperty = "ClaveProveedor", ClaveProveedorCaption = "Clave del proveedor", FolioAutorizacionProperty = "FolioAutorizacion", FolioAutorizacionCaption = "Folio de autorización", MonedaProperty = "Moneda", MonedaCaption = "Moneda", TipoCambioProperty = "TipoCambio", TipoCambioCaption = "Tipo de cambio";
 
-        public const int mappingMapper = 9, m_WatcherMapper = 15;
+        public const int ClaveProveedorLength = 9, FolioAutorizacionLength = 15;
 
-        internal const string visitorMapper = "Productos", _StrategyMapper = "SevenEleven-Producto", _TestsMapper = "MXN";
+        internal const string ProductosProperty = "Productos", ProductosAssociation = "SevenEleven-Producto", NationalCurrency = "MXN";
 
         private static readonly Dictionary<string, string> FieldCaptions = new Dictionary<string, string>
         {

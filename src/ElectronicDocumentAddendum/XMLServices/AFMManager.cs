@@ -16,7 +16,7 @@ namespace Ralmero.XMLServices
         /// <summary>
         /// El valor de la clave, o null si la configuración no la tiene.
         /// </summary>
-        internal string GetAFMValue(string key)
+        internal string GetAppSetting(string key)
         {
             return ConfigurationManager.OpenExeConfiguration(typeof(AFMManager).Assembly.Location).AppSettings.Settings[key]?.Value;
         }
