@@ -285,21 +285,21 @@ namespace ElectronicDocumentAddendum.Pages
             this.Fecha = DateTime.Today;
         }
 
-        internal override void Initialize(ElectronicDocument e)
+        internal override void Initialize(ElectronicDocument document)
         {
-            this.OrdenCompra = e.Emisor.NumeroProveedor;
-            this.SubTotal = double.Parse(e.FullTaxableAmount);
-            this.Iva = double.Parse(e.TotalTax);
-            this.Total = double.Parse(e.TotalAmount);
-            this.Sociedad = e.Emisor.RFC;
-            this.Serie = e.Serie;
-            this.Folio = e.Folio;
-            this.Fecha = e.ExpeditionDate;
-            this.LugarExpedicion = e.Emisor.Addresses.First(x => x.Type == "LugarExpedicion").ZipCode;
-            this.CondicionesPago = e.PaymentDescription;
-            this.Observaciones = e.PaymentMethod;
+            this.OrdenCompra = document.Emisor.NumeroProveedor;
+            this.SubTotal = double.Parse(document.FullTaxableAmount);
+            this.Iva = double.Parse(document.TotalTax);
+            this.Total = double.Parse(document.TotalAmount);
+            this.Sociedad = document.Emisor.RFC;
+            this.Serie = document.Serie;
+            this.Folio = document.Folio;
+            this.Fecha = document.ExpeditionDate;
+            this.LugarExpedicion = document.Emisor.Addresses.First(x => x.Type == "LugarExpedicion").ZipCode;
+            this.CondicionesPago = document.PaymentDescription;
+            this.Observaciones = document.PaymentMethod;
 
-            foreach (var line in e.Concepts)
+            foreach (var line in document.Concepts)
             {
                 this.Detalles.Add(new BroadcasterPredicateDescriptor(Session)
                 {
@@ -311,7 +311,7 @@ namespace ElectronicDocumentAddendum.Pages
                 });
             }
 
-            base.Initialize(e);
+            base.Initialize(document);
         }
     }
 }
