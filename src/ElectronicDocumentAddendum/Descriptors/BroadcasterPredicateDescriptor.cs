@@ -30,8 +30,8 @@ namespace Ralmero.Descriptors
         internal const string NotaRecepcionCaption = "Nota de recepción";
         internal const string RenglonNotaRecepcionName = "RenglonNotaRecepcion";
         internal const string RenglonNotaRecepcionCaption = "Renglon nota de recepción";
-        public const string m_MockMethod = "Observaciones";
-        public const string poolMethod = "Observaciones";
+        public const string ObservacionesName = "Observaciones";
+        public const string ObservacionesCaption = "Observaciones";
 
         internal const string AddendaName = "Brabevel";
         private int renglon;

@@ -7,59 +7,59 @@ namespace Ralmero.Importers
     [Persistent("DetalleBrabeVel")]
     sealed class PublisherServiceImporter : global::ElectronicDocumentAddendum.Exporters.CandidateWriter
     {
-        internal const string _MockModel = "Renglon";
-        internal const string poolModel = "Renglon";
+        internal const string RenglonProperty = "Renglon";
+        internal const string RenglonCaption = "Renglon";
 
-        internal const string observerModel = "Cantidad";
-        internal const string helperModel = "Cantidad";
+        internal const string CantidadProperty = "Cantidad";
+        internal const string CantidadCaption = "Cantidad";
 
-        internal const string _ParamModel = "Concepto";
-        internal const string managerModel = "Concepto";
+        internal const string ConceptoProperty = "Concepto";
+        internal const string ConceptoCaption = "Concepto";
 
-        internal const Int32 _InstanceModel = 500;
+        internal const Int32 ConceptoLength = 500;
 
-        internal const string creatorModel = "PrecioUnitario";
-        internal const string _CallbackModel = "Precio unitario";
-        internal const string m_SerializerModel = "Importe";
-        internal const string listenerModel = "Importe";
+        internal const string PrecioUnitarioProperty = "PrecioUnitario";
+        internal const string PrecioUnitarioCaption = "Precio unitario";
+        internal const string ImporteProperty = "Importe";
+        internal const string ImporteCaption = "Importe";
 
-        internal const string schemaModel = "Unidad";
-        internal const string m_AlgoModel = "Unidad";
+        internal const string UnidadProperty = "Unidad";
+        internal const string UnidadCaption = "Unidad";
 
-        internal const string mappingModel = "NotaRecepcion";
-        internal const string m_InvocationModel = "Nota de recepción";
+        internal const string NotaRecepcionProperty = "NotaRecepcion";
+        internal const string NotaRecepcionCaption = "Nota de recepción";
 
-        internal const string _ObjectModel = "RenglonNotaRecepcion";
-        internal const string _WatcherModel = "Renglon nota de recepción";
+        internal const string RenglonNotaRecepcionProperty = "RenglonNotaRecepcion";
+        internal const string RenglonNotaRecepcionCaption = "Renglon nota de recepción";
 
-        internal const string registryModel = "OrdenCompra";
-        internal const string _AttrModel = "Orden de compra";
+        internal const string OrdenCompraProperty = "OrdenCompra";
+        internal const string OrdenCompraCaption = "Orden de compra";
 
-        internal const string advisorModel = "Subtotal";
-        internal const string m_RuleModel = "SubTotal";
+        internal const string SubtotalProperty = "Subtotal";
+        internal const string SubtotalCaption = "SubTotal";
 
-        internal const string _VisitorModel = "CentroCostos";
-        internal const string m_StrategyModel = "Centro de costos";
+        internal const string CentroCostosProperty = "CentroCostos";
+        internal const string CentroCostosCaption = "Centro de costos";
 
-        internal const string m_TestsModel = "Iva";
-        internal const string m_ParamsModel = "IVA";
+        internal const string IvaProperty = "Iva";
+        internal const string IvaCaption = "IVA";
 
-        internal const string errorModel = "PorcentajeIva";
-        internal const string _RequestModel = "Porcentaje de IVA";
+        internal const string PorcentajeIvaProperty = "PorcentajeIva";
+        internal const string PorcentajeIvaCaption = "Porcentaje de IVA";
 
-        internal const string contextModel = "TasaIsr";
-        internal const string fieldModel = "Tasa de ISR";
+        internal const string TasaIsrProperty = "TasaIsr";
+        internal const string TasaIsrCaption = "Tasa de ISR";
 
-        internal const string m_PolicyModel = "Isr";
-        internal const string _RulesModel = "ISR";
+        internal const string IsrProperty = "Isr";
+        internal const string IsrCaption = "ISR";
 
-        internal const string setterModel = "TasaRetencionIva";
-        internal const string m_EventModel = "Tasa de retención IVA";
+        internal const string TasaRetencionIvaProperty = "TasaRetencionIva";
+        internal const string TasaRetencionIvaCaption = "Tasa de retención IVA";
 
-        internal const string m_QueueModel = "IvaRetenido";
-        internal const string _DatabaseModel = "IVA retenido";
+        internal const string IvaRetenidoProperty = "IvaRetenido";
+        internal const string IvaRetenidoCaption = "IVA retenido";
 
-        internal const string m_ConnectionModel = "BrabeVel";
+        internal const string AddendaName = "BrabeVel";
         Int32 m_PrinterModel;
         Int32 merchantModel;
 
