@@ -63,21 +63,21 @@ namespace ElectronicDocumentAddendum.Pages
 
         internal override IAddenda CalculateAddendum() => new Addenda();
 
-        public override void GetPropertyError(string e, DevExpress.XtraEditors.DXErrorProvider.ErrorInfo f)
+        public override void GetPropertyError(string propertyName, DevExpress.XtraEditors.DXErrorProvider.ErrorInfo info)
         {
-            if (e == NumeroLineaName && NumeroLinea <= 0) BuildSocketPatch(e, NumeroLineaCaption, f);
-            else if (e == CodigoInternoName && string.IsNullOrEmpty(CodigoInterno)) BuildSocketPatch(e, CodigoInternoCaption, f);
-            else if (e == CodigoExternoName && string.IsNullOrEmpty(CodigoExterno)) BuildSocketPatch(e, CodigoExternoCaption, f);
-            else if (e == CantidadName && Cantidad <= 0) BuildSocketPatch(e, CantidadCaption, f);
-            else if (e == PrecioUnitarioName && PrecioUnitario <= 0) BuildSocketPatch(e, PrecioUnitarioCaption, f);
-            else if (e == TotalBrutoName && TotalBruto <= 0) BuildSocketPatch(e, TotalBrutoCaption, f);
-            else if (e == TotalName && Total <= 0) BuildSocketPatch(e, TotalCaption, f);
-            else if (e == NumeroRecepcionName && string.IsNullOrEmpty(NumeroRecepcion)) BuildSocketPatch(e, NumeroRecepcionCaption, f);
-            else if (e == FechaRecepcionName && FechaRecepcion == default(DateTime)) BuildSocketPatch(e, FechaRecepcionCaption, f);
-            else f.ErrorType = DevExpress.XtraEditors.DXErrorProvider.ErrorType.None;
+            if (propertyName == NumeroLineaName && NumeroLinea <= 0) SetMissingValueError(propertyName, NumeroLineaCaption, info);
+            else if (propertyName == CodigoInternoName && string.IsNullOrEmpty(CodigoInterno)) SetMissingValueError(propertyName, CodigoInternoCaption, info);
+            else if (propertyName == CodigoExternoName && string.IsNullOrEmpty(CodigoExterno)) SetMissingValueError(propertyName, CodigoExternoCaption, info);
+            else if (propertyName == CantidadName && Cantidad <= 0) SetMissingValueError(propertyName, CantidadCaption, info);
+            else if (propertyName == PrecioUnitarioName && PrecioUnitario <= 0) SetMissingValueError(propertyName, PrecioUnitarioCaption, info);
+            else if (propertyName == TotalBrutoName && TotalBruto <= 0) SetMissingValueError(propertyName, TotalBrutoCaption, info);
+            else if (propertyName == TotalName && Total <= 0) SetMissingValueError(propertyName, TotalCaption, info);
+            else if (propertyName == NumeroRecepcionName && string.IsNullOrEmpty(NumeroRecepcion)) SetMissingValueError(propertyName, NumeroRecepcionCaption, info);
+            else if (propertyName == FechaRecepcionName && FechaRecepcion == default(DateTime)) SetMissingValueError(propertyName, FechaRecepcionCaption, info);
+            else info.ErrorType = DevExpress.XtraEditors.DXErrorProvider.ErrorType.None;
         }
 
-        private void BuildSocketPatch(string propertyName, string caption, DevExpress.XtraEditors.DXErrorProvider.ErrorInfo info)
+        private void SetMissingValueError(string propertyName, string caption, DevExpress.XtraEditors.DXErrorProvider.ErrorInfo info)
         {
             Type type = GetType().GetProperty(propertyName).PropertyType;
             SetError(info, string.Format(type == typeof(string) || type == typeof(DateTime) ? EmptyFieldMessage : NotPositiveMessage, caption), DevExpress.XtraEditors.DXErrorProvider.ErrorType.Critical);
