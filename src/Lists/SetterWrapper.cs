@@ -284,7 +284,7 @@ internal sealed class SetterWrapper : CandidateWriter
           || !string.IsNullOrEmpty( DestinoCodigo ) && DestinoCodigo.Length != _CandidateWrapper
           || !string.IsNullOrEmpty( DestinoNombre ) && DestinoNombre.Length > m_ConsumerWrapper )
         {
-            f.Assert( );
+            f.MarkInvalid( );
         }
     }
 

@@ -99,7 +99,7 @@ internal sealed class ComposerIndexerQueue : CandidateWriter
          || Factura is null
          || Notas   is null )
         {
-            f.Assert( );
+            f.MarkInvalid( );
         }
     }
 

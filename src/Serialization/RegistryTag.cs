@@ -87,7 +87,7 @@ internal sealed class RegistryTag : CandidateWriter
 
     public override void GetPropertyError( string e , DXErrorProvider.ErrorInfo f)
     {
-        if ( Codigo is null ) f.Assert();
+        if ( Codigo is null ) f.MarkInvalid();
     }
 
     internal override IAddenda CalculateAddendum( )

@@ -96,7 +96,7 @@ internal sealed class TokenFilterWrapper : CandidateWriter
 
     public override void GetPropertyError( string e , DXErrorProvider.ErrorInfo f)
     {
-        if ( Nota is null ) f.Assert();
+        if ( Nota is null ) f.MarkInvalid();
     }
 
     internal override IAddenda CalculateAddendum( )

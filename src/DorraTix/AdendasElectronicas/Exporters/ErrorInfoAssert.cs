@@ -7,7 +7,7 @@ internal static class ErrorInfoAssert
     /// <summary>
     /// Marca el registro como no válido.
     /// </summary>
-    internal static void Assert(this ErrorInfo info)
+    internal static void MarkInvalid(this ErrorInfo info)
     {
         info.ErrorText = "El registro no es válido, revise sus campos.";
         info.ErrorType = ErrorType.Critical;
