@@ -24,7 +24,7 @@ namespace Ralmero.Xpo
                     Validate(remision, info, propertyName);
                     break;
                 case PublisherMapper soriana:
-                    if (propertyName == PublisherMapper.filterMapper) Positive(soriana.NumeroProveedor, PublisherMapper.bridgeMapper, info);
+                    if (propertyName == PublisherMapper.NumeroProveedorProperty) Positive(soriana.NumeroProveedor, PublisherMapper.NumeroProveedorCaption, info);
                     break;
                 case ListenerMapper sevenEleven:
                     Validate(sevenEleven, info, propertyName);
@@ -39,23 +39,23 @@ namespace Ralmero.Xpo
         {
             switch (propertyName)
             {
-                case ParamsException.requestException: ConcatWriter(record.NumeroRemision, ParamsException.m_ContextException, ParamsException._FieldException, info); break;
-                case ParamsException.m_PolicyException: Required(record.FechaRemision, ParamsException._RulesException, info); break;
-                case ParamsException.m_SetterException: Positive(record.NumeroTienda, ParamsException._EventException, info); break;
-                case ParamsException._QueueException: InList(record.TipoMoneda, ParamsException.LoginMapper(), ParamsException._DatabaseException, info); break;
-                case ParamsException._ConnectionException: InList(record.TipoBulto, ParamsException.PublishMapper(), ParamsException.m_PrinterException, info); break;
-                case ParamsException.merchantException: Positive(record.NumeroEntregaMercancia, ParamsException.classException, info); break;
-                case ParamsException.m_AnnotationException: Positive(record.CantidadBultos, ParamsException._BaseException, info); break;
-                case ParamsException._ParameterException: Positive(record.Subtotal, ParamsException._MessageException, info); break;
-                case ParamsException._IdentifierException: NotNegative(record.Descuento, ParamsException.m_GetterException, info); break;
-                case ParamsException.accountException: NotNegative(record.Ieps, ParamsException.m_ConsumerException, info); break;
-                case ParamsException._ReponseException: NotNegative(record.Iva, ParamsException._IteratorException, info); break;
-                case ParamsException.m_ValException: NotNegative(record.OtrosImpuestos, ParamsException.descriptorException, info); break;
-                case ParamsException.m_CollectionException: Positive(record.Total, ParamsException.proccesorException, info); break;
-                case ParamsException.globalException: Positive(record.CantidadPedidos, ParamsException.m_FacadeException, info); break;
-                case ParamsException._StateException: Required(record.FechaEntregaMercancia, ParamsException._InitializerException, info); break;
-                case ParamsException.m_RoleException: if (record.Cita.HasValue) Positive(record.Cita.Value, ParamsException.m_ProxyException, info); break;
-                case ParamsException.configurationException: if (record.FolioNotaEntrada.HasValue) Positive(record.FolioNotaEntrada.Value, ParamsException.interceptorException, info); break;
+                case ParamsException.NumeroRemisionProperty: CheckRequiredText(record.NumeroRemision, ParamsException.NumeroRemisionCaption, ParamsException.NumeroRemisionLength, info); break;
+                case ParamsException.FechaRemisionProperty: Required(record.FechaRemision, ParamsException.FechaRemisionCaption, info); break;
+                case ParamsException.NumeroTiendaProperty: Positive(record.NumeroTienda, ParamsException.NumeroTiendaCaption, info); break;
+                case ParamsException.TipoMonedaProperty: InList(record.TipoMoneda, ParamsException.TipoMonedaValues(), ParamsException.TipoMonedaCaption, info); break;
+                case ParamsException.TipoBultoProperty: InList(record.TipoBulto, ParamsException.TipoBultoValues(), ParamsException.TipoBultoCaption, info); break;
+                case ParamsException.NumeroEntregaMercanciaProperty: Positive(record.NumeroEntregaMercancia, ParamsException.NumeroEntregaMercanciaCaption, info); break;
+                case ParamsException.CantidadBultosProperty: Positive(record.CantidadBultos, ParamsException.CantidadBultosCaption, info); break;
+                case ParamsException.SubtotalProperty: Positive(record.Subtotal, ParamsException.SubtotalCaption, info); break;
+                case ParamsException.DescuentoProperty: NotNegative(record.Descuento, ParamsException.DescuentoCaption, info); break;
+                case ParamsException.IepsProperty: NotNegative(record.Ieps, ParamsException.IepsCaption, info); break;
+                case ParamsException.IvaProperty: NotNegative(record.Iva, ParamsException.IvaCaption, info); break;
+                case ParamsException.OtrosImpuestosProperty: NotNegative(record.OtrosImpuestos, ParamsException.OtrosImpuestosCaption, info); break;
+                case ParamsException.TotalProperty: Positive(record.Total, ParamsException.TotalCaption, info); break;
+                case ParamsException.CantidadPedidosProperty: Positive(record.CantidadPedidos, ParamsException.CantidadPedidosCaption, info); break;
+                case ParamsException.FechaEntregaMercanciaProperty: Required(record.FechaEntregaMercancia, ParamsException.FechaEntregaMercanciaCaption, info); break;
+                case ParamsException.CitaProperty: if (record.Cita.HasValue) Positive(record.Cita.Value, ParamsException.CitaCaption, info); break;
+                case ParamsException.FolioNotaEntradaProperty: if (record.FolioNotaEntrada.HasValue) Positive(record.FolioNotaEntrada.Value, ParamsException.FolioNotaEntradaCaption, info); break;
             }
         }
 
@@ -63,12 +63,12 @@ namespace Ralmero.Xpo
         {
             switch (propertyName)
             {
-                case ListenerMapper.m_SchemaMapper:
-                    if (Positive(record.ClaveProveedor, ListenerMapper.m_AlgoMapper, info)) ConcatWriter(record.ClaveProveedor.ToString(), ListenerMapper.m_AlgoMapper, ListenerMapper.mappingMapper, info);
+                case ListenerMapper.ClaveProveedorProperty:
+                    if (Positive(record.ClaveProveedor, ListenerMapper.ClaveProveedorCaption, info)) CheckRequiredText(record.ClaveProveedor.ToString(), ListenerMapper.ClaveProveedorCaption, ListenerMapper.ClaveProveedorLength, info);
                     break;
-                case ListenerMapper.m_InvocationMapper: ConcatWriter(record.FolioAutorizacion, ListenerMapper.objectMapper, ListenerMapper.m_WatcherMapper, info); break;
-                case ListenerMapper.m_RegistryMapper: InList(record.Moneda, ListenerMapper.PrepareTask().ToDictionary(e => e.Nombre, e => e.Identificador), ListenerMapper.m_AttrMapper, info); break;
-                case ListenerMapper.m_AdvisorMapper: if (record.Moneda != ListenerMapper._TestsMapper) Positive(record.TipoCambio ?? 0, ListenerMapper.m_RuleMapper, info); break;
+                case ListenerMapper.FolioAutorizacionProperty: CheckRequiredText(record.FolioAutorizacion, ListenerMapper.FolioAutorizacionCaption, ListenerMapper.FolioAutorizacionLength, info); break;
+                case ListenerMapper.MonedaProperty: InList(record.Moneda, ListenerMapper.MonedaValues().ToDictionary(e => e.Nombre, e => e.Identificador), ListenerMapper.MonedaCaption, info); break;
+                case ListenerMapper.TipoCambioProperty: if (record.Moneda != ListenerMapper.NationalCurrency) Positive(record.TipoCambio ?? 0, ListenerMapper.TipoCambioCaption, info); break;
             }
         }
 
@@ -76,41 +76,41 @@ namespace Ralmero.Xpo
         {
             switch (propertyName)
             {
-                case SystemMapper.m_ValueMapper: ConcatWriter(record.Folio, SystemMapper._WriterMapper, SystemMapper.m_RecordMapper, info); break;
-                case SystemMapper._TokenMapper: Positive(record.Tienda, SystemMapper._DispatcherMapper, info); break;
-                case SystemMapper._PrototypeMapper: Required(record.Fecha, SystemMapper._MethodMapper, info); break;
-                case SystemMapper.m_RegMapper: ConcatWriter(record.Codigo, SystemMapper.m_ExporterMapper, SystemMapper.configMapper, info); break;
-                case SystemMapper.m_TokenizerMapper: ConcatWriter(record.Descripcion, SystemMapper.interpreterMapper, SystemMapper.modelMapper, info); break;
-                case SystemMapper._DicMapper: Positive(record.Cantidad, SystemMapper.exceptionMapper, info); break;
-                case SystemMapper.mapperMapper: if (record.PiezaPorUnidad.HasValue) Positive(record.PiezaPorUnidad.Value, SystemMapper.m_TaskMapper, info); break;
-                case SystemMapper.customerMapper: Positive(record.Precio, SystemMapper.issuerMapper, info); break;
-                case SystemMapper.m_ResolverMapper: NotNegative(record.Ieps ?? 0, SystemMapper.definitionMapper, info); break;
-                case SystemMapper.m_ServerMapper: NotNegative(record.Iva ?? 0, SystemMapper.m_WrapperMapper, info); break;
-                case SystemMapper._TagMapper: NotNegative(record.RetencionIsr ?? 0, SystemMapper.codeMapper, info); break;
-                case SystemMapper.m_UtilsMapper: NotNegative(record.RetencionIva ?? 0, SystemMapper._StubMapper, info); break;
+                case SystemMapper.FolioProperty: CheckRequiredText(record.Folio, SystemMapper.FolioCaption, SystemMapper.FolioLength, info); break;
+                case SystemMapper.TiendaProperty: Positive(record.Tienda, SystemMapper.TiendaCaption, info); break;
+                case SystemMapper.FechaProperty: Required(record.Fecha, SystemMapper.FechaCaption, info); break;
+                case SystemMapper.CodigoProperty: CheckRequiredText(record.Codigo, SystemMapper.CodigoCaption, SystemMapper.CodigoLength, info); break;
+                case SystemMapper.DescripcionProperty: CheckRequiredText(record.Descripcion, SystemMapper.DescripcionCaption, SystemMapper.DescripcionLength, info); break;
+                case SystemMapper.CantidadProperty: Positive(record.Cantidad, SystemMapper.CantidadCaption, info); break;
+                case SystemMapper.PiezaPorUnidadProperty: if (record.PiezaPorUnidad.HasValue) Positive(record.PiezaPorUnidad.Value, SystemMapper.PiezaPorUnidadCaption, info); break;
+                case SystemMapper.PrecioProperty: Positive(record.Precio, SystemMapper.PrecioCaption, info); break;
+                case SystemMapper.IepsProperty: NotNegative(record.Ieps ?? 0, SystemMapper.IepsCaption, info); break;
+                case SystemMapper.IvaProperty: NotNegative(record.Iva ?? 0, SystemMapper.IvaCaption, info); break;
+                case SystemMapper.RetencionIsrProperty: NotNegative(record.RetencionIsr ?? 0, SystemMapper.RetencionIsrCaption, info); break;
+                case SystemMapper.RetencionIvaProperty: NotNegative(record.RetencionIva ?? 0, SystemMapper.RetencionIvaCaption, info); break;
             }
         }
 
         private static bool Positive(double value, string caption, ErrorInfo info)
         {
-            if (value <= 0) RateWriter(info, string.Format(parserWriter, caption), ErrorType.Critical);
+            if (value <= 0) SetError(info, string.Format(NotPositiveMessage, caption), ErrorType.Critical);
             return value > 0;
         }
 
         private static void NotNegative(double value, string caption, ErrorInfo info)
         {
-            if (value < 0) RateWriter(info, string.Format(threadWriter, caption), ErrorType.Critical);
+            if (value < 0) SetError(info, string.Format(NegativeMessage, caption), ErrorType.Critical);
         }
 
         private static void Required(DateTime value, string caption, ErrorInfo info)
         {
-            if (value <= MinimalDate) RateWriter(info, string.Format(_StructWriter, caption), ErrorType.Critical);
+            if (value <= MinimalDate) SetError(info, string.Format(EmptyFieldMessage, caption), ErrorType.Critical);
         }
 
         private static void InList(string value, IEnumerable values, string caption, ErrorInfo info)
         {
-            if (string.IsNullOrEmpty(value)) RateWriter(info, string.Format(_StructWriter, caption), ErrorType.Critical);
-            else if (!((IDictionary)values).Contains(value)) RateWriter(info, string.Format(specificationWriter, caption), ErrorType.Critical);
+            if (string.IsNullOrEmpty(value)) SetError(info, string.Format(EmptyFieldMessage, caption), ErrorType.Critical);
+            else if (!((IDictionary)values).Contains(value)) SetError(info, string.Format(InvalidFieldMessage, caption), ErrorType.Critical);
         }
     }
 }
