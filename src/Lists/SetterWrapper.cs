@@ -16,85 +16,85 @@ namespace Ralmero.Lists;
 
 internal sealed class SetterWrapper : CandidateWriter
 {
-    public const string eventWrapper         = "Tipo"           ,
-                        _QueueWrapper        = "Tipo"           ,
-                        m_DatabaseWrapper    = "Documento"      ,
-                        _ConnectionWrapper   = "Documento"      ,
-                        printerWrapper       = "Total"          ,
-                        merchantWrapper      = "Total"          ,
-                        _ClassWrapper        = "Referencia"     ,
-                        _AnnotationWrapper   = "Referencia"     ;
+    public const string TipoProperty         = "Tipo"           ,
+                        TipoCaption        = "Tipo"           ,
+                        DocumentoProperty    = "Documento"      ,
+                        DocumentoCaption   = "Documento"      ,
+                        TotalProperty       = "Total"          ,
+                        TotalCaption      = "Total"          ,
+                        ReferenciaProperty        = "Referencia"     ,
+                        ReferenciaCaption   = "Referencia"     ;
     public const int    m_BaseWrapper        = 15;
-    public const string parameterWrapper     = "ProveedorCodigo"       ,
-                        _MessageWrapper      = "Código"       ;
-    public const int    _IdentifierWrapper   = 7   ;
-    public const string getterWrapper        = "ProveedorNombre"         ,
-                        _AccountWrapper      = "Nombre"         ;
-    public const int    m_ConsumerWrapper    = 35  ;
-    public const string reponseWrapper       = "ProveedorSufijo"           ,
-                        m_IteratorWrapper    = "Sufijo"           ;
-    public const int    valWrapper           = 3;
-    public const string _DescriptorWrapper   = "OrigenCodigo"         ,
-                        _CollectionWrapper   = "Código"         ;
-    public const int    m_ProccesorWrapper   = 7   ;
-    public const string globalWrapper        = "OrigenNombre"           ,
-                        m_FacadeWrapper      = "Nombre"           ;
-    public const int    _StateWrapper        = 35  ;
-    public const string initializerWrapper   = "OrigenSufijo"             ,
-                        m_RoleWrapper        = "Sufijo"             ;
-    public const int    m_ProxyWrapper       = 3;
-    public const string configurationWrapper = "DestinoCodigo"           ,
-                        _InterceptorWrapper  = "Código"           ;
-    public const int    _CandidateWrapper    = 7   ;
-    public const string _StructWrapper       = "DestinoNombre"             ,
-                        _SpecificationWrapper = "Nombre"           ;
-    public const int    m_StatusWrapper      = 35  ;
-    public const string composerWrapper      = "DestinoSufijo"               ,
-                        clientWrapper        = "Sufijo"               ;
-    public const int    m_AttributeWrapper   = 3;
-    public const string m_ParserWrapper      = "Numero"         ,
-                        _ThreadWrapper       = "Número"         ;
-    public const int    _ProcWrapper         = 15  ;
-    public const string m_TemplateTag        = "Trabajo",
-                        _PredicateTag        = "Trabajo";
-    public const int    m_WorkerTag          = 15  ;
-    public const string m_BroadcasterTag     = "CodigoChrysler"         ,
-                        _ServiceTag          = "Código Chrysler"         ;
-    public const int    repositoryTag        = 15  ;
-    public const string m_ReaderTag          = "Nota"           ,
-                        m_ComparatorTag      = "Nota"           ;
-    public const int    _AuthenticationTag   = 200;
-    internal const string propertyTag = "Cancelaciones";
-    internal const string indexerTag  = "Chrysler-Cancelacion"         ;
-    internal const string m_ItemTag = "CargosCreditos";
-    internal const string publisherTag = "Chrysler-CargoCredito"           ;
-    internal const string _FilterTag = "OtrosCargos";
-    internal const string m_BridgeTag = "Chrysler-OtroCargo"           ;
-    internal const string _ContainerTag = "Partes";
-    internal const string m_ProducerTag = "Chrysler-Parte"           ;
+    public const string ProveedorCodigoProperty     = "ProveedorCodigo"       ,
+                        ProveedorCodigoCaption      = "Código"       ;
+    public const int    ProveedorCodigoLength   = 7   ;
+    public const string ProveedorNombreProperty        = "ProveedorNombre"         ,
+                        ProveedorNombreCaption      = "Nombre"         ;
+    public const int    ProveedorNombreLength    = 35  ;
+    public const string ProveedorSufijoProperty       = "ProveedorSufijo"           ,
+                        ProveedorSufijoCaption    = "Sufijo"           ;
+    public const int    ProveedorSufijoLength           = 3;
+    public const string OrigenCodigoProperty   = "OrigenCodigo"         ,
+                        OrigenCodigoCaption   = "Código"         ;
+    public const int    OrigenCodigoLength   = 7   ;
+    public const string OrigenNombreProperty        = "OrigenNombre"           ,
+                        OrigenNombreCaption      = "Nombre"           ;
+    public const int    OrigenNombreLength        = 35  ;
+    public const string OrigenSufijoProperty   = "OrigenSufijo"             ,
+                        OrigenSufijoCaption        = "Sufijo"             ;
+    public const int    OrigenSufijoLength       = 3;
+    public const string DestinoCodigoProperty = "DestinoCodigo"           ,
+                        DestinoCodigoCaption  = "Código"           ;
+    public const int    DestinoCodigoLength    = 7   ;
+    public const string DestinoNombreProperty       = "DestinoNombre"             ,
+                        DestinoNombreCaption = "Nombre"           ;
+    public const int    DestinoNombreLength      = 35  ;
+    public const string DestinoSufijoProperty      = "DestinoSufijo"               ,
+                        DestinoSufijoCaption        = "Sufijo"               ;
+    public const int    DestinoSufijoLength   = 3;
+    public const string NumeroProperty      = "Numero"         ,
+                        NumeroCaption       = "Número"         ;
+    public const int    NumeroLength         = 15  ;
+    public const string TrabajoProperty        = "Trabajo",
+                        TrabajoCaption        = "Trabajo";
+    public const int    TrabajoLength          = 15  ;
+    public const string CodigoChryslerProperty     = "CodigoChrysler"         ,
+                        CodigoChryslerCaption          = "Código Chrysler"         ;
+    public const int    CodigoChryslerLength        = 15  ;
+    public const string NotaProperty          = "Nota"           ,
+                        NotaCaption      = "Nota"           ;
+    public const int    NotaLength   = 200;
+    internal const string CancelacionesProperty = "Cancelaciones";
+    internal const string CancelacionesAssociation  = "Chrysler-Cancelacion"         ;
+    internal const string CargosCreditosProperty = "CargosCreditos";
+    internal const string CargosCreditosAssociation = "Chrysler-CargoCredito"           ;
+    internal const string OtrosCargosProperty = "OtrosCargos";
+    internal const string OtrosCargosAssociation = "Chrysler-OtroCargo"           ;
+    internal const string PartesProperty = "Partes";
+    internal const string PartesAssociation = "Chrysler-Parte"           ;
     private const string _InfoTag              = "MXN"   ,
                          pageTag     = "PPY"   ,
                          m_DecoratorTag            = "FA"    ;
     private static readonly Dictionary<string , string> adapterTag ,
                                                         processTag ,
                                                         _ExpressionTag;
-    private string m_FactoryTag ,
-                   _SystemTag ;
-    private double _ValueTag            ;
-    private string _WriterTag ,
-                   recordTag ,
-                   m_TokenTag ,
-                   m_DispatcherTag ,
-                   _PrototypeTag ,
-                   m_MethodTag ,
-                   m_RegTag ,
-                   m_ExporterTag ,
-                   configTag ,
-                   tokenizerTag ,
-                   m_InterpreterTag ,
-                   modelTag ,
-                   dicTag ,
-                   _ExceptionTag ,
+    private string _Tipo ,
+                   _Documento ;
+    private double _Total            ;
+    private string _Referencia ,
+                   _ProveedorCodigo ,
+                   _ProveedorNombre ,
+                   _ProveedorSufijo ,
+                   _OrigenCodigo ,
+                   _OrigenNombre ,
+                   _OrigenSufijo ,
+                   _DestinoCodigo ,
+                   _DestinoNombre ,
+                   _DestinoSufijo ,
+                   _Numero ,
+                   _Trabajo ,
+                   _CodigoChrysler ,
+                   _Nota ,
                    _MapperTag ;
     private double m_TaskTag;
     private string m_CustomerTag       ,
@@ -145,117 +145,117 @@ internal sealed class SetterWrapper : CandidateWriter
 
     public string Tipo
     {
-        get => m_FactoryTag;
-        set => SetPropertyValue( nameof( Tipo ) , ref m_FactoryTag , value );
+        get => _Tipo;
+        set => SetPropertyValue( nameof( Tipo ) , ref _Tipo , value );
     }
 
     public string Documento
     {
-        get => _SystemTag;
-        set => SetPropertyValue( nameof( Documento ) , ref _SystemTag , value );
+        get => _Documento;
+        set => SetPropertyValue( nameof( Documento ) , ref _Documento , value );
     }
 
     public double Total
     {
-        get => _ValueTag;
-        set => SetPropertyValue( nameof( Total ) , ref _ValueTag , value );
+        get => _Total;
+        set => SetPropertyValue( nameof( Total ) , ref _Total , value );
     }
 
     public string Referencia
     {
-        get => _WriterTag;
-        set => SetPropertyValue( nameof( Referencia ) , ref _WriterTag , value );
+        get => _Referencia;
+        set => SetPropertyValue( nameof( Referencia ) , ref _Referencia , value );
     }
 
     public string ProveedorCodigo
     {
-        get => recordTag;
-        set => SetPropertyValue( nameof( ProveedorCodigo ) , ref recordTag , value );
+        get => _ProveedorCodigo;
+        set => SetPropertyValue( nameof( ProveedorCodigo ) , ref _ProveedorCodigo , value );
     }
 
     public string ProveedorNombre
     {
-        get => m_TokenTag;
-        set => SetPropertyValue( nameof( ProveedorNombre ) , ref m_TokenTag , value );
+        get => _ProveedorNombre;
+        set => SetPropertyValue( nameof( ProveedorNombre ) , ref _ProveedorNombre , value );
     }
 
     public string ProveedorSufijo
     {
-        get => m_DispatcherTag;
-        set => SetPropertyValue( nameof( ProveedorSufijo ) , ref m_DispatcherTag , value );
+        get => _ProveedorSufijo;
+        set => SetPropertyValue( nameof( ProveedorSufijo ) , ref _ProveedorSufijo , value );
     }
 
     public string OrigenCodigo
     {
-        get => _PrototypeTag;
-        set => SetPropertyValue( nameof( OrigenCodigo ) , ref _PrototypeTag , value );
+        get => _OrigenCodigo;
+        set => SetPropertyValue( nameof( OrigenCodigo ) , ref _OrigenCodigo , value );
     }
 
     public string OrigenNombre
     {
-        get => m_MethodTag;
-        set => SetPropertyValue( nameof( OrigenNombre ) , ref m_MethodTag , value );
+        get => _OrigenNombre;
+        set => SetPropertyValue( nameof( OrigenNombre ) , ref _OrigenNombre , value );
     }
 
     public string OrigenSufijo
     {
-        get => m_RegTag;
-        set => SetPropertyValue( nameof( OrigenSufijo ) , ref m_RegTag , value );
+        get => _OrigenSufijo;
+        set => SetPropertyValue( nameof( OrigenSufijo ) , ref _OrigenSufijo , value );
     }
 
     public string DestinoCodigo
     {
-        get => m_ExporterTag;
-        set => SetPropertyValue( nameof( DestinoCodigo ) , ref m_ExporterTag , value );
+        get => _DestinoCodigo;
+        set => SetPropertyValue( nameof( DestinoCodigo ) , ref _DestinoCodigo , value );
     }
 
     public string DestinoNombre
     {
-        get => configTag;
-        set => SetPropertyValue( nameof( DestinoNombre ) , ref configTag , value );
+        get => _DestinoNombre;
+        set => SetPropertyValue( nameof( DestinoNombre ) , ref _DestinoNombre , value );
     }
 
     public string DestinoSufijo
     {
-        get => tokenizerTag;
-        set => SetPropertyValue( nameof( DestinoSufijo ) , ref tokenizerTag , value );
+        get => _DestinoSufijo;
+        set => SetPropertyValue( nameof( DestinoSufijo ) , ref _DestinoSufijo , value );
     }
 
     public string Numero
     {
-        get => m_InterpreterTag;
-        set => SetPropertyValue( nameof( Numero ) , ref m_InterpreterTag , value );
+        get => _Numero;
+        set => SetPropertyValue( nameof( Numero ) , ref _Numero , value );
     }
 
     public string Trabajo
     {
-        get => modelTag;
-        set => SetPropertyValue( nameof( Trabajo ) , ref modelTag , value );
+        get => _Trabajo;
+        set => SetPropertyValue( nameof( Trabajo ) , ref _Trabajo , value );
     }
 
     public string CodigoChrysler
     {
-        get => dicTag;
-        set => SetPropertyValue( nameof( CodigoChrysler ) , ref dicTag , value );
+        get => _CodigoChrysler;
+        set => SetPropertyValue( nameof( CodigoChrysler ) , ref _CodigoChrysler , value );
     }
 
     public string Nota
     {
-        get => _ExceptionTag;
-        set => SetPropertyValue( nameof( Nota ) , ref _ExceptionTag , value );
+        get => _Nota;
+        set => SetPropertyValue( nameof( Nota ) , ref _Nota , value );
     }
 
-    [Association(indexerTag)]
-    public XPCollection<ParamsWrapper> Cancelaciones => GetCollection<ParamsWrapper>(propertyTag);
+    [Association(CancelacionesAssociation)]
+    public XPCollection<ParamsWrapper> Cancelaciones => GetCollection<ParamsWrapper>(CancelacionesProperty);
 
-    [Association(publisherTag)]
-    public XPCollection<ComposerIndexerQueue> CargosCreditos => GetCollection<ComposerIndexerQueue>(m_ItemTag);
+    [Association(CargosCreditosAssociation)]
+    public XPCollection<ComposerIndexerQueue> CargosCreditos => GetCollection<ComposerIndexerQueue>(CargosCreditosProperty);
 
-    [Association(m_BridgeTag)]
-    public XPCollection<DicProducerFactory> OtrosCargos => GetCollection<DicProducerFactory>(_FilterTag);
+    [Association(OtrosCargosAssociation)]
+    public XPCollection<DicProducerFactory> OtrosCargos => GetCollection<DicProducerFactory>(OtrosCargosProperty);
 
-    [Association(m_ProducerTag)]
-    public XPCollection<FilterServiceImporter> Partes => GetCollection<FilterServiceImporter>(_ContainerTag);
+    [Association(PartesAssociation)]
+    public XPCollection<FilterServiceImporter> Partes => GetCollection<FilterServiceImporter>(PartesProperty);
 
     internal static bool ExcludeVisitor()
     {
@@ -267,24 +267,24 @@ internal sealed class SetterWrapper : CandidateWriter
         return true;
     }
 
-    public override void GetPropertyError(string e , DXErrorProvider.ErrorInfo f)
+    public override void GetPropertyError(string propertyName , DXErrorProvider.ErrorInfo info)
     {
         if ( string.IsNullOrEmpty( Tipo )
           || string.IsNullOrEmpty( Documento )
           || Total == 0
           || string.IsNullOrEmpty( Referencia )
           || string.IsNullOrEmpty( ProveedorCodigo )
-          || ProveedorCodigo.Length != _IdentifierWrapper
+          || ProveedorCodigo.Length != ProveedorCodigoLength
           || string.IsNullOrEmpty( ProveedorNombre )
-          || ProveedorNombre.Length > m_ConsumerWrapper
+          || ProveedorNombre.Length > ProveedorNombreLength
           || string.IsNullOrEmpty( OrigenCodigo )
-          || OrigenCodigo.Length != m_ProccesorWrapper
+          || OrigenCodigo.Length != OrigenCodigoLength
           || string.IsNullOrEmpty( OrigenNombre )
-          || OrigenNombre.Length > m_ConsumerWrapper
-          || !string.IsNullOrEmpty( DestinoCodigo ) && DestinoCodigo.Length != _CandidateWrapper
-          || !string.IsNullOrEmpty( DestinoNombre ) && DestinoNombre.Length > m_ConsumerWrapper )
+          || OrigenNombre.Length > OrigenNombreLength
+          || !string.IsNullOrEmpty( DestinoCodigo ) && DestinoCodigo.Length != DestinoCodigoLength
+          || !string.IsNullOrEmpty( DestinoNombre ) && DestinoNombre.Length > DestinoNombreLength )
         {
-            f.Assert( );
+            info.Assert( );
         }
     }
 

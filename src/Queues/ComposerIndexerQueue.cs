@@ -74,7 +74,7 @@ internal sealed class ComposerIndexerQueue : CandidateWriter
     }
 
     [MemberDesignTimeVisibility(false)]
-    [Association(SetterWrapper.publisherTag)]
+    [Association(SetterWrapper.CargosCreditosAssociation)]
     public SetterWrapper Chrysler
     {
         get => m_ListenerTag;
