@@ -12,27 +12,27 @@ namespace ElectronicDocumentAddendum.Queues;
 [Persistent("CargoCreditoLowes")]
 internal sealed class ComposerIndexerQueue : CandidateWriter
 {
-    public const string _ServerTag        = "Referencia"      ,
-                        _WrapperTag       = "Referencia"      ;
-    public const int    _TagTag           = 15  ;
-    public const string _CodeTag          = "Batch"      ,
-                        utilsTag          = "Batch"      ;
-    public const int    m_StubTag         = 3   ;
-    public const string _RefTag           = "Monto"     ,
-                        _ProductTag       = "Monto"     ,
-                        m_SingletonTag    = "Factura"      ,
-                        m_ImporterTag     = "Factura"      ;
-    public const int    mockTag           = 15  ;
-    public const string poolTag           = "Notas"      ,
-                        m_ObserverTag     = "Notas"      ;
-    public const int    _HelperTag        = 2_000 ;
-    internal const string paramTag          = "Chrysler"      ;
-    private string _ManagerTag            ;
-    private string m_InstanceTag          ;
-    private double creatorTag            ;
-    private string callbackTag           ,
-                   m_SerializerTag         ;
-    private SetterWrapper m_ListenerTag           ;
+    public const string ReferenciaProperty        = "Referencia"      ,
+                        ReferenciaCaption       = "Referencia"      ;
+    public const int    ReferenciaLength           = 15  ;
+    public const string BatchProperty          = "Batch"      ,
+                        BatchCaption          = "Batch"      ;
+    public const int    BatchLength         = 3   ;
+    public const string MontoProperty           = "Monto"     ,
+                        MontoCaption       = "Monto"     ,
+                        FacturaProperty    = "Factura"      ,
+                        FacturaCaption     = "Factura"      ;
+    public const int    FacturaLength           = 15  ;
+    public const string NotasProperty           = "Notas"      ,
+                        NotasCaption     = "Notas"      ;
+    public const int    NotasLength        = 2_000 ;
+    internal const string ChryslerProperty          = "Chrysler"      ;
+    private string _Referencia            ;
+    private string _Batch          ;
+    private double _Monto            ;
+    private string _Factura           ,
+                   _Notas         ;
+    private SetterWrapper _Chrysler           ;
 
     static ComposerIndexerQueue( )
     {
@@ -45,40 +45,40 @@ internal sealed class ComposerIndexerQueue : CandidateWriter
 
     public string Referencia
     {
-        get => _ManagerTag;
-        set => SetPropertyValue( nameof( Referencia ) , ref _ManagerTag , value );
+        get => _Referencia;
+        set => SetPropertyValue( nameof( Referencia ) , ref _Referencia , value );
     }
 
     public string Batch
     {
-        get => m_InstanceTag;
-        set => SetPropertyValue( nameof( Batch ) , ref m_InstanceTag , value );
+        get => _Batch;
+        set => SetPropertyValue( nameof( Batch ) , ref _Batch , value );
     }
 
     public double Monto
     {
-        get => creatorTag;
-        set => SetPropertyValue( nameof( Monto ) , ref creatorTag , value );
+        get => _Monto;
+        set => SetPropertyValue( nameof( Monto ) , ref _Monto , value );
     }
 
     public string Factura
     {
-        get => callbackTag;
-        set => SetPropertyValue( nameof( Factura ) , ref callbackTag , value );
+        get => _Factura;
+        set => SetPropertyValue( nameof( Factura ) , ref _Factura , value );
     }
 
     public string Notas
     {
-        get => m_SerializerTag;
-        set => SetPropertyValue( nameof( Notas ) , ref m_SerializerTag , value );
+        get => _Notas;
+        set => SetPropertyValue( nameof( Notas ) , ref _Notas , value );
     }
 
     [MemberDesignTimeVisibility(false)]
     [Association(SetterWrapper.CargosCreditosAssociation)]
     public SetterWrapper Chrysler
     {
-        get => m_ListenerTag;
-        set => SetPropertyValue( nameof( Chrysler ) , ref m_ListenerTag , value );
+        get => _Chrysler;
+        set => SetPropertyValue( nameof( Chrysler ) , ref _Chrysler , value );
     }
 
     internal static bool DisableVisitor( )
@@ -91,7 +91,7 @@ internal sealed class ComposerIndexerQueue : CandidateWriter
         return true;
     }
 
-    public override void GetPropertyError( string e , DXErrorProvider.ErrorInfo f)
+    public override void GetPropertyError( string propertyName , DXErrorProvider.ErrorInfo info)
     {
         if ( Referencia is null
          || Batch    is null
@@ -99,7 +99,7 @@ internal sealed class ComposerIndexerQueue : CandidateWriter
          || Factura is null
          || Notas   is null )
         {
-            f.Assert( );
+            info.Assert( );
         }
     }
 
