@@ -12,16 +12,16 @@ namespace ElectronicDocumentAddendum.Wrappers;
 [Persistent("NotaParteChrysler")]
 internal sealed class TokenFilterWrapper : CandidateWriter
 {
-    public const string m_SchemaTag = "Nota" , algoTag = "Nota";
-    public const int mappingTag = 200;
-    internal const string m_InvocationTag = "Parte";
-    private string       m_ObjectTag  ;
-    private FilterServiceImporter _WatcherTag     ;
-    private double?      m_DataTag , _ScoreTag ;
-    private string       m_RangeTag , _RangeEndTag ;
-    private double       m_AmountTag ;
-    private int          _CountTag ;
-    private bool         m_StateTag ;
+    public const string NotaProperty = "Nota" , NotaCaption = "Nota";
+    public const int NotaLength = 200;
+    internal const string ParteProperty = "Parte";
+    private string       _Nota  ;
+    private FilterServiceImporter _Parte     ;
+    private double?      _Data1 , _Score5 ;
+    private string       _Data2 , _Data3 ;
+    private double       _Item1 ;
+    private int          _Item2 ;
+    private bool         _State ;
 
     public TokenFilterWrapper( ) { }
 
@@ -29,8 +29,8 @@ internal sealed class TokenFilterWrapper : CandidateWriter
 
     public string Nota
     {
-        get => m_ObjectTag;
-        set => SetPropertyValue( nameof( Nota ) , ref m_ObjectTag , value );
+        get => _Nota;
+        set => SetPropertyValue( nameof( Nota ) , ref _Nota , value );
     }
 
     public string Code
@@ -41,52 +41,52 @@ internal sealed class TokenFilterWrapper : CandidateWriter
 
     public double? Data1
     {
-        get => m_DataTag;
-        set => SetPropertyValue( nameof( Data1 ) , ref m_DataTag , value );
+        get => _Data1;
+        set => SetPropertyValue( nameof( Data1 ) , ref _Data1 , value );
     }
 
     public string Data2
     {
-        get => m_RangeTag;
-        set => SetPropertyValue( nameof( Data2 ) , ref m_RangeTag , value );
+        get => _Data2;
+        set => SetPropertyValue( nameof( Data2 ) , ref _Data2 , value );
     }
 
     public string Data3
     {
-        get => _RangeEndTag;
-        set => SetPropertyValue( nameof( Data3 ) , ref _RangeEndTag , value );
+        get => _Data3;
+        set => SetPropertyValue( nameof( Data3 ) , ref _Data3 , value );
     }
 
     public double Item1
     {
-        get => m_AmountTag;
-        set => SetPropertyValue( nameof( Item1 ) , ref m_AmountTag , value );
+        get => _Item1;
+        set => SetPropertyValue( nameof( Item1 ) , ref _Item1 , value );
     }
 
     public int Item2
     {
-        get => _CountTag;
-        set => SetPropertyValue( nameof( Item2 ) , ref _CountTag , value );
+        get => _Item2;
+        set => SetPropertyValue( nameof( Item2 ) , ref _Item2 , value );
     }
 
     public double? Score5
     {
-        get => _ScoreTag;
-        set => SetPropertyValue( nameof( Score5 ) , ref _ScoreTag , value );
+        get => _Score5;
+        set => SetPropertyValue( nameof( Score5 ) , ref _Score5 , value );
     }
 
     public bool State
     {
-        get => m_StateTag;
-        set => SetPropertyValue( nameof( State ) , ref m_StateTag , value );
+        get => _State;
+        set => SetPropertyValue( nameof( State ) , ref _State , value );
     }
 
     [MemberDesignTimeVisibility(false)]
     [Association("Chrysler-NotaParte")]
     public FilterServiceImporter Parte
     {
-        get => _WatcherTag;
-        set => SetPropertyValue( nameof( Parte ) , ref _WatcherTag , value );
+        get => _Parte;
+        set => SetPropertyValue( nameof( Parte ) , ref _Parte , value );
     }
 
     public override void AfterConstruction( )
@@ -94,9 +94,9 @@ internal sealed class TokenFilterWrapper : CandidateWriter
         base.AfterConstruction( );
     }
 
-    public override void GetPropertyError( string e , DXErrorProvider.ErrorInfo f)
+    public override void GetPropertyError( string propertyName , DXErrorProvider.ErrorInfo info)
     {
-        if ( Nota is null ) f.Assert();
+        if ( Nota is null ) info.Assert();
     }
 
     internal override IAddenda CalculateAddendum( )
