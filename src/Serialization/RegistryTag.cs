@@ -14,17 +14,17 @@ namespace Ralmero.Serialization;
 [Persistent("OtroCargoParteChrysler")]
 internal sealed class RegistryTag : CandidateWriter
 {
-    public const string attrTag = "Codigo" , _AdvisorTag = "Código";
-    public const string ruleTag = "Monto"  , visitorTag = "Monto";
-    internal const string strategyTag = "Parte";
+    public const string CodigoProperty = "Codigo" , CodigoCaption = "Código";
+    public const string MontoProperty = "Monto"  , MontoCaption = "Monto";
+    internal const string ParteProperty = "Parte";
     internal const string testsTag = "V6";
 
     private static readonly Dictionary<string , string> m_ParamsTag;
-    private string       _ErrorTag  ;
-    private double       requestTag      ;
-    private FilterServiceImporter _ContextTag   ;
-    private string       m_ReferenceTag , _DescriptionTag ;
-    private bool         m_StateTag ;
+    private string       _Codigo  ;
+    private double       _Monto      ;
+    private FilterServiceImporter _Parte   ;
+    private string       _Item2 , _Item4 ;
+    private bool         _State ;
 
     public RegistryTag( ) { }
 
@@ -32,14 +32,14 @@ internal sealed class RegistryTag : CandidateWriter
 
     public string Codigo
     {
-        get => _ErrorTag;
-        set => SetPropertyValue( nameof( Codigo ) , ref _ErrorTag , value );
+        get => _Codigo;
+        set => SetPropertyValue( nameof( Codigo ) , ref _Codigo , value );
     }
 
     public double Monto
     {
-        get => requestTag;
-        set => SetPropertyValue( nameof( Monto ) , ref requestTag , value );
+        get => _Monto;
+        set => SetPropertyValue( nameof( Monto ) , ref _Monto , value );
     }
 
     public string Code
@@ -56,28 +56,28 @@ internal sealed class RegistryTag : CandidateWriter
 
     public string Item2
     {
-        get => m_ReferenceTag;
-        set => SetPropertyValue( nameof( Item2 ) , ref m_ReferenceTag , value );
+        get => _Item2;
+        set => SetPropertyValue( nameof( Item2 ) , ref _Item2 , value );
     }
 
     public string Item4
     {
-        get => _DescriptionTag;
-        set => SetPropertyValue( nameof( Item4 ) , ref _DescriptionTag , value );
+        get => _Item4;
+        set => SetPropertyValue( nameof( Item4 ) , ref _Item4 , value );
     }
 
     public bool State
     {
-        get => m_StateTag;
-        set => SetPropertyValue( nameof( State ) , ref m_StateTag , value );
+        get => _State;
+        set => SetPropertyValue( nameof( State ) , ref _State , value );
     }
 
     [Association("Chrysler-OtroCargoParte")]
     [MemberDesignTimeVisibility(false)]
     public FilterServiceImporter Parte
     {
-        get => _ContextTag;
-        set => SetPropertyValue( nameof( Parte ) , ref _ContextTag , value );
+        get => _Parte;
+        set => SetPropertyValue( nameof( Parte ) , ref _Parte , value );
     }
 
     public override void AfterConstruction( )
@@ -85,9 +85,9 @@ internal sealed class RegistryTag : CandidateWriter
         base.AfterConstruction( );
     }
 
-    public override void GetPropertyError( string e , DXErrorProvider.ErrorInfo f)
+    public override void GetPropertyError( string propertyName , DXErrorProvider.ErrorInfo info)
     {
-        if ( Codigo is null ) f.Assert();
+        if ( Codigo is null ) info.Assert();
     }
 
     internal override IAddenda CalculateAddendum( )
