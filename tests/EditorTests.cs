@@ -107,7 +107,7 @@ namespace Ralmero.ElectronicDocumentAddendum.Tests
         {
             var notas = new XPCollection<TokenFilterWrapper>(_Shared.Session);
             int before = notas.Count;
-            Drive(() => RegProducerFactory.ForgotFilter(ref notas),
+            Drive(() => RegProducerFactory.ShowEditor(ref notas),
                 Click<RegProducerFactory>("Agregar"),
                 Dialog<ValueService>(d => { d.Values.Value1 = "1001"; d.Values.Data1 = 10; d.Values.Data4 = "Nota 1"; }),
                 Click<RegProducerFactory>("Modificar", before),
@@ -132,7 +132,7 @@ namespace Ralmero.ElectronicDocumentAddendum.Tests
         {
             var cargos = new XPCollection<RegistryTag>(_Shared.Session);
             int before = cargos.Count;
-            Drive(() => CollectionComparatorSchema.ValidateFilter(ref cargos),
+            Drive(() => CollectionComparatorSchema.ShowEditor(ref cargos),
                 Click<CollectionComparatorSchema>("Agregar"),
                 Dialog<TransformEditor>(d => { d.Values.Data2 = "V6"; d.Values.Data4 = 5; }),
                 Click<CollectionComparatorSchema>("Modificar", before),

@@ -38,13 +38,13 @@ namespace Ralmero.Lists
         private void CheckBridge(object e, ItemClickEventArgs f)
         {
             var notas = new XPCollection<TokenFilterWrapper>(_Shared.Session);
-            RegProducerFactory.ForgotFilter(ref notas);
+            RegProducerFactory.ShowEditor(ref notas);
         }
 
         private void ValidateBridge(object e, ItemClickEventArgs f)
         {
             var cargos = new XPCollection<RegistryTag>(_Shared.Session);
-            CollectionComparatorSchema.ValidateFilter(ref cargos);
+            CollectionComparatorSchema.ShowEditor(ref cargos);
         }
 
         private void ResolveBridge(object e, ItemClickEventArgs f)

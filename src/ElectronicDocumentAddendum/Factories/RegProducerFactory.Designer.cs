@@ -4,47 +4,47 @@ namespace ElectronicDocumentAddendum.Factories
     {
         private void InitializeComponent()
         {
-            this._PredicateService = new System.ComponentModel.Container();
-            this.m_WorkerService = new DevExpress.XtraBars.Ribbon.RibbonControl();
-            this._BroadcasterService = new DevExpress.XtraBars.Ribbon.RibbonPage();
-            this.serviceService = new DevExpress.XtraBars.Ribbon.RibbonPageGroup();
-            this.m_IndexerService = new DevExpress.XtraBars.BarButtonItem();
+            this._Components = new System.ComponentModel.Container();
+            this._Ribbon = new DevExpress.XtraBars.Ribbon.RibbonControl();
+            this._RibbonPage = new DevExpress.XtraBars.Ribbon.RibbonPage();
+            this._CaptureGroup = new DevExpress.XtraBars.Ribbon.RibbonPageGroup();
+            this._ToggleButton = new DevExpress.XtraBars.BarButtonItem();
             var add = new DevExpress.XtraBars.BarButtonItem();
             var edit = new DevExpress.XtraBars.BarButtonItem();
-            this.m_ReaderService = new DevExpress.XtraGrid.GridControl();
-            this.comparatorService = new DevExpress.XtraGrid.Views.Grid.GridView();
-            this.authenticationService = new DevExpress.XtraGrid.Columns.GridColumn();
-            this._PropertyService = new DevExpress.XtraEditors.Repository.RepositoryItemTextEdit();
-            // m_WorkerService
+            this._Grid = new DevExpress.XtraGrid.GridControl();
+            this._GridView = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this._NoteColumn = new DevExpress.XtraGrid.Columns.GridColumn();
+            this._TextEdit = new DevExpress.XtraEditors.Repository.RepositoryItemTextEdit();
+            // _Ribbon
             add.Caption = "Agregar";
-            add.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.CheckFilter);
+            add.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.AddRow);
             edit.Caption = "Modificar";
-            edit.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.CloneFilter);
-            this.m_IndexerService.Caption = "Activar / Desactivar";
-            this.m_IndexerService.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.FlushFilter);
-            this.serviceService.ItemLinks.AddRange(new DevExpress.XtraBars.BarItem[] { add, edit, this.m_IndexerService });
-            this.serviceService.Text = "Captura";
-            this._BroadcasterService.Groups.Add(this.serviceService);
-            this.m_WorkerService.Pages.Add(this._BroadcasterService);
-            // m_ReaderService
-            this.m_ReaderService.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.m_ReaderService.MainView = this.comparatorService;
-            this.CollectFilter();
-            // comparatorService
-            this.authenticationService.FieldName = "Code";
-            this.authenticationService.Caption = "Nota";
-            this.comparatorService.Columns.AddRange(new[] { this.authenticationService,
+            edit.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.EditRow);
+            this._ToggleButton.Caption = "Activar / Desactivar";
+            this._ToggleButton.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ToggleSelected);
+            this._CaptureGroup.ItemLinks.AddRange(new DevExpress.XtraBars.BarItem[] { add, edit, this._ToggleButton });
+            this._CaptureGroup.Text = "Captura";
+            this._RibbonPage.Groups.Add(this._CaptureGroup);
+            this._Ribbon.Pages.Add(this._RibbonPage);
+            // _Grid
+            this._Grid.Dock = System.Windows.Forms.DockStyle.Fill;
+            this._Grid.MainView = this._GridView;
+            this.AddRepositoryItem();
+            // _GridView
+            this._NoteColumn.FieldName = "Code";
+            this._NoteColumn.Caption = "Nota";
+            this._GridView.Columns.AddRange(new[] { this._NoteColumn,
                 new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Data2", Caption = "Desde" },
                 new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Data3", Caption = "Hasta" },
                 new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Item1", Caption = "Importe" },
                 new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "State", Caption = "Activo" } });
             // RegProducerFactory
             this.ClientSize = new System.Drawing.Size(640, 400);
-            this.Controls.Add(this.m_ReaderService);
-            this.Controls.Add(this.m_WorkerService);
+            this.Controls.Add(this._Grid);
+            this.Controls.Add(this._Ribbon);
             this.Text = "Notas de parte Chrysler";
-            this.Load += (sender, e) => this.ReadFilter();
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.VisitFilter);
+            this.Load += (sender, e) => this.LoadList();
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.SaveChanges);
         }
     }
 }

@@ -19,95 +19,95 @@ namespace ElectronicDocumentAddendum.Factories
     #region General Components
     internal partial class RegProducerFactory : DevExpress.XtraBars.Ribbon.RibbonForm
     {
-        private bool _ProcBroadcaster = false;
-        private DevExpress.Xpo.XPCollection<ElectronicDocumentAddendum.Wrappers.TokenFilterWrapper> _TemplateService;
-        private System.ComponentModel.IContainer _PredicateService;
-        private DevExpress.XtraBars.Ribbon.RibbonControl m_WorkerService;
-        private DevExpress.XtraBars.Ribbon.RibbonPage _BroadcasterService;
-        private DevExpress.XtraBars.Ribbon.RibbonPageGroup serviceService;
-        private DevExpress.XtraBars.Ribbon.RibbonStatusBar repositoryService;
-        private DevExpress.XtraGrid.GridControl m_ReaderService;
-        private DevExpress.XtraGrid.Views.Grid.GridView comparatorService;
-        private DevExpress.XtraGrid.Columns.GridColumn authenticationService;
-        private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit _PropertyService;
-        private DevExpress.XtraBars.BarButtonItem m_IndexerService;
-        internal static void ForgotFilter(ref DevExpress.Xpo.XPCollection<ElectronicDocumentAddendum.Wrappers.TokenFilterWrapper> e)
+        private bool _Loaded = false;
+        private DevExpress.Xpo.XPCollection<ElectronicDocumentAddendum.Wrappers.TokenFilterWrapper> _PartNotes;
+        private System.ComponentModel.IContainer _Components;
+        private DevExpress.XtraBars.Ribbon.RibbonControl _Ribbon;
+        private DevExpress.XtraBars.Ribbon.RibbonPage _RibbonPage;
+        private DevExpress.XtraBars.Ribbon.RibbonPageGroup _CaptureGroup;
+        private DevExpress.XtraBars.Ribbon.RibbonStatusBar _StatusBar;
+        private DevExpress.XtraGrid.GridControl _Grid;
+        private DevExpress.XtraGrid.Views.Grid.GridView _GridView;
+        private DevExpress.XtraGrid.Columns.GridColumn _NoteColumn;
+        private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit _TextEdit;
+        private DevExpress.XtraBars.BarButtonItem _ToggleButton;
+        internal static void ShowEditor(ref DevExpress.Xpo.XPCollection<ElectronicDocumentAddendum.Wrappers.TokenFilterWrapper> e)
         {
             var f = new RegProducerFactory();
             try
             {
-                f._TemplateService = e;
+                f._PartNotes = e;
                 f.ShowDialog();
-                e = f._TemplateService;
+                e = f._PartNotes;
             }
             finally
             {
                 ((System.IDisposable)f).Dispose();
             }
         }
-        private void DestroyFilter()
+        private void MinimizeRibbon()
         {
-            this.m_WorkerService.Minimized = true;
+            this._Ribbon.Minimized = true;
         }
-        private int CollectFilter()
+        private int AddRepositoryItem()
         {
-            return this.m_ReaderService.RepositoryItems
+            return this._Grid.RepositoryItems
                                .Add(
-                                    _PropertyService
+                                    _TextEdit
                                     );
         }
-        private void InsertFilter()
+        private void BindList()
         {
-            this.SearchFilter();
+            this.BeginLoadList();
             
-            this.m_ReaderService.DataSource = this._TemplateService;
+            this._Grid.DataSource = this._PartNotes;
             try
             {
-                this.comparatorService.FocusedColumn = comparatorService.Columns["Descripcion"];
+                this._GridView.FocusedColumn = _GridView.Columns["Descripcion"];
             }
             catch { }
-            finally { this.comparatorService.FocusedRowHandle = 0; }
-            this.comparatorService.Appearance.OddRow.BackColor = System.Drawing.Color.LightGray;
-            this.comparatorService.Appearance.OddRow.ForeColor = System.Drawing.Color.Navy;
+            finally { this._GridView.FocusedRowHandle = 0; }
+            this._GridView.Appearance.OddRow.BackColor = System.Drawing.Color.LightGray;
+            this._GridView.Appearance.OddRow.ForeColor = System.Drawing.Color.Navy;
         }
-        private void ReadFilter()
+        private void LoadList()
         {
-            if (!_ProcBroadcaster)
+            if (!_Loaded)
             {
-                if (this._TemplateService != null)
+                if (this._PartNotes != null)
                 {
-                    this._TemplateService.Criteria = null;
+                    this._PartNotes.Criteria = null;
                     
-                    this.InsertFilter();
+                    this.BindList();
                 }
                 else System.Windows.Forms.Application.Exit();
-                this._ProcBroadcaster = true;
+                this._Loaded = true;
             }
         }
         private bool CustomizeFilter(DevExpress.XtraGrid.Views.Grid.GridView e)
         {
             return true;
         }
-        private bool StopFilter(DevExpress.XtraGrid.Views.Grid.GridView e)
+        private bool HasSelection(DevExpress.XtraGrid.Views.Grid.GridView e)
         {
             return (e.GetSelectedRows().Length >= 1);
         }
-        private bool OrderFilter(System.Windows.Forms.Keys e, System.Windows.Forms.Keys f)
+        private bool IsKey(System.Windows.Forms.Keys e, System.Windows.Forms.Keys f)
         {
             return e == f;
         }
-        private void FlushFilter(object e, DevExpress.XtraBars.ItemClickEventArgs f)
+        private void ToggleSelected(object e, DevExpress.XtraBars.ItemClickEventArgs f)
         {
-            foreach (object item in this.comparatorService.GetSelectedRows())
+            foreach (object item in this._GridView.GetSelectedRows())
             {
-                ElectronicDocumentAddendum.Wrappers.TokenFilterWrapper i = (ElectronicDocumentAddendum.Wrappers.TokenFilterWrapper)this.comparatorService.GetRow((int)item);
+                ElectronicDocumentAddendum.Wrappers.TokenFilterWrapper i = (ElectronicDocumentAddendum.Wrappers.TokenFilterWrapper)this._GridView.GetRow((int)item);
                 if (i == null) return;
                 i.State = !i.State;
                 (new ColorChannelFactory()).Update(i);
             }
-            this.comparatorService.RefreshData();
+            this._GridView.RefreshData();
         }
-        private void CheckFilter(object e, System.EventArgs f)
+        private void AddRow(object e, System.EventArgs f)
         {
             ValueService form = new ValueService();
             var reply1 = form.Exemption();
@@ -134,24 +134,24 @@ namespace ElectronicDocumentAddendum.Factories
             reply2.Code = reply1.Data4;
             if (reply1.Data5) reply2.State = Convert.ToBoolean(reply1.Data5);
 
-            if (_TemplateService != null)
+            if (_PartNotes != null)
             {
-                this._TemplateService.Append(reply2);
+                this._PartNotes.Append(reply2);
             }
-            else new TokenFilterWrapper[] { reply2 }.CopyToCollection(ref this._TemplateService, reply2.ContextHandle());
+            else new TokenFilterWrapper[] { reply2 }.CopyToCollection(ref this._PartNotes, reply2.ContextHandle());
             
-            this.InsertFilter();
+            this.BindList();
         }
-        private void ConnectFilter(object e, System.Windows.Forms.KeyEventArgs f)
+        private void DeleteFocusedRow(object e, System.Windows.Forms.KeyEventArgs f)
         {
-            if (this.comparatorService.FocusedRowHandle < 0 || !OrderFilter(f.KeyCode, System.Windows.Forms.Keys.Delete)) return;
+            if (this._GridView.FocusedRowHandle < 0 || !IsKey(f.KeyCode, System.Windows.Forms.Keys.Delete)) return;
             if (MessageBox.Show("Esta seguro de eliminar esta lista?", this.Text, MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == System.Windows.Forms.DialogResult.No) return;
             
-            ElectronicDocumentAddendum.Wrappers.TokenFilterWrapper reply = (ElectronicDocumentAddendum.Wrappers.TokenFilterWrapper)this.comparatorService.GetRow(this.comparatorService.FocusedRowHandle);
-            if (_TemplateService != null)
-                this._TemplateService.Remove(reply);
+            ElectronicDocumentAddendum.Wrappers.TokenFilterWrapper reply = (ElectronicDocumentAddendum.Wrappers.TokenFilterWrapper)this._GridView.GetRow(this._GridView.FocusedRowHandle);
+            if (_PartNotes != null)
+                this._PartNotes.Remove(reply);
             else
-                                          _TemplateService.RemoveFromCollection(reply);
+                                          _PartNotes.RemoveFromCollection(reply);
             
             if (!reply.IsNewObject())
             {
@@ -161,25 +161,25 @@ namespace ElectronicDocumentAddendum.Factories
                 MapperBroadcaster.Instance.GetUnitOfWork().CommitChanges();
             }
             
-            if (this.comparatorService.DataRowCount == 0) this.m_ReaderService.DataSource = this._TemplateService;
+            if (this._GridView.DataRowCount == 0) this._Grid.DataSource = this._PartNotes;
         }
-        private void VisitFilter(object e, System.Windows.Forms.FormClosingEventArgs f)
+        private void SaveChanges(object e, System.Windows.Forms.FormClosingEventArgs f)
         {
-            if ((this._TemplateService != null) && (this._TemplateService.Count > 0))
+            if ((this._PartNotes != null) && (this._PartNotes.Count > 0))
             {
                 
                                                        
-                if (this.comparatorService.EditingValueModified || (this.comparatorService.State == DevExpress.XtraGrid.Views.Base.GridState.Editing)) this.comparatorService.CloseEditor();
+                if (this._GridView.EditingValueModified || (this._GridView.State == DevExpress.XtraGrid.Views.Base.GridState.Editing)) this._GridView.CloseEditor();
                 
                 //Guardar Modificaciones y eliminaciones
-                (new ColorChannelFactory()).UpdateCollection(_TemplateService);
+                (new ColorChannelFactory()).UpdateCollection(_PartNotes);
                 MapperBroadcaster.Instance.GetUnitOfWork().CommitChanges();
             }
         }
-        private void CloneFilter(object e, System.EventArgs f)
+        private void EditRow(object e, System.EventArgs f)
         {
-            if (this.comparatorService.FocusedRowHandle < 0) return;
-            ElectronicDocumentAddendum.Wrappers.TokenFilterWrapper i = ((ElectronicDocumentAddendum.Wrappers.TokenFilterWrapper)this.comparatorService.GetRow(this.comparatorService.FocusedRowHandle));
+            if (this._GridView.FocusedRowHandle < 0) return;
+            ElectronicDocumentAddendum.Wrappers.TokenFilterWrapper i = ((ElectronicDocumentAddendum.Wrappers.TokenFilterWrapper)this._GridView.GetRow(this._GridView.FocusedRowHandle));
             ValueService form = new ValueService();
             Tuple<string, double, double?, string, int, bool> reply1 = form.Exemption(i.Data2, Convert.ToDouble(i.Data3), i.Item1, Convert.ToDouble(i.Item2), Convert.ToDouble(i.Score5), i.Code, Convert.ToInt32(i.State));
             if (reply1 == null) return;
@@ -190,30 +190,30 @@ namespace ElectronicDocumentAddendum.Factories
             i.Code = reply1.Item4;
             i.State = Convert.ToBoolean(reply1.Item5);
 
-            if (_TemplateService != null)
+            if (_PartNotes != null)
             {
-                this._TemplateService.Save(i);
+                this._PartNotes.Save(i);
             }
-            else new[] { i }.CopyToCollection(ref this._TemplateService, i.ContextHandle());
+            else new[] { i }.CopyToCollection(ref this._PartNotes, i.ContextHandle());
                        
-            this.comparatorService.RefreshData();
+            this._GridView.RefreshData();
         }
         private RegProducerFactory()
         {
             this.InitializeComponent();
 
-            comparatorService.KeyUp += new System.Windows.Forms.KeyEventHandler(ConnectFilter);
+            _GridView.KeyUp += new System.Windows.Forms.KeyEventHandler(DeleteFocusedRow);
         }
         protected override void Dispose(bool e)
         {
-            if (e && (_PredicateService != null)) _PredicateService.Dispose();
+            if (e && (_Components != null)) _Components.Dispose();
             base.Dispose(e);
         }
-        private void SearchFilter()
+        private void BeginLoadList()
         {
-            this.m_WorkerService.BeginInvoke(new MethodInvoker(() =>
+            this._Ribbon.BeginInvoke(new MethodInvoker(() =>
                                                                     {
-                                                                        ReadFilter();
+                                                                        LoadList();
                                                                     }));
         }
         internal static bool ReflectState()

@@ -19,97 +19,97 @@ namespace ElectronicDocumentAddendum.Schemes
     #region General Components
     internal partial class CollectionComparatorSchema : DevExpress.XtraBars.Ribbon.RibbonForm
     {
-        private bool m_ItemService = false;
-        private DevExpress.Xpo.XPCollection<Ralmero.Serialization.RegistryTag> publisherService;
-        private System.ComponentModel.IContainer filterService;
-        private DevExpress.XtraBars.Ribbon.RibbonControl _BridgeService;
-        private DevExpress.XtraBars.Ribbon.RibbonPage m_ContainerService;
-        private DevExpress.XtraBars.Ribbon.RibbonPageGroup producerService;
-        private DevExpress.XtraBars.Ribbon.RibbonStatusBar _InfoService;
-        private DevExpress.XtraBars.BarButtonItem pageService;
-        private DevExpress.XtraGrid.GridControl m_DecoratorService;
-        private DevExpress.XtraGrid.Views.Grid.GridView _AdapterService;
-        private DevExpress.XtraGrid.Columns.GridColumn processService;
-        private DevExpress.XtraGrid.Columns.GridColumn m_ExpressionService;
-        private DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit _FactoryService;
-        private DevExpress.XtraEditors.Repository.RepositoryItemCalcEdit _SystemService;
-        internal static void ValidateFilter(ref DevExpress.Xpo.XPCollection<Ralmero.Serialization.RegistryTag> e)
+        private bool _Loaded = false;
+        private DevExpress.Xpo.XPCollection<Ralmero.Serialization.RegistryTag> _OtherCharges;
+        private System.ComponentModel.IContainer _Components;
+        private DevExpress.XtraBars.Ribbon.RibbonControl _Ribbon;
+        private DevExpress.XtraBars.Ribbon.RibbonPage _RibbonPage;
+        private DevExpress.XtraBars.Ribbon.RibbonPageGroup _CaptureGroup;
+        private DevExpress.XtraBars.Ribbon.RibbonStatusBar _StatusBar;
+        private DevExpress.XtraBars.BarButtonItem _ToggleButton;
+        private DevExpress.XtraGrid.GridControl _Grid;
+        private DevExpress.XtraGrid.Views.Grid.GridView _GridView;
+        private DevExpress.XtraGrid.Columns.GridColumn _CodeColumn;
+        private DevExpress.XtraGrid.Columns.GridColumn _AmountColumn;
+        private DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit _LookUpEdit;
+        private DevExpress.XtraEditors.Repository.RepositoryItemCalcEdit _CalcEdit;
+        internal static void ShowEditor(ref DevExpress.Xpo.XPCollection<Ralmero.Serialization.RegistryTag> e)
         {
             var f = new CollectionComparatorSchema();
             try
             {
-                f.publisherService = e;
+                f._OtherCharges = e;
                 f.ShowDialog();
-                e = f.publisherService;
+                e = f._OtherCharges;
             }
             finally
             {
                 ((System.IDisposable)f).Dispose();
             }
         }
-        private void PrepareFilter()
+        private void MinimizeRibbon()
         {
-            this._BridgeService.Minimized = true;
+            this._Ribbon.Minimized = true;
         }
-        private int UpdateFilter()
+        private int AddRepositoryItem()
         {
-            return this.m_DecoratorService.RepositoryItems
+            return this._Grid.RepositoryItems
                                .Add(
-                                    _FactoryService
+                                    _LookUpEdit
                                     );
         }
-        private void DeleteFilter()
+        private void BindList()
         {
-            this.SelectFilter();
+            this.BeginLoadList();
             
-            this.m_DecoratorService.DataSource = this.publisherService;
+            this._Grid.DataSource = this._OtherCharges;
             try
             {
-                this._AdapterService.FocusedColumn = _AdapterService.Columns["Descrp2"];
+                this._GridView.FocusedColumn = _GridView.Columns["Descrp2"];
             }
             catch { }
-            finally { this._AdapterService.FocusedRowHandle = 0; }
-            this._AdapterService.Appearance.OddRow.BackColor = System.Drawing.Color.LightGray;
-            this._AdapterService.Appearance.OddRow.ForeColor = System.Drawing.Color.Navy;
+            finally { this._GridView.FocusedRowHandle = 0; }
+            this._GridView.Appearance.OddRow.BackColor = System.Drawing.Color.LightGray;
+            this._GridView.Appearance.OddRow.ForeColor = System.Drawing.Color.Navy;
         }
-        private void ComputeFilter()
+        private void LoadList()
         {
-            if (!m_ItemService)
+            if (!_Loaded)
             {
-                if (this.publisherService != null)
+                if (this._OtherCharges != null)
                 {
-                    this.publisherService.Criteria = null;
+                    this._OtherCharges.Criteria = null;
                     
-                    this.DeleteFilter();
+                    this.BindList();
                 }
                 else System.Windows.Forms.Application.Exit();
-                this.m_ItemService = true;
+                this._Loaded = true;
             }
         }
         private bool LoginFilter(DevExpress.XtraGrid.Views.Grid.GridView e)
         {
             return true;
         }
-        private bool PublishFilter(DevExpress.XtraGrid.Views.Grid.GridView e)
+        private bool HasSelection(DevExpress.XtraGrid.Views.Grid.GridView e)
         {
             return (e.GetSelectedRows().Length >= 1);
         }
-        private bool PushFilter(System.Windows.Forms.Keys e, System.Windows.Forms.Keys f)
+        private bool IsKey(System.Windows.Forms.Keys e, System.Windows.Forms.Keys f)
         {
             return e == f;
         }
-        private void SetFilter(object e, DevExpress.XtraBars.ItemClickEventArgs f)
+        private void ToggleSelected(object e, DevExpress.XtraBars.ItemClickEventArgs f)
         {
-            foreach (object item in this._AdapterService.GetSelectedRows())
+            foreach (object item in this._GridView.GetSelectedRows())
             {
-                Ralmero.Serialization.RegistryTag i = (Ralmero.Serialization.RegistryTag)this._AdapterService.GetRow((int)item);
+                Ralmero.Serialization.RegistryTag i = (Ralmero.Serialization.RegistryTag)this._GridView.GetRow((int)item);
                 if (i == null) return;
                 i.State = !i.State;
                 (new DebounceFactory()).Update(i);
             }
-            this._AdapterService.RefreshData();
+            this._GridView.RefreshData();
         }
-        private void CountFilter(object e, System.EventArgs f)
+        private void AddRow(object e, System.EventArgs f)
         {
             TransformEditor form = new TransformEditor();
             var reply1 = form.Exemption();
@@ -124,24 +124,24 @@ namespace ElectronicDocumentAddendum.Schemes
             reply2.Item1 = reply1.Data4;
             reply2.Item2 = reply1.Data5;
 
-            if (publisherService != null)
+            if (_OtherCharges != null)
             {
-                this.publisherService.Append(reply2);
+                this._OtherCharges.Append(reply2);
             }
-            else new Ralmero.Serialization.RegistryTag[] { reply2 }.CopyToCollection(ref this.publisherService, reply2.ContextHandle());
+            else new Ralmero.Serialization.RegistryTag[] { reply2 }.CopyToCollection(ref this._OtherCharges, reply2.ContextHandle());
             
-            this.DeleteFilter();
+            this.BindList();
         }
-        private void WriteFilter(object e, System.Windows.Forms.KeyEventArgs f)
+        private void DeleteFocusedRow(object e, System.Windows.Forms.KeyEventArgs f)
         {
-            if (this._AdapterService.FocusedRowHandle < 0 || !PushFilter(f.KeyCode, System.Windows.Forms.Keys.Delete)) return;
+            if (this._GridView.FocusedRowHandle < 0 || !IsKey(f.KeyCode, System.Windows.Forms.Keys.Delete)) return;
             if (MessageBox.Show("Esta seguro de eliminar esta lista?", this.Text, MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == System.Windows.Forms.DialogResult.No) return;
             
-            Ralmero.Serialization.RegistryTag reply = (Ralmero.Serialization.RegistryTag)this._AdapterService.GetRow(this._AdapterService.FocusedRowHandle);
-            if (publisherService != null)
-                this.publisherService.Remove(reply);
+            Ralmero.Serialization.RegistryTag reply = (Ralmero.Serialization.RegistryTag)this._GridView.GetRow(this._GridView.FocusedRowHandle);
+            if (_OtherCharges != null)
+                this._OtherCharges.Remove(reply);
             else
-                                          publisherService.RemoveFromCollection(reply);
+                                          _OtherCharges.RemoveFromCollection(reply);
             
             if (!reply.IsNewObject())
             {
@@ -151,25 +151,25 @@ namespace ElectronicDocumentAddendum.Schemes
                 MapperBroadcaster.Instance.GetUnitOfWork().CommitChanges();
             }
             
-            if (this._AdapterService.DataRowCount == 0) this.m_DecoratorService.DataSource = this.publisherService;
+            if (this._GridView.DataRowCount == 0) this._Grid.DataSource = this._OtherCharges;
         }
-        private void ReflectFilter(object e, System.Windows.Forms.FormClosingEventArgs f)
+        private void SaveChanges(object e, System.Windows.Forms.FormClosingEventArgs f)
         {
-            if ((this.publisherService != null) && (this.publisherService.Count > 0))
+            if ((this._OtherCharges != null) && (this._OtherCharges.Count > 0))
             {
                 
                                                        
-                if (this._AdapterService.EditingValueModified || (this._AdapterService.State == DevExpress.XtraGrid.Views.Base.GridState.Editing)) this._AdapterService.CloseEditor();
+                if (this._GridView.EditingValueModified || (this._GridView.State == DevExpress.XtraGrid.Views.Base.GridState.Editing)) this._GridView.CloseEditor();
                 
                 //Guardar Modificaciones y eliminaciones
-                (new DebounceFactory()).UpdateCollection(this.publisherService);
+                (new DebounceFactory()).UpdateCollection(this._OtherCharges);
                 MapperBroadcaster.Instance.GetUnitOfWork().CommitChanges();
             }
         }
-        private void TestFilter(object e, System.EventArgs f)
+        private void EditRow(object e, System.EventArgs f)
         {
-            if (this._AdapterService.FocusedRowHandle < 0) return;
-            Ralmero.Serialization.RegistryTag i = ((Ralmero.Serialization.RegistryTag)this._AdapterService.GetRow(this._AdapterService.FocusedRowHandle));
+            if (this._GridView.FocusedRowHandle < 0) return;
+            Ralmero.Serialization.RegistryTag i = ((Ralmero.Serialization.RegistryTag)this._GridView.GetRow(this._GridView.FocusedRowHandle));
             TransformEditor form = new TransformEditor();
             var reply1 = form.Exemption(i.Item4, i.Code, i.State, i.Item1, i.Item2);
             if (reply1 == null) return;
@@ -179,30 +179,30 @@ namespace ElectronicDocumentAddendum.Schemes
             i.Item1 = reply1.Data4;
             i.Item2 = reply1.Data5;
             
-            if (publisherService != null)
+            if (_OtherCharges != null)
             {
-                this.publisherService.Save(i);
+                this._OtherCharges.Save(i);
             }
-            else new[] { i }.CopyToCollection(ref this.publisherService, i.ContextHandle());
+            else new[] { i }.CopyToCollection(ref this._OtherCharges, i.ContextHandle());
             
-            this._AdapterService.RefreshData();
+            this._GridView.RefreshData();
         }
         private CollectionComparatorSchema()
         {
             this.InitializeComponent();
             
-            _AdapterService.KeyUp += new System.Windows.Forms.KeyEventHandler(WriteFilter);
+            _GridView.KeyUp += new System.Windows.Forms.KeyEventHandler(DeleteFocusedRow);
         }
         protected override void Dispose(bool e)
         {
-            if (e && (filterService != null)) filterService.Dispose();
+            if (e && (_Components != null)) _Components.Dispose();
             base.Dispose(e);
         }
-        private void SelectFilter()
+        private void BeginLoadList()
         {
-            this._BridgeService.BeginInvoke(new MethodInvoker(() =>
+            this._Ribbon.BeginInvoke(new MethodInvoker(() =>
                                                                     {
-                                                                        ComputeFilter();
+                                                                        LoadList();
                                                                     }));
         }
         internal static bool QueryState()
