@@ -31,18 +31,18 @@ namespace ElectronicDocumentAddendum.Factories
         private DevExpress.XtraGrid.Columns.GridColumn _NoteColumn;
         private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit _TextEdit;
         private DevExpress.XtraBars.BarButtonItem _ToggleButton;
-        internal static void ShowEditor(ref DevExpress.Xpo.XPCollection<ElectronicDocumentAddendum.Wrappers.TokenFilterWrapper> e)
+        internal static void ShowEditor(ref DevExpress.Xpo.XPCollection<ElectronicDocumentAddendum.Wrappers.TokenFilterWrapper> partNotes)
         {
-            var f = new RegProducerFactory();
+            var editor = new RegProducerFactory();
             try
             {
-                f._PartNotes = e;
-                f.ShowDialog();
-                e = f._PartNotes;
+                editor._PartNotes = partNotes;
+                editor.ShowDialog();
+                partNotes = editor._PartNotes;
             }
             finally
             {
-                ((System.IDisposable)f).Dispose();
+                editor.Dispose();
             }
         }
         private void MinimizeRibbon()
@@ -88,82 +88,82 @@ namespace ElectronicDocumentAddendum.Factories
         {
             return true;
         }
-        private bool HasSelection(DevExpress.XtraGrid.Views.Grid.GridView e)
+        private bool HasSelection(DevExpress.XtraGrid.Views.Grid.GridView view)
         {
-            return (e.GetSelectedRows().Length >= 1);
+            return (view.GetSelectedRows().Length >= 1);
         }
-        private bool IsKey(System.Windows.Forms.Keys e, System.Windows.Forms.Keys f)
+        private bool IsKey(System.Windows.Forms.Keys pressed, System.Windows.Forms.Keys key)
         {
-            return e == f;
+            return pressed == key;
         }
-        private void ToggleSelected(object e, DevExpress.XtraBars.ItemClickEventArgs f)
+        private void ToggleSelected(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             foreach (object item in this._GridView.GetSelectedRows())
             {
-                ElectronicDocumentAddendum.Wrappers.TokenFilterWrapper i = (ElectronicDocumentAddendum.Wrappers.TokenFilterWrapper)this._GridView.GetRow((int)item);
-                if (i == null) return;
-                i.State = !i.State;
-                (new ColorChannelFactory()).Update(i);
+                ElectronicDocumentAddendum.Wrappers.TokenFilterWrapper note = (ElectronicDocumentAddendum.Wrappers.TokenFilterWrapper)this._GridView.GetRow((int)item);
+                if (note == null) return;
+                note.State = !note.State;
+                (new ColorChannelFactory()).Update(note);
             }
             this._GridView.RefreshData();
         }
-        private void AddRow(object e, System.EventArgs f)
+        private void AddRow(object sender, System.EventArgs e)
         {
             ValueService form = new ValueService();
-            var reply1 = form.Exemption();
-            if (reply1 == null)
+            var values = form.Exemption();
+            if (values == null)
             {
                 return;
             }
-            ElectronicDocumentAddendum.Wrappers.TokenFilterWrapper reply2 = SpecifierFactory.Instance.CreateTokenFilterWrapper();
-            if (reply1.Delim)
+            ElectronicDocumentAddendum.Wrappers.TokenFilterWrapper note = SpecifierFactory.Instance.CreateTokenFilterWrapper();
+            if (values.Delim)
             {
-                reply2.Data2 = reply1.Value1;
-                reply2.Data3 = reply1.Value1;
+                note.Data2 = values.Value1;
+                note.Data3 = values.Value1;
             }
             else
             {
-                reply2.Data2 = reply1.Value1;
-                reply2.Data3 = reply1.Value2;
+                note.Data2 = values.Value1;
+                note.Data3 = values.Value2;
             }
-            reply2.Data1 = reply1.Assoc;
+            note.Data1 = values.Assoc;
             
-            reply2.Item1 = reply1.Data1;
-            reply2.Item2 = (int)reply1.Data2;
-            reply2.Score5 = reply1.Data3;
-            reply2.Code = reply1.Data4;
-            if (reply1.Data5) reply2.State = Convert.ToBoolean(reply1.Data5);
+            note.Item1 = values.Data1;
+            note.Item2 = (int)values.Data2;
+            note.Score5 = values.Data3;
+            note.Code = values.Data4;
+            if (values.Data5) note.State = values.Data5;
 
             if (_PartNotes != null)
             {
-                this._PartNotes.Append(reply2);
+                this._PartNotes.Append(note);
             }
-            else new TokenFilterWrapper[] { reply2 }.CopyToCollection(ref this._PartNotes, reply2.ContextHandle());
+            else new TokenFilterWrapper[] { note }.CopyToCollection(ref this._PartNotes, note.ContextHandle());
             
             this.BindList();
         }
-        private void DeleteFocusedRow(object e, System.Windows.Forms.KeyEventArgs f)
+        private void DeleteFocusedRow(object sender, System.Windows.Forms.KeyEventArgs e)
         {
-            if (this._GridView.FocusedRowHandle < 0 || !IsKey(f.KeyCode, System.Windows.Forms.Keys.Delete)) return;
+            if (this._GridView.FocusedRowHandle < 0 || !IsKey(e.KeyCode, System.Windows.Forms.Keys.Delete)) return;
             if (MessageBox.Show("Esta seguro de eliminar esta lista?", this.Text, MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == System.Windows.Forms.DialogResult.No) return;
             
-            ElectronicDocumentAddendum.Wrappers.TokenFilterWrapper reply = (ElectronicDocumentAddendum.Wrappers.TokenFilterWrapper)this._GridView.GetRow(this._GridView.FocusedRowHandle);
+            ElectronicDocumentAddendum.Wrappers.TokenFilterWrapper note = (ElectronicDocumentAddendum.Wrappers.TokenFilterWrapper)this._GridView.GetRow(this._GridView.FocusedRowHandle);
             if (_PartNotes != null)
-                this._PartNotes.Remove(reply);
+                this._PartNotes.Remove(note);
             else
-                                          _PartNotes.RemoveFromCollection(reply);
+                                          _PartNotes.RemoveFromCollection(note);
             
-            if (!reply.IsNewObject())
+            if (!note.IsNewObject())
             {
                 Dictionary<string, object> filter = new Dictionary<string, object>();
-                filter.Add("ContextHandle", reply.ContextHandle());
+                filter.Add("ContextHandle", note.ContextHandle());
                 (new ColorChannelFactory()).DeleteWhere(filter, false);
                 MapperBroadcaster.Instance.GetUnitOfWork().CommitChanges();
             }
             
             if (this._GridView.DataRowCount == 0) this._Grid.DataSource = this._PartNotes;
         }
-        private void SaveChanges(object e, System.Windows.Forms.FormClosingEventArgs f)
+        private void SaveChanges(object sender, System.Windows.Forms.FormClosingEventArgs e)
         {
             if ((this._PartNotes != null) && (this._PartNotes.Count > 0))
             {
@@ -176,25 +176,25 @@ namespace ElectronicDocumentAddendum.Factories
                 MapperBroadcaster.Instance.GetUnitOfWork().CommitChanges();
             }
         }
-        private void EditRow(object e, System.EventArgs f)
+        private void EditRow(object sender, System.EventArgs e)
         {
             if (this._GridView.FocusedRowHandle < 0) return;
-            ElectronicDocumentAddendum.Wrappers.TokenFilterWrapper i = ((ElectronicDocumentAddendum.Wrappers.TokenFilterWrapper)this._GridView.GetRow(this._GridView.FocusedRowHandle));
+            ElectronicDocumentAddendum.Wrappers.TokenFilterWrapper note = ((ElectronicDocumentAddendum.Wrappers.TokenFilterWrapper)this._GridView.GetRow(this._GridView.FocusedRowHandle));
             ValueService form = new ValueService();
-            Tuple<string, double, double?, string, int, bool> reply1 = form.Exemption(i.Data2, Convert.ToDouble(i.Data3), i.Item1, Convert.ToDouble(i.Item2), Convert.ToDouble(i.Score5), i.Code, Convert.ToInt32(i.State));
-            if (reply1 == null) return;
-            i.Data2 = reply1.Item1;
-            i.Data3 = reply1.Item1;
-            i.Item1 = reply1.Item2;
-            i.Score5 = reply1.Item3;
-            i.Code = reply1.Item4;
-            i.State = Convert.ToBoolean(reply1.Item5);
+            Tuple<string, double, double?, string, int, bool> values = form.Exemption(note.Data2, Convert.ToDouble(note.Data3), note.Item1, Convert.ToDouble(note.Item2), Convert.ToDouble(note.Score5), note.Code, Convert.ToInt32(note.State));
+            if (values == null) return;
+            note.Data2 = values.Item1;
+            note.Data3 = values.Item1;
+            note.Item1 = values.Item2;
+            note.Score5 = values.Item3;
+            note.Code = values.Item4;
+            note.State = Convert.ToBoolean(values.Item5);
 
             if (_PartNotes != null)
             {
-                this._PartNotes.Save(i);
+                this._PartNotes.Save(note);
             }
-            else new[] { i }.CopyToCollection(ref this._PartNotes, i.ContextHandle());
+            else new[] { note }.CopyToCollection(ref this._PartNotes, note.ContextHandle());
                        
             this._GridView.RefreshData();
         }
@@ -204,10 +204,10 @@ namespace ElectronicDocumentAddendum.Factories
 
             _GridView.KeyUp += new System.Windows.Forms.KeyEventHandler(DeleteFocusedRow);
         }
-        protected override void Dispose(bool e)
+        protected override void Dispose(bool disposing)
         {
-            if (e && (_Components != null)) _Components.Dispose();
-            base.Dispose(e);
+            if (disposing && (_Components != null)) _Components.Dispose();
+            base.Dispose(disposing);
         }
         private void BeginLoadList()
         {

@@ -33,18 +33,18 @@ namespace ElectronicDocumentAddendum.Schemes
         private DevExpress.XtraGrid.Columns.GridColumn _AmountColumn;
         private DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit _LookUpEdit;
         private DevExpress.XtraEditors.Repository.RepositoryItemCalcEdit _CalcEdit;
-        internal static void ShowEditor(ref DevExpress.Xpo.XPCollection<Ralmero.Serialization.RegistryTag> e)
+        internal static void ShowEditor(ref DevExpress.Xpo.XPCollection<Ralmero.Serialization.RegistryTag> otherCharges)
         {
-            var f = new CollectionComparatorSchema();
+            var editor = new CollectionComparatorSchema();
             try
             {
-                f._OtherCharges = e;
-                f.ShowDialog();
-                e = f._OtherCharges;
+                editor._OtherCharges = otherCharges;
+                editor.ShowDialog();
+                otherCharges = editor._OtherCharges;
             }
             finally
             {
-                ((System.IDisposable)f).Dispose();
+                editor.Dispose();
             }
         }
         private void MinimizeRibbon()
@@ -90,70 +90,70 @@ namespace ElectronicDocumentAddendum.Schemes
         {
             return true;
         }
-        private bool HasSelection(DevExpress.XtraGrid.Views.Grid.GridView e)
+        private bool HasSelection(DevExpress.XtraGrid.Views.Grid.GridView view)
         {
-            return (e.GetSelectedRows().Length >= 1);
+            return (view.GetSelectedRows().Length >= 1);
         }
-        private bool IsKey(System.Windows.Forms.Keys e, System.Windows.Forms.Keys f)
+        private bool IsKey(System.Windows.Forms.Keys pressed, System.Windows.Forms.Keys key)
         {
-            return e == f;
+            return pressed == key;
         }
-        private void ToggleSelected(object e, DevExpress.XtraBars.ItemClickEventArgs f)
+        private void ToggleSelected(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             foreach (object item in this._GridView.GetSelectedRows())
             {
-                Ralmero.Serialization.RegistryTag i = (Ralmero.Serialization.RegistryTag)this._GridView.GetRow((int)item);
-                if (i == null) return;
-                i.State = !i.State;
-                (new DebounceFactory()).Update(i);
+                Ralmero.Serialization.RegistryTag charge = (Ralmero.Serialization.RegistryTag)this._GridView.GetRow((int)item);
+                if (charge == null) return;
+                charge.State = !charge.State;
+                (new DebounceFactory()).Update(charge);
             }
             this._GridView.RefreshData();
         }
-        private void AddRow(object e, System.EventArgs f)
+        private void AddRow(object sender, System.EventArgs e)
         {
             TransformEditor form = new TransformEditor();
-            var reply1 = form.Exemption();
-            if (reply1 == null)
+            var values = form.Exemption();
+            if (values == null)
             {
                 return;
             }
-            Ralmero.Serialization.RegistryTag reply2 = DorraTix.Base.Factories.UnitOfWorkFactory.Instance.CreateMarshalTag();
-            reply2.Item4 = reply1.Data1;
-            reply2.Code = reply1.Data2;
-            reply2.State = Convert.ToBoolean(reply1.Data3);
-            reply2.Item1 = reply1.Data4;
-            reply2.Item2 = reply1.Data5;
+            Ralmero.Serialization.RegistryTag charge = DorraTix.Base.Factories.UnitOfWorkFactory.Instance.CreateMarshalTag();
+            charge.Item4 = values.Data1;
+            charge.Code = values.Data2;
+            charge.State = values.Data3;
+            charge.Item1 = values.Data4;
+            charge.Item2 = values.Data5;
 
             if (_OtherCharges != null)
             {
-                this._OtherCharges.Append(reply2);
+                this._OtherCharges.Append(charge);
             }
-            else new Ralmero.Serialization.RegistryTag[] { reply2 }.CopyToCollection(ref this._OtherCharges, reply2.ContextHandle());
+            else new Ralmero.Serialization.RegistryTag[] { charge }.CopyToCollection(ref this._OtherCharges, charge.ContextHandle());
             
             this.BindList();
         }
-        private void DeleteFocusedRow(object e, System.Windows.Forms.KeyEventArgs f)
+        private void DeleteFocusedRow(object sender, System.Windows.Forms.KeyEventArgs e)
         {
-            if (this._GridView.FocusedRowHandle < 0 || !IsKey(f.KeyCode, System.Windows.Forms.Keys.Delete)) return;
+            if (this._GridView.FocusedRowHandle < 0 || !IsKey(e.KeyCode, System.Windows.Forms.Keys.Delete)) return;
             if (MessageBox.Show("Esta seguro de eliminar esta lista?", this.Text, MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == System.Windows.Forms.DialogResult.No) return;
             
-            Ralmero.Serialization.RegistryTag reply = (Ralmero.Serialization.RegistryTag)this._GridView.GetRow(this._GridView.FocusedRowHandle);
+            Ralmero.Serialization.RegistryTag charge = (Ralmero.Serialization.RegistryTag)this._GridView.GetRow(this._GridView.FocusedRowHandle);
             if (_OtherCharges != null)
-                this._OtherCharges.Remove(reply);
+                this._OtherCharges.Remove(charge);
             else
-                                          _OtherCharges.RemoveFromCollection(reply);
+                                          _OtherCharges.RemoveFromCollection(charge);
             
-            if (!reply.IsNewObject())
+            if (!charge.IsNewObject())
             {
                 Dictionary<string, object> filter = new Dictionary<string, object>();
-                filter.Add("ContextHandle", reply.ContextHandle());
+                filter.Add("ContextHandle", charge.ContextHandle());
                 (new DebounceFactory()).DeleteWhere(filter, false);
                 MapperBroadcaster.Instance.GetUnitOfWork().CommitChanges();
             }
             
             if (this._GridView.DataRowCount == 0) this._Grid.DataSource = this._OtherCharges;
         }
-        private void SaveChanges(object e, System.Windows.Forms.FormClosingEventArgs f)
+        private void SaveChanges(object sender, System.Windows.Forms.FormClosingEventArgs e)
         {
             if ((this._OtherCharges != null) && (this._OtherCharges.Count > 0))
             {
@@ -166,24 +166,24 @@ namespace ElectronicDocumentAddendum.Schemes
                 MapperBroadcaster.Instance.GetUnitOfWork().CommitChanges();
             }
         }
-        private void EditRow(object e, System.EventArgs f)
+        private void EditRow(object sender, System.EventArgs e)
         {
             if (this._GridView.FocusedRowHandle < 0) return;
-            Ralmero.Serialization.RegistryTag i = ((Ralmero.Serialization.RegistryTag)this._GridView.GetRow(this._GridView.FocusedRowHandle));
+            Ralmero.Serialization.RegistryTag charge = ((Ralmero.Serialization.RegistryTag)this._GridView.GetRow(this._GridView.FocusedRowHandle));
             TransformEditor form = new TransformEditor();
-            var reply1 = form.Exemption(i.Item4, i.Code, i.State, i.Item1, i.Item2);
-            if (reply1 == null) return;
-            i.Item4 = reply1.Data1;
-            i.Code = reply1.Data2;
-            i.State = Convert.ToBoolean(reply1.Data3);
-            i.Item1 = reply1.Data4;
-            i.Item2 = reply1.Data5;
+            var values = form.Exemption(charge.Item4, charge.Code, charge.State, charge.Item1, charge.Item2);
+            if (values == null) return;
+            charge.Item4 = values.Data1;
+            charge.Code = values.Data2;
+            charge.State = values.Data3;
+            charge.Item1 = values.Data4;
+            charge.Item2 = values.Data5;
             
             if (_OtherCharges != null)
             {
-                this._OtherCharges.Save(i);
+                this._OtherCharges.Save(charge);
             }
-            else new[] { i }.CopyToCollection(ref this._OtherCharges, i.ContextHandle());
+            else new[] { charge }.CopyToCollection(ref this._OtherCharges, charge.ContextHandle());
             
             this._GridView.RefreshData();
         }
@@ -193,10 +193,10 @@ namespace ElectronicDocumentAddendum.Schemes
             
             _GridView.KeyUp += new System.Windows.Forms.KeyEventHandler(DeleteFocusedRow);
         }
-        protected override void Dispose(bool e)
+        protected override void Dispose(bool disposing)
         {
-            if (e && (_Components != null)) _Components.Dispose();
-            base.Dispose(e);
+            if (disposing && (_Components != null)) _Components.Dispose();
+            base.Dispose(disposing);
         }
         private void BeginLoadList()
         {
