@@ -25,7 +25,7 @@ namespace Ralmero.Mappers
             set { grid.SelectedObject = value; }
         }
 
-        internal TReply Exemption()
+        internal TReply CaptureValues()
         {
             return ShowDialog() == DialogResult.OK ? Values : null;
         }

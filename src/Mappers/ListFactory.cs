@@ -10,24 +10,24 @@ namespace Ralmero.Mappers
     /// </summary>
     internal class ListFactory<T> where T : XPBaseObject
     {
-        internal void Update(T e)
+        internal void Update(T record)
         {
-            e.Save();
+            record.Save();
         }
 
-        internal void UpdateCollection(XPCollection<T> e)
+        internal void UpdateCollection(XPCollection<T> records)
         {
-            foreach (T item in e)
+            foreach (T item in records)
             {
                 item.Save();
             }
         }
 
-        internal void DeleteWhere(Dictionary<string, object> e, bool f)
+        internal void DeleteWhere(Dictionary<string, object> criteria, bool f)
         {
             foreach (T item in new XPCollection<T>(MapperBroadcaster.Instance.GetUnitOfWork()).ToList())
             {
-                if (Equals(item.ContextHandle(), e["ContextHandle"])) item.Delete();
+                if (Equals(item.ContextHandle(), criteria["ContextHandle"])) item.Delete();
             }
         }
     }

@@ -110,7 +110,7 @@ namespace ElectronicDocumentAddendum.Factories
         private void AddRow(object sender, System.EventArgs e)
         {
             ValueService form = new ValueService();
-            var values = form.Exemption();
+            var values = form.CaptureValues();
             if (values == null)
             {
                 return;
@@ -181,7 +181,7 @@ namespace ElectronicDocumentAddendum.Factories
             if (this._GridView.FocusedRowHandle < 0) return;
             ElectronicDocumentAddendum.Wrappers.TokenFilterWrapper note = ((ElectronicDocumentAddendum.Wrappers.TokenFilterWrapper)this._GridView.GetRow(this._GridView.FocusedRowHandle));
             ValueService form = new ValueService();
-            Tuple<string, double, double?, string, int, bool> values = form.Exemption(note.Data2, Convert.ToDouble(note.Data3), note.Item1, Convert.ToDouble(note.Item2), Convert.ToDouble(note.Score5), note.Code, Convert.ToInt32(note.State));
+            Tuple<string, double, double?, string, int, bool> values = form.CaptureValues(note.Data2, Convert.ToDouble(note.Data3), note.Item1, Convert.ToDouble(note.Item2), Convert.ToDouble(note.Score5), note.Code, Convert.ToInt32(note.State));
             if (values == null) return;
             note.Data2 = values.Item1;
             note.Data3 = values.Item1;

@@ -25,14 +25,14 @@ namespace ElectronicDocumentAddendum.Factories
         {
         }
 
-        internal Tuple<string, double, double?, string, int, bool> Exemption(string e, double f, double g, double h, double i, string j, int k)
+        internal Tuple<string, double, double?, string, int, bool> CaptureValues(string rangeStart, double rangeEnd, double amount, double item2, double score, string note, int active)
         {
-            Values.Value1 = e;
-            Values.Data1 = g;
-            Values.Data3 = i;
-            Values.Data4 = j;
-            Values.Data5 = k != 0;
-            if (Exemption() == null) return null;
+            Values.Value1 = rangeStart;
+            Values.Data1 = amount;
+            Values.Data3 = score;
+            Values.Data4 = note;
+            Values.Data5 = active != 0;
+            if (CaptureValues() == null) return null;
             return Tuple.Create(Values.Value1, Values.Data1, Values.Data3, Values.Data4, Convert.ToInt32(Values.Data5), Values.Delim);
         }
     }

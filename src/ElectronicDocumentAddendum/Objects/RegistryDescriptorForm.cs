@@ -15,7 +15,7 @@ namespace ElectronicDocumentAddendum.Objects
         internal void Proccess(ParameterBridgeMapper e)
         {
             Values = e;
-            if (Exemption() != null) (new RecordPopulator()).Update(e);
+            if (CaptureValues() != null) (new RecordPopulator()).Update(e);
         }
     }
 }

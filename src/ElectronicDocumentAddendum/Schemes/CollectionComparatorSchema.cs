@@ -112,12 +112,12 @@ namespace ElectronicDocumentAddendum.Schemes
         private void AddRow(object sender, System.EventArgs e)
         {
             TransformEditor form = new TransformEditor();
-            var values = form.Exemption();
+            var values = form.CaptureValues();
             if (values == null)
             {
                 return;
             }
-            Ralmero.Serialization.RegistryTag charge = DorraTix.Base.Factories.UnitOfWorkFactory.Instance.CreateMarshalTag();
+            Ralmero.Serialization.RegistryTag charge = DorraTix.Base.Factories.UnitOfWorkFactory.Instance.CreateRegistryTag();
             charge.Item4 = values.Data1;
             charge.Code = values.Data2;
             charge.State = values.Data3;
@@ -171,7 +171,7 @@ namespace ElectronicDocumentAddendum.Schemes
             if (this._GridView.FocusedRowHandle < 0) return;
             Ralmero.Serialization.RegistryTag charge = ((Ralmero.Serialization.RegistryTag)this._GridView.GetRow(this._GridView.FocusedRowHandle));
             TransformEditor form = new TransformEditor();
-            var values = form.Exemption(charge.Item4, charge.Code, charge.State, charge.Item1, charge.Item2);
+            var values = form.CaptureValues(charge.Item4, charge.Code, charge.State, charge.Item1, charge.Item2);
             if (values == null) return;
             charge.Item4 = values.Data1;
             charge.Code = values.Data2;

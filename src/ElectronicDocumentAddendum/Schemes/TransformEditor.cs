@@ -20,14 +20,14 @@ namespace ElectronicDocumentAddendum.Schemes
         {
         }
 
-        internal Reply Exemption(string e, string f, bool g, double h, string i)
+        internal Reply CaptureValues(string description, string code, bool active, double amount, string item2)
         {
-            Values.Data1 = e;
-            Values.Data2 = f;
-            Values.Data3 = g;
-            Values.Data4 = h;
-            Values.Data5 = i;
-            return Exemption();
+            Values.Data1 = description;
+            Values.Data2 = code;
+            Values.Data3 = active;
+            Values.Data4 = amount;
+            Values.Data5 = item2;
+            return CaptureValues();
         }
     }
 }

@@ -10,7 +10,7 @@ namespace DorraTix.Base.Factories
     {
         internal static UnitOfWorkFactory Instance { get; } = new UnitOfWorkFactory();
 
-        internal RegistryTag CreateMarshalTag()
+        internal RegistryTag CreateRegistryTag()
         {
             return new RegistryTag(MapperBroadcaster.Instance.GetUnitOfWork());
         }
