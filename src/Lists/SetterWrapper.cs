@@ -141,7 +141,7 @@ internal sealed class SetterWrapper : CandidateWriter
 
     public SetterWrapper() { }
 
-    public SetterWrapper(Session e) : base(e) { }
+    public SetterWrapper(Session session) : base(session) { }
 
     public string Tipo
     {
