@@ -38,13 +38,13 @@ namespace Ralmero.Lists
         private void OpenPartNotesEditor(object sender, ItemClickEventArgs args)
         {
             var notas = new XPCollection<TokenFilterWrapper>(_Shared.Session);
-            RegProducerFactory.ForgotFilter(ref notas);
+            RegProducerFactory.ShowEditor(ref notas);
         }
 
         private void OpenOtherChargesEditor(object sender, ItemClickEventArgs args)
         {
             var cargos = new XPCollection<RegistryTag>(_Shared.Session);
-            CollectionComparatorSchema.ValidateFilter(ref cargos);
+            CollectionComparatorSchema.ShowEditor(ref cargos);
         }
 
         private void OpenBoletasEditor(object sender, ItemClickEventArgs args)

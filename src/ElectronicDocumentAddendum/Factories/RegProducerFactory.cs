@@ -19,201 +19,201 @@ namespace ElectronicDocumentAddendum.Factories
     #region General Components
     internal partial class RegProducerFactory : DevExpress.XtraBars.Ribbon.RibbonForm
     {
-        private bool _ProcBroadcaster = false;
-        private DevExpress.Xpo.XPCollection<ElectronicDocumentAddendum.Wrappers.TokenFilterWrapper> _TemplateService;
-        private System.ComponentModel.IContainer _PredicateService;
-        private DevExpress.XtraBars.Ribbon.RibbonControl m_WorkerService;
-        private DevExpress.XtraBars.Ribbon.RibbonPage _BroadcasterService;
-        private DevExpress.XtraBars.Ribbon.RibbonPageGroup serviceService;
-        private DevExpress.XtraBars.Ribbon.RibbonStatusBar repositoryService;
-        private DevExpress.XtraGrid.GridControl m_ReaderService;
-        private DevExpress.XtraGrid.Views.Grid.GridView comparatorService;
-        private DevExpress.XtraGrid.Columns.GridColumn authenticationService;
-        private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit _PropertyService;
-        private DevExpress.XtraBars.BarButtonItem m_IndexerService;
-        internal static void ForgotFilter(ref DevExpress.Xpo.XPCollection<ElectronicDocumentAddendum.Wrappers.TokenFilterWrapper> e)
+        private bool _Loaded = false;
+        private DevExpress.Xpo.XPCollection<ElectronicDocumentAddendum.Wrappers.TokenFilterWrapper> _PartNotes;
+        private System.ComponentModel.IContainer _Components;
+        private DevExpress.XtraBars.Ribbon.RibbonControl _Ribbon;
+        private DevExpress.XtraBars.Ribbon.RibbonPage _RibbonPage;
+        private DevExpress.XtraBars.Ribbon.RibbonPageGroup _CaptureGroup;
+        private DevExpress.XtraBars.Ribbon.RibbonStatusBar _StatusBar;
+        private DevExpress.XtraGrid.GridControl _Grid;
+        private DevExpress.XtraGrid.Views.Grid.GridView _GridView;
+        private DevExpress.XtraGrid.Columns.GridColumn _NoteColumn;
+        private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit _TextEdit;
+        private DevExpress.XtraBars.BarButtonItem _ToggleButton;
+        internal static void ShowEditor(ref DevExpress.Xpo.XPCollection<ElectronicDocumentAddendum.Wrappers.TokenFilterWrapper> partNotes)
         {
-            var f = new RegProducerFactory();
+            var editor = new RegProducerFactory();
             try
             {
-                f._TemplateService = e;
-                f.ShowDialog();
-                e = f._TemplateService;
+                editor._PartNotes = partNotes;
+                editor.ShowDialog();
+                partNotes = editor._PartNotes;
             }
             finally
             {
-                ((System.IDisposable)f).Dispose();
+                editor.Dispose();
             }
         }
-        private void DestroyFilter()
+        private void MinimizeRibbon()
         {
-            this.m_WorkerService.Minimized = true;
+            this._Ribbon.Minimized = true;
         }
-        private int CollectFilter()
+        private int AddRepositoryItem()
         {
-            return this.m_ReaderService.RepositoryItems
+            return this._Grid.RepositoryItems
                                .Add(
-                                    _PropertyService
+                                    _TextEdit
                                     );
         }
-        private void InsertFilter()
+        private void BindList()
         {
-            this.SearchFilter();
+            this.BeginLoadList();
             
-            this.m_ReaderService.DataSource = this._TemplateService;
+            this._Grid.DataSource = this._PartNotes;
             try
             {
-                this.comparatorService.FocusedColumn = comparatorService.Columns["Descripcion"];
+                this._GridView.FocusedColumn = _GridView.Columns["Descripcion"];
             }
             catch { }
-            finally { this.comparatorService.FocusedRowHandle = 0; }
-            this.comparatorService.Appearance.OddRow.BackColor = System.Drawing.Color.LightGray;
-            this.comparatorService.Appearance.OddRow.ForeColor = System.Drawing.Color.Navy;
+            finally { this._GridView.FocusedRowHandle = 0; }
+            this._GridView.Appearance.OddRow.BackColor = System.Drawing.Color.LightGray;
+            this._GridView.Appearance.OddRow.ForeColor = System.Drawing.Color.Navy;
         }
-        private void ReadFilter()
+        private void LoadList()
         {
-            if (!_ProcBroadcaster)
+            if (!_Loaded)
             {
-                if (this._TemplateService != null)
+                if (this._PartNotes != null)
                 {
-                    this._TemplateService.Criteria = null;
+                    this._PartNotes.Criteria = null;
                     
-                    this.InsertFilter();
+                    this.BindList();
                 }
                 else System.Windows.Forms.Application.Exit();
-                this._ProcBroadcaster = true;
+                this._Loaded = true;
             }
         }
         private bool CustomizeFilter(DevExpress.XtraGrid.Views.Grid.GridView e)
         {
             return true;
         }
-        private bool StopFilter(DevExpress.XtraGrid.Views.Grid.GridView e)
+        private bool HasSelection(DevExpress.XtraGrid.Views.Grid.GridView view)
         {
-            return (e.GetSelectedRows().Length >= 1);
+            return (view.GetSelectedRows().Length >= 1);
         }
-        private bool OrderFilter(System.Windows.Forms.Keys e, System.Windows.Forms.Keys f)
+        private bool IsKey(System.Windows.Forms.Keys pressed, System.Windows.Forms.Keys key)
         {
-            return e == f;
+            return pressed == key;
         }
-        private void FlushFilter(object e, DevExpress.XtraBars.ItemClickEventArgs f)
+        private void ToggleSelected(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            foreach (object item in this.comparatorService.GetSelectedRows())
+            foreach (object item in this._GridView.GetSelectedRows())
             {
-                ElectronicDocumentAddendum.Wrappers.TokenFilterWrapper i = (ElectronicDocumentAddendum.Wrappers.TokenFilterWrapper)this.comparatorService.GetRow((int)item);
-                if (i == null) return;
-                i.State = !i.State;
-                (new ColorChannelFactory()).Update(i);
+                ElectronicDocumentAddendum.Wrappers.TokenFilterWrapper note = (ElectronicDocumentAddendum.Wrappers.TokenFilterWrapper)this._GridView.GetRow((int)item);
+                if (note == null) return;
+                note.State = !note.State;
+                (new ColorChannelFactory()).Update(note);
             }
-            this.comparatorService.RefreshData();
+            this._GridView.RefreshData();
         }
-        private void CheckFilter(object e, System.EventArgs f)
+        private void AddRow(object sender, System.EventArgs e)
         {
             ValueService form = new ValueService();
-            var reply1 = form.Exemption();
-            if (reply1 == null)
+            var values = form.CaptureValues();
+            if (values == null)
             {
                 return;
             }
-            ElectronicDocumentAddendum.Wrappers.TokenFilterWrapper reply2 = SpecifierFactory.Instance.CreateTokenFilterWrapper();
-            if (reply1.Delim)
+            ElectronicDocumentAddendum.Wrappers.TokenFilterWrapper note = SpecifierFactory.Instance.CreateTokenFilterWrapper();
+            if (values.Delim)
             {
-                reply2.Data2 = reply1.Value1;
-                reply2.Data3 = reply1.Value1;
+                note.Data2 = values.Value1;
+                note.Data3 = values.Value1;
             }
             else
             {
-                reply2.Data2 = reply1.Value1;
-                reply2.Data3 = reply1.Value2;
+                note.Data2 = values.Value1;
+                note.Data3 = values.Value2;
             }
-            reply2.Data1 = reply1.Assoc;
+            note.Data1 = values.Assoc;
             
-            reply2.Item1 = reply1.Data1;
-            reply2.Item2 = (int)reply1.Data2;
-            reply2.Score5 = reply1.Data3;
-            reply2.Code = reply1.Data4;
-            if (reply1.Data5) reply2.State = Convert.ToBoolean(reply1.Data5);
+            note.Item1 = values.Data1;
+            note.Item2 = (int)values.Data2;
+            note.Score5 = values.Data3;
+            note.Code = values.Data4;
+            if (values.Data5) note.State = values.Data5;
 
-            if (_TemplateService != null)
+            if (_PartNotes != null)
             {
-                this._TemplateService.Append(reply2);
+                this._PartNotes.Append(note);
             }
-            else new TokenFilterWrapper[] { reply2 }.CopyToCollection(ref this._TemplateService, reply2.ContextHandle());
+            else new TokenFilterWrapper[] { note }.CopyToCollection(ref this._PartNotes, note.ContextHandle());
             
-            this.InsertFilter();
+            this.BindList();
         }
-        private void ConnectFilter(object e, System.Windows.Forms.KeyEventArgs f)
+        private void DeleteFocusedRow(object sender, System.Windows.Forms.KeyEventArgs e)
         {
-            if (this.comparatorService.FocusedRowHandle < 0 || !OrderFilter(f.KeyCode, System.Windows.Forms.Keys.Delete)) return;
+            if (this._GridView.FocusedRowHandle < 0 || !IsKey(e.KeyCode, System.Windows.Forms.Keys.Delete)) return;
             if (MessageBox.Show("Esta seguro de eliminar esta lista?", this.Text, MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == System.Windows.Forms.DialogResult.No) return;
             
-            ElectronicDocumentAddendum.Wrappers.TokenFilterWrapper reply = (ElectronicDocumentAddendum.Wrappers.TokenFilterWrapper)this.comparatorService.GetRow(this.comparatorService.FocusedRowHandle);
-            if (_TemplateService != null)
-                this._TemplateService.Remove(reply);
+            ElectronicDocumentAddendum.Wrappers.TokenFilterWrapper note = (ElectronicDocumentAddendum.Wrappers.TokenFilterWrapper)this._GridView.GetRow(this._GridView.FocusedRowHandle);
+            if (_PartNotes != null)
+                this._PartNotes.Remove(note);
             else
-                                          _TemplateService.RemoveFromCollection(reply);
+                                          _PartNotes.RemoveFromCollection(note);
             
-            if (!reply.IsNewObject())
+            if (!note.IsNewObject())
             {
                 Dictionary<string, object> filter = new Dictionary<string, object>();
-                filter.Add("ContextHandle", reply.ContextHandle());
+                filter.Add("ContextHandle", note.ContextHandle());
                 (new ColorChannelFactory()).DeleteWhere(filter, false);
                 MapperBroadcaster.Instance.GetUnitOfWork().CommitChanges();
             }
             
-            if (this.comparatorService.DataRowCount == 0) this.m_ReaderService.DataSource = this._TemplateService;
+            if (this._GridView.DataRowCount == 0) this._Grid.DataSource = this._PartNotes;
         }
-        private void VisitFilter(object e, System.Windows.Forms.FormClosingEventArgs f)
+        private void SaveChanges(object sender, System.Windows.Forms.FormClosingEventArgs e)
         {
-            if ((this._TemplateService != null) && (this._TemplateService.Count > 0))
+            if ((this._PartNotes != null) && (this._PartNotes.Count > 0))
             {
                 
                                                        
-                if (this.comparatorService.EditingValueModified || (this.comparatorService.State == DevExpress.XtraGrid.Views.Base.GridState.Editing)) this.comparatorService.CloseEditor();
+                if (this._GridView.EditingValueModified || (this._GridView.State == DevExpress.XtraGrid.Views.Base.GridState.Editing)) this._GridView.CloseEditor();
                 
                 //Guardar Modificaciones y eliminaciones
-                (new ColorChannelFactory()).UpdateCollection(_TemplateService);
+                (new ColorChannelFactory()).UpdateCollection(_PartNotes);
                 MapperBroadcaster.Instance.GetUnitOfWork().CommitChanges();
             }
         }
-        private void CloneFilter(object e, System.EventArgs f)
+        private void EditRow(object sender, System.EventArgs e)
         {
-            if (this.comparatorService.FocusedRowHandle < 0) return;
-            ElectronicDocumentAddendum.Wrappers.TokenFilterWrapper i = ((ElectronicDocumentAddendum.Wrappers.TokenFilterWrapper)this.comparatorService.GetRow(this.comparatorService.FocusedRowHandle));
+            if (this._GridView.FocusedRowHandle < 0) return;
+            ElectronicDocumentAddendum.Wrappers.TokenFilterWrapper note = ((ElectronicDocumentAddendum.Wrappers.TokenFilterWrapper)this._GridView.GetRow(this._GridView.FocusedRowHandle));
             ValueService form = new ValueService();
-            Tuple<string, double, double?, string, int, bool> reply1 = form.Exemption(i.Data2, Convert.ToDouble(i.Data3), i.Item1, Convert.ToDouble(i.Item2), Convert.ToDouble(i.Score5), i.Code, Convert.ToInt32(i.State));
-            if (reply1 == null) return;
-            i.Data2 = reply1.Item1;
-            i.Data3 = reply1.Item1;
-            i.Item1 = reply1.Item2;
-            i.Score5 = reply1.Item3;
-            i.Code = reply1.Item4;
-            i.State = Convert.ToBoolean(reply1.Item5);
+            Tuple<string, double, double?, string, int, bool> values = form.CaptureValues(note.Data2, Convert.ToDouble(note.Data3), note.Item1, Convert.ToDouble(note.Item2), Convert.ToDouble(note.Score5), note.Code, Convert.ToInt32(note.State));
+            if (values == null) return;
+            note.Data2 = values.Item1;
+            note.Data3 = values.Item1;
+            note.Item1 = values.Item2;
+            note.Score5 = values.Item3;
+            note.Code = values.Item4;
+            note.State = Convert.ToBoolean(values.Item5);
 
-            if (_TemplateService != null)
+            if (_PartNotes != null)
             {
-                this._TemplateService.Save(i);
+                this._PartNotes.Save(note);
             }
-            else new[] { i }.CopyToCollection(ref this._TemplateService, i.ContextHandle());
+            else new[] { note }.CopyToCollection(ref this._PartNotes, note.ContextHandle());
                        
-            this.comparatorService.RefreshData();
+            this._GridView.RefreshData();
         }
         private RegProducerFactory()
         {
             this.InitializeComponent();
 
-            comparatorService.KeyUp += new System.Windows.Forms.KeyEventHandler(ConnectFilter);
+            _GridView.KeyUp += new System.Windows.Forms.KeyEventHandler(DeleteFocusedRow);
         }
-        protected override void Dispose(bool e)
+        protected override void Dispose(bool disposing)
         {
-            if (e && (_PredicateService != null)) _PredicateService.Dispose();
-            base.Dispose(e);
+            if (disposing && (_Components != null)) _Components.Dispose();
+            base.Dispose(disposing);
         }
-        private void SearchFilter()
+        private void BeginLoadList()
         {
-            this.m_WorkerService.BeginInvoke(new MethodInvoker(() =>
+            this._Ribbon.BeginInvoke(new MethodInvoker(() =>
                                                                     {
-                                                                        ReadFilter();
+                                                                        LoadList();
                                                                     }));
         }
         internal static bool ReflectState()

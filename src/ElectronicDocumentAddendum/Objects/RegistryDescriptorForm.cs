@@ -15,7 +15,7 @@ namespace ElectronicDocumentAddendum.Objects
         internal void Edit(ParameterBridgeMapper boleta)
         {
             Values = boleta;
-            if (Exemption() != null) (new RecordPopulator()).Update(boleta);
+            if (CaptureValues() != null) (new RecordPopulator()).Update(boleta);
         }
     }
 }
