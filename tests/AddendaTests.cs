@@ -125,12 +125,15 @@ namespace Ralmero.ElectronicDocumentAddendum.Tests
                 FullTaxableAmount = "1064.28", TotalTax = "170.28", TotalAmount = "1234.56"
             };
             document.Emisor.RFC = "EKU9003173C9";
+            document.Emisor.NumeroProveedor = "PR-15";
             document.Emisor.Addresses.Add(new Address { Type = "LugarExpedicion", ZipCode = "64000" });
             document.Concepts.Add(new Concepto { Quantity = "2.5", Description = "Cable", UnitValue = "425.712", Unit = "Metro" });
             var header = new ExpressionIndexerPage(new UnitOfWork()) { Moneda = "MXN" };
             header.Initialize(document);
             Assert.Equal(1234.56, header.Total);
             Assert.Equal("64000", header.LugarExpedicion);
+            Assert.Equal("PR-15", header.NumeroProveedor);
+            Assert.Null(header.OrdenCompra);
 
             var adenda = Assert.IsType<DocAdenda>(header.CalculateAddendum());
             Assert.Equal(16, adenda.PorcientoIva);

@@ -287,7 +287,7 @@ namespace ElectronicDocumentAddendum.Pages
 
         internal override void Initialize(ElectronicDocument document)
         {
-            this.OrdenCompra = document.Emisor.NumeroProveedor;
+            this.NumeroProveedor = document.Emisor.NumeroProveedor;
             this.SubTotal = double.Parse(document.FullTaxableAmount);
             this.Iva = double.Parse(document.TotalTax);
             this.Total = double.Parse(document.TotalAmount);
