@@ -18,7 +18,7 @@ namespace ElectronicDocumentAddendum.Wrappers
             {
                 var parts = argument.Split(':').ToList();
 #pragma warning disable RS0030 // Do not use banned APIs
-                _Arguments.Add(parts[0].Trim(), parts.Count == 1 ? null : string.Join(":", parts.GetRange(1, parts.Count - 1)));
+                _Arguments[parts[0].Trim()] = parts.Count == 1 ? null : string.Join(":", parts.GetRange(1, parts.Count - 1));
 #pragma warning restore RS0030 // Do not use banned APIs
             }
         }
