@@ -39,7 +39,12 @@ internal static class Program
             }
             else
             {
-                var property = record.GetType().GetProperty(arg.Substring(0, equals));
+                var property = record?.GetType().GetProperty(arg.Substring(0, equals));
+                if (property == null)
+                {
+                    Console.Error.WriteLine("Unknown field: " + arg.Substring(0, equals));
+                    return 2;
+                }
                 Type type = Nullable.GetUnderlyingType(property.PropertyType) ?? property.PropertyType;
                 property.SetValue(record, Convert.ChangeType(arg.Substring(equals + 1), type, CultureInfo.InvariantCulture), null);
             }
