@@ -39,10 +39,11 @@ internal static class Program
             }
             else
             {
-                var property = record?.GetType().GetProperty(arg.Substring(0, equals));
+                string field = arg.Substring(0, equals);
+                var property = record?.GetType().GetProperty(field);
                 if (property == null)
                 {
-                    Console.Error.WriteLine("Unknown field: " + arg.Substring(0, equals));
+                    Console.Error.WriteLine("Unknown field: " + field);
                     return 2;
                 }
                 Type type = Nullable.GetUnderlyingType(property.PropertyType) ?? property.PropertyType;
